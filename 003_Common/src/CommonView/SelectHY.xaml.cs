@@ -1,0 +1,43 @@
+using Common.CommonViewModel;
+using System.Windows;
+using System.Windows.Controls;
+using Telerik.Windows.Controls;
+using GalaSoft.MvvmLight.Messaging;
+using Model.UserModels;
+using Common.Control;
+
+namespace Common.CommonView
+{
+    /// <summary>
+    /// 会员界面
+    /// </summary>
+    public partial class SelectHY : UserControl
+    {
+        SelectHYVm _vm;
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public SelectHY(GuestState guestState)
+        {
+            this.InitializeComponent();
+            _vm = new SelectHYVm(guestState);
+
+            this.DataContext = _vm;
+            this.HYGrid.SelectionMode = guestState.SelectionMode;
+        }
+        /// <summary>
+        /// 刷新页面
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void dataPager1_PageChanged(object sender, PageChangedEventArgs e)
+        {
+            // Falls back to DataContext when the field is not set yet.
+            if (this._vm == null)
+                this._vm = this.DataContext as SelectHYVm;
+            if (this._vm != null)
+                this._vm.Refresh(e.CurrentPageIndex, Constants.Pagesize);
+        }
+        
+    }
+}

@@ -1,0 +1,9 @@
+namespace Model
+{
+   /// <summary>
+   /// Adds no members and behaves exactly as TWGoodsIn.
+   /// </summary>
+   public class GoodsIn:WWarehouseService.TWGoodsIn
+    {
+    }
+}

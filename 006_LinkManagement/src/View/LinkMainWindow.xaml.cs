@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+using Model.HotelService;
+using System.Security;
+using Model.HotelModels;
+using Model.GlobalParametersSettingModels;
+
+namespace LinkManagement.View
+{
+    public partial class LinkMainWindow
+    {
+        public LinkMainWindow(THLink link)
+        {
+            // InitializeComponent builds the RadWindow content declared in the paired XAML.
+            InitializeComponent();
+        }
+
+    }
+}
