@@ -1,4 +1,3 @@
-using Infrastructure;
 using Model.HotelService;
 
 namespace Model

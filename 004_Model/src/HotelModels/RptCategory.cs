@@ -16,6 +16,14 @@ namespace Model.HotelModels
         /// <summary>
         /// 客制化报表-客户、或经销商自己开发的报表
         /// </summary>
-        Custom=2
+        Custom=2,
+        /// <summary>
+        /// 定制版: 经营-收入类报表
+        /// </summary>
+        Income=3,
+        /// <summary>
+        /// 定制版: 操作类报表
+        /// </summary>
+        Operator=4
     }
 }

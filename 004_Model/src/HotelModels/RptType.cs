@@ -40,6 +40,10 @@ namespace Model.HotelModels
         /// <summary>
         /// 超市报表
         /// </summary>
-        Goods = 8
+        Goods = 8,
+        /// <summary>
+        /// A001-A004 收入报表(会员结算月报、微网站/官网/中央预订汇总表); meaning of the abbreviation unknown
+        /// </summary>
+        SJXL = 9
     }
 }

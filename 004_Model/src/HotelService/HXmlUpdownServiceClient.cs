@@ -1,5 +1,4 @@
 namespace Model.HotelService {
-    using MsgPush.Contract;
 
     
     /// <summary>

@@ -1,4 +1,5 @@
 namespace Model.HotelService {
+    using TWUnitAccount = Model.WWarehouseService.TWUnitAccount;
     
     
     /// <summary>

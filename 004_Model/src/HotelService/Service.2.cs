@@ -1038,6 +1038,7 @@ namespace Model.HotelService {
     }
 }
 namespace Model.HotelService {
+    using TWUnitAccount = Model.WWarehouseService.TWUnitAccount;
     /// <summary>
     /// Each method sends one synchronous request over the channel that ClientBase creates, and the
     /// channel opens on first use. After a communication error or timeout the channel can be left

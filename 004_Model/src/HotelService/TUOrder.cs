@@ -1,6 +1,7 @@
 namespace Model.HotelService {
     using System.Runtime.Serialization;
     using System;
+    using TRAutoScheme = Model.UserService.TRAutoScheme;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -54,7 +54,7 @@ namespace Model.RoomModels
             set
             {
                 this.reoairplan = value;
-                this.RaisePropertyChanged("_RepairPlans");
+                this.RaisePropertyChanged("_RepairPlan");
             }
         }
 

@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using THAccounts = Model.HotelService.THAccounts;
+using TUOrderRela = Model.UserService.TUOrderRela;
 
 namespace Model.ServiceConnect
 {

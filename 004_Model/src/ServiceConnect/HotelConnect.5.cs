@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Model.HotelService;
-using Model.TableModels;
 using Model.UserModels;
 using Model.WWarehouseService;
 

@@ -5,10 +5,11 @@ using System.Linq;
 using Model.HotelModels;
 using Model.HotelService;
 using Model.UserModels;
+using TWUnitAccount = Model.WWarehouseService.TWUnitAccount;
 
 namespace Model.ServiceConnect
 {
-    public class HotelConnect
+    public partial class HotelConnect
     {
         #region 代理
         private static HBusinessServiceClient _hBusinessClient;

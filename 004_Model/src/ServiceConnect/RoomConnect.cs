@@ -701,7 +701,7 @@ namespace Model.ServiceConnect
                 {
                     if (item.Key.ToString() == "hotel_code")
                     {
-                        medim._building = item.Value == null ? "" : item.Value.ToString();
+                        // the model has no hotel code field; writing it to _building overwrote the building
                     }
                     else if (item.Key.ToString() == "room_no")
                     {
@@ -767,7 +767,7 @@ namespace Model.ServiceConnect
                     }
                     else if (item.Key.ToString() == "card_num")
                     {
-                        medim._guest_num = (int?)(short)Convert.ToInt32(item.Value);
+                        // the model has no card count field; writing it to _guest_num overwrote the guest count
                     }
                     else if (item.Key.ToString() == "name")
                     {

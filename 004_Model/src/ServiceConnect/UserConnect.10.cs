@@ -5,28 +5,14 @@ using System.ServiceModel;
 using System.Collections.ObjectModel;
 
 using Model.UserService;
-using Model.OperateLogService;
-using Model.ReportService;
 
 #region using
-using Model.MQService;
 using System.IO.Compression;
-using Model.HospitalizationService;
-using Model.HotelOrderService;
-using Model.AccountsService;
 using System.Windows;
-using Model.BaseModels;
 using System.Net.NetworkInformation;
 using Model.SmsService;
 using Model.UserModels;
-using Framework.Cache;
-using Model.HousekeeperService;
-using Framework.Log;
-using Model.MemberConfigService;
-using Model.Common.Service_References.DictionaryService;
-using Model.Common.Services;
-using Model.Common.Enum;
-using Model.ConstField;
+using PageUtil = Model.UserService.PageUtil;
 #endregion
 
 namespace Model.ServiceConnect
@@ -662,7 +648,7 @@ namespace Model.ServiceConnect
             }
         }
 
-        public static string QuhuhuCheckIn(string hotelId, string roomId, string orderNo, string telNo)
+        public static string QuhuhuCheckIn(string hotelId, string roomId, string orderNo, string telNo = null)
         {
             try
             {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.ServiceModel;
 using Model.UserModels;
 using Model.UserService;
-using Model.Util;
+using OrderQueryModel = Model.UserModels.OrderRelaModel;
 
 namespace Model.ServiceConnect
 {

@@ -3,18 +3,12 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using Model.UserModels;
 using Model.UserService;
-using Model.Utils;
+using OrderQueryModel = Model.UserModels.OrderRelaModel;
 using System;
 using Model.WWarehouseService;
-using Model.ConfigSaver;
 using System.ServiceModel;
 using System.Linq;
 using System.Windows.Controls;
-using Model.UnitPlanService;
-using Model.RoomstateService;
-using Model.MediplanService;
-using Model.TRankService;
-using Model.TRankModels;
 
 namespace Model.ServiceConnect
 {
@@ -295,7 +289,7 @@ namespace Model.ServiceConnect
                         {
                             order.UOrder._free_talk = (short?)item.Value;
                         }
-                        else if (item.Key.ToString() == "create_time")
+                        else if (item.Key.ToString() == "createTime")
                         {
                             order.UOrder._create_time = (DateTime?)item.Value;
                         }

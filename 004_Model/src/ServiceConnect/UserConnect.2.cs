@@ -6,11 +6,7 @@ using Model.UserService;
 using Model.HotelModels;
 using System.Collections.ObjectModel;
 using System.Windows;
-using Model.LoginService;
 using System.Runtime.Caching;
-using Model.HotelSetService;
-using Model.LocalService;
-using Model.MessageService;
 
 namespace Model.ServiceConnect
 {

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Model.UserService;
 using System.Windows;
-using Model.CommonModel;
 using Model.HotelModels;
 using Model.UserModels;
 

@@ -9,9 +9,7 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using Model.UserModels;
-using Model.SystemModels;
 using Model.UserService;
-using Common;
 
 //预订管理
 

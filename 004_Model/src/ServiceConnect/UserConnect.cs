@@ -4,16 +4,8 @@ using System.Linq;
 using Model.UserService;
 using Model.UserModels;
 using System.Collections.ObjectModel;
-using Model.CheckInModels;
 using Model.Member;
-using Model.MemberModels;
 using Model.RoomModels;
-using Interface.PCClient.Tool;
-using Model.CheckOutService;
-using AttributeLibrary;
-using Common.Tool;
-using Hotel.Cysanex.Common;
-using Model.Goods;
 using System.Windows;
 
 namespace Model.ServiceConnect
@@ -33,13 +25,11 @@ namespace Model.ServiceConnect
         private static UPayMethodServiceClient _uPayMethodServiceClient;
         private static UMedRakeBackServiceClient _uMedRakeBackServiceClient;
         private static UProtocolPriceServiceClient _uProtocolPriceServiceClient;
-        private static UnitMediServiceClient _uUnitMediServiceClient;
         private static UUserServiceClient _uUserServiceClient;
         private static SetLinkServiceClient _setLinkServiceClient;
         private static UProjectRelaServiceClient _uProjectRelaServiceClient;
         private static UBreakfastVoucherServiceClient _uBreakfastVoucherServiceClient;
 
-        private static UGuestsGoodsManagementServiceClient _uGuestsGoodsManagementServiceClient;        
 
 
         #region HotelServer
@@ -429,9 +419,9 @@ namespace Model.ServiceConnect
         /// <param name="uCheckInLog"></param>
         /// <param name="pageUtil"></param>
         /// <returns></returns>
-        public static DataPage<TUCheckInLog> SearchUCheckInLog(TUCheckInLog uCheckInLog, PageUtil pageUtil)
+        public static Model.UserModels.DataPage<TUCheckInLog> SearchUCheckInLog(TUCheckInLog uCheckInLog, PageUtil pageUtil)
         {
-            DataPage<TUCheckInLog> dataPage = new DataPage<TUCheckInLog>();
+            Model.UserModels.DataPage<TUCheckInLog> dataPage = new Model.UserModels.DataPage<TUCheckInLog>();
             _uCheckInLogServiceClient = new UCheckInLogServiceClient();
             PageOfTUCheckInLogn3ZdZiqW backpage = _uCheckInLogServiceClient.SearchUCheckInLog(uCheckInLog, pageUtil);
             _uCheckInLogServiceClient.Close();
@@ -550,9 +540,9 @@ namespace Model.ServiceConnect
         /// <param name="tuMember"></param>
         /// <param name="pageUtil"></param>
         /// <returns></returns>
-        public static DataPage<MemberAndGuest> QueryUMemberList(TUMember tuMember, PageUtil pageUtil)
+        public static Model.UserModels.DataPage<MemberAndGuest> QueryUMemberList(TUMember tuMember, PageUtil pageUtil)
         {
-            DataPage<MemberAndGuest> dataPage = new DataPage<MemberAndGuest>();
+            Model.UserModels.DataPage<MemberAndGuest> dataPage = new Model.UserModels.DataPage<MemberAndGuest>();
             UMemberServiceClient uMemberServiceClient = new UMemberServiceClient();
             PageOfArrayOfKeyValueOfanyTypeanyTypeuHEDJ7Dj backpage = uMemberServiceClient.QueryUMemberList(tuMember, pageUtil);
             uMemberServiceClient.Close();

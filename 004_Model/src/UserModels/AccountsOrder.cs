@@ -174,9 +174,7 @@ namespace Model.UserModels
         public float? GiftPrice
         {
             get { return _GiftPrice; }
-            // The notification is raised under "ExGiftPrice", not "GiftPrice", so a binding to
-            // GiftPrice is not refreshed when this setter runs.
-            set { _GiftPrice = value; RaisePropertyChanged("ExGiftPrice"); }
+            set { _GiftPrice = value; RaisePropertyChanged("GiftPrice"); }
         }
         private float? _ExOtherFee;
         public float? ExOtherFee
@@ -686,6 +684,13 @@ namespace Model.UserModels
             get { return _event_name; }
             set { _event_name = value; RaisePropertyChanged("event_name"); }
         }
+        // Order-query columns (UserConnect.QueryAllUOrderRela).
+        private string _unitName;
+        public string UnitName { get { return _unitName; } set { _unitName = value; RaisePropertyChanged("UnitName"); } }
+        private float? _roomchargeField;
+        public float? _roomcharge { get { return _roomchargeField; } set { _roomchargeField = value; RaisePropertyChanged("_roomcharge"); } }
+        private float? _otherField;
+        public float? _other { get { return _otherField; } set { _otherField = value; RaisePropertyChanged("_other"); } }
         #endregion
         #endregion
     }

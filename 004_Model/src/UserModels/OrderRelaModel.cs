@@ -110,9 +110,7 @@ namespace Model.UserModels
             set
             {
                 _tuCheckInLog = value;
-                // The name raised here differs in case from the property TuCheckInLogList, so
-                // bindings on TuCheckInLogList are not told when the list is replaced.
-                this.RaisePropertyChanged("TUCheckInLogList");
+                this.RaisePropertyChanged("TuCheckInLogList");
             }
         }
 
@@ -192,9 +190,7 @@ namespace Model.UserModels
             set 
             {
                 _outTime = value;
-                // The name raised here is "Out_time", not "OutTime", so bindings on OutTime are
-                // not refreshed by this setter.
-                this.RaisePropertyChanged("Out_time");
+                this.RaisePropertyChanged("OutTime");
             }
         }
 

@@ -3,6 +3,7 @@ using System.Linq;
 using Model.RoomService;
 using Model.UserService;
 using System.Collections.ObjectModel;
+using TRRoomType = Model.RoomService.TRRoomType;
 
 namespace Model.UserModels
 {

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Collections.Generic;
 using System.ServiceModel;
-using Body;
-using Body.Domain;
 
 
 namespace Model.UserService

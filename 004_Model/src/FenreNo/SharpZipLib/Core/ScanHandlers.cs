@@ -1,3 +1,4 @@
+using ICSharpCode.SharpZipLib.Core;
 namespace FenreNo.SharpZipLib.Core
 {
 	/// <summary>

@@ -1,3 +1,4 @@
+using ICSharpCode.SharpZipLib.Zip;
 using FenreNo.SharpZipLib.Core;
 
 namespace FenreNo.SharpZipLib.Zip

@@ -1,3 +1,4 @@
+using ICSharpCode.SharpZipLib.Zip;
 namespace FenreNo.SharpZipLib.Zip
 {
 	/// <summary>

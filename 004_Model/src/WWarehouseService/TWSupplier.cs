@@ -1,0 +1,12 @@
+namespace Model.WWarehouseService {
+    
+    /// <summary>
+    /// 供应商
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name="TWSupplier", Namespace="http://schemas.datacontract.org/2004/07/MELREVIO.Server.Models.Depot")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public class TWSupplier : BaseObject {
+    }
+}
