@@ -1,4 +1,3 @@
-using Microsoft.Practices.Prism.Events;
 using System.Windows;
 
 namespace Common

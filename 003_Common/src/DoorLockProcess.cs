@@ -11,6 +11,10 @@ using Model.UserService;
 using System.Collections.ObjectModel;
 using Common.ShowWindow;
 using Common.InterfaceFile.DoorLock;
+using TRRoom = Model.RoomService.TRRoom;
+using TUOrder = Model.UserService.TUOrder;
+using THUser = Model.HotelService.THUser;
+using THSysConstant = Model.HotelService.THSysConstant;
 
 namespace Common
 {
@@ -72,11 +76,11 @@ namespace Common
         /// 组合房发卡
         /// </summary>
         /// <param name="lockModelList"></param>
-        /// <param name="fla">1-入住使用，0-非入住使用</param>
-        public static void ShowDoorLockUI(List<DoorLockModel> lockModelList, int fla = 0,int callFlag=0)
+        /// <param name="type">1-入住使用，0-非入住使用</param>
+        public static void ShowDoorLockUI(List<DoorLockModel> lockModelList, int type = 0,int callFlag=0)
         {
             // Combined rooms always use DoorLockNew, whatever each room's interface code is.
-            DoorLockNew newRoomWin = new DoorLockNew(lockModelList, fla, callFlag);
+            DoorLockNew newRoomWin = new DoorLockNew(lockModelList, type, callFlag);
             newRoomWin.ShowDialog();
         }
 

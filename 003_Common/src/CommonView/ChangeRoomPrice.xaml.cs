@@ -47,7 +47,9 @@ namespace Common.CommonView
 
         private void RadioButton_Checked(object sender, RoutedEventArgs e)
         {
-
+            // The radio button's Tag is the plan: 1 manual price, 2 back to the plan price.
+            if (pricemv != null)
+                pricemv.RoomPricePlan = int.Parse((string)((RadioButton)sender).Tag);
 
         }
 

@@ -5,6 +5,7 @@ using Telerik.Windows.Controls;
 using GalaSoft.MvvmLight.Messaging;
 using Model.UserModels;
 using Common.Control;
+using System.Linq;
 
 namespace Common.CommonView
 {
@@ -37,6 +38,14 @@ namespace Common.CommonView
                 this._vm = this.DataContext as SelectHYVm;
             if (this._vm != null)
                 this._vm.Refresh(e.CurrentPageIndex, Constants.Pagesize);
+        }
+
+        /// <summary>
+        /// Hands the grid's selected rows to the view model, which Confirm sends back.
+        /// </summary>
+        private void Grid_SelectionChanged(object sender, SelectionChangeEventArgs e)
+        {
+            this._vm.SelectCustomer = new System.Collections.ObjectModel.ObservableCollection<CheckInCustomer>(this.HYGrid.SelectedItems.OfType<CheckInCustomer>());
         }
         
     }

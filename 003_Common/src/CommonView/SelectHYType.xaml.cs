@@ -2,6 +2,7 @@ using Common.CommonViewModel;
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;
+using System.Linq;
 
 namespace Common.CommonView
 {
@@ -22,6 +23,14 @@ namespace Common.CommonView
             _vm = new SelectHYTypeVm();
             this.DataContext = _vm;
             this.HYTypeGrid.SelectionMode = SelectionMode;
+        }
+
+        /// <summary>
+        /// Hands the grid's selected member types to the view model, which Confirm sends back.
+        /// </summary>
+        private void HYTypeGrid_SelectionChanged(object sender, SelectionChangeEventArgs e)
+        {
+            _vm.SelectMemberType = new System.Collections.ObjectModel.ObservableCollection<Model.UserService.TUMemberType>(this.HYTypeGrid.SelectedItems.OfType<Model.UserService.TUMemberType>());
         }
     }
 }

@@ -11,6 +11,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
+using PageUtil = Model.UserService.PageUtil;
+using THUser = Model.HotelService.THUser;
 
 namespace Common.CommonViewModel
 {

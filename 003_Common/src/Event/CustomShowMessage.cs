@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using MsgPush.Contract;
 
 namespace Common.Event
 {

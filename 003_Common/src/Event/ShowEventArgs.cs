@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Practices.Prism.Events;
 using System.Windows;
 
 namespace Common.Event

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using Telerik.Windows.Controls;
 using Model;
 using System.Windows.Media.Animation;
-using Common.Properties;
 using Microsoft.Win32;
 using System.IO;
 

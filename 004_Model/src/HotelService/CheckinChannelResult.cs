@@ -15,6 +15,14 @@ namespace Model.HotelService {
         
         private string HotelCodeField;
         
+        private string HotelNameField;
+        
+        private string ChannelField;
+        
+        private decimal RoomMoneyField;
+        
+        private decimal ConsumeMoneyField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int RoomCount {
             get {
@@ -50,6 +58,58 @@ namespace Model.HotelService {
                 if ((object.ReferenceEquals(this.HotelCodeField, value) != true)) {
                     this.HotelCodeField = value;
                     this.RaisePropertyChanged("HotelCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HotelName {
+            get {
+                return this.HotelNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HotelNameField, value) != true)) {
+                    this.HotelNameField = value;
+                    this.RaisePropertyChanged("HotelName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Channel {
+            get {
+                return this.ChannelField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ChannelField, value) != true)) {
+                    this.ChannelField = value;
+                    this.RaisePropertyChanged("Channel");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal RoomMoney {
+            get {
+                return this.RoomMoneyField;
+            }
+            set {
+                if ((this.RoomMoneyField.Equals(value) != true)) {
+                    this.RoomMoneyField = value;
+                    this.RaisePropertyChanged("RoomMoney");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ConsumeMoney {
+            get {
+                return this.ConsumeMoneyField;
+            }
+            set {
+                if ((this.ConsumeMoneyField.Equals(value) != true)) {
+                    this.ConsumeMoneyField = value;
+                    this.RaisePropertyChanged("ConsumeMoney");
                 }
             }
         }

@@ -8,5 +8,80 @@ namespace Model.HotelService {
     [System.Runtime.Serialization.DataContractAttribute(Name="MemberSellingSummaryReport", Namespace="http://schemas.datacontract.org/2004/07/MELREVIO.Server.NewModel.Member")]
     [System.SerializableAttribute()]
     public partial class MemberSellingSummaryReport : BaseObject {
+        
+        private string SaleManField;
+        
+        private int MemberCountField;
+        
+        private float RoomNightField;
+        
+        private decimal RoomMoneyField;
+        
+        private decimal ConsumeMoneyField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SaleMan {
+            get {
+                return this.SaleManField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SaleManField, value) != true)) {
+                    this.SaleManField = value;
+                    this.RaisePropertyChanged("SaleMan");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int MemberCount {
+            get {
+                return this.MemberCountField;
+            }
+            set {
+                if ((this.MemberCountField.Equals(value) != true)) {
+                    this.MemberCountField = value;
+                    this.RaisePropertyChanged("MemberCount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public float RoomNight {
+            get {
+                return this.RoomNightField;
+            }
+            set {
+                if ((this.RoomNightField.Equals(value) != true)) {
+                    this.RoomNightField = value;
+                    this.RaisePropertyChanged("RoomNight");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal RoomMoney {
+            get {
+                return this.RoomMoneyField;
+            }
+            set {
+                if ((this.RoomMoneyField.Equals(value) != true)) {
+                    this.RoomMoneyField = value;
+                    this.RaisePropertyChanged("RoomMoney");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ConsumeMoney {
+            get {
+                return this.ConsumeMoneyField;
+            }
+            set {
+                if ((this.ConsumeMoneyField.Equals(value) != true)) {
+                    this.ConsumeMoneyField = value;
+                    this.RaisePropertyChanged("ConsumeMoney");
+                }
+            }
+        }
     }
 }

@@ -9,6 +9,7 @@ using Common.Event;
 using Common;
 using Model.HotelService;
 using Model;
+using Model.UserModels;
 
 
 namespace Reception.AccountsProcessView

@@ -15,6 +15,8 @@ using Model.ServiceConnect;
 using GalaSoft.MvvmLight.Messaging;
 using Common.Event;
 using Common;
+using THAccounts = Model.HotelService.THAccounts;
+using THUser = Model.HotelService.THUser;
 
 namespace Reception.AccountsProcessView
 {

@@ -9,13 +9,11 @@ using Model.UserModels;
 using Reception.ViewModel;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
-using Common.CommonModel;
 using Common.CommonView;
 using CheckIn.ChildWindow;
 using CheckIn.ViewModel;
 using Model.HotelModels;
 using Model.HotelService;
-using Model.CommonModels;
 using System.Windows.Controls.Primitives;
 
 namespace Reception.AccountsProcessView

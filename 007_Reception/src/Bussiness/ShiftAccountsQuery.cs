@@ -3,7 +3,8 @@ using System.Windows.Controls;
 using Telerik.Windows.Controls;
 using Common;
 using Common.Event;
-using Microsoft.Practices.Unity;
+using Unity;
+using Properties = Model.Properties;
 using Reception.ViewModel;
 
 namespace Reception.Bussiness
@@ -36,6 +37,7 @@ namespace Reception.Bussiness
 
             ShiftAccountsQueryVm queryVm = _container.Resolve<ShiftAccountsQueryVm>("ShiftAccountsQueryVm");
             DataContext = queryVm;
+            _vm = queryVm;
         }
 
         /// <summary>

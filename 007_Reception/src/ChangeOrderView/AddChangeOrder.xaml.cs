@@ -6,13 +6,11 @@ using Model.UserModels;
 using Reception.ViewModel;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
-using Common.CommonModel;
 using Common.CommonView;
 using CheckIn.ChildWindow;
 using CheckIn.ViewModel;
 using Model.HotelModels;
 using Model.HotelService;
-using Model.CommonModels;
 using System.Windows.Controls.Primitives;
 
 namespace Reception.ChangeOrderView
@@ -141,6 +139,12 @@ namespace Reception.ChangeOrderView
         {
             FakeMinibarsWindow window = new FakeMinibarsWindow(_vm.AddAccountsList);
             window.ShowDialog();
+        }
+
+        private void ChangeOrderType_Changed(object sender, SelectionChangedEventArgs e)
+        {
+            // A new type drops the loaded order, lines and customer (ChangeOrderTypeCommand).
+            if (_vm != null) _vm.ChangeOrderTypeCommand.Execute(null);
         }
 
         private void CanleClick(object sender, RoutedEventArgs e)

@@ -5,17 +5,11 @@ using Reception.ViewModel;
 
 using Common;
 using Model;
-using CheckInModel;
-using CheckInService;
 using Model.ServiceConnect;
 using Model.HotelService;
-using Model.CSModel;
 using Model.UserModels;
 
-using ProxyCheckInService;
 using Model.HotelModels;
-using Model.UserModels.CSMember;
-using Model.HotelService.ProxyHotelService;
 using Common.Event;
 using System.Windows.Controls;   
   

@@ -18,6 +18,8 @@ using CheckIn.ViewModel;
 using GalaSoft.MvvmLight.Messaging;
 using Common.Event;
 using Common.CommonView;
+using THAccounts = Model.HotelService.THAccounts;
+using THUser = Model.HotelService.THUser;
 
 namespace Reception.ChangeOrderView
 {

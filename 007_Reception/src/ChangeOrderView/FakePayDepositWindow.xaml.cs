@@ -10,16 +10,9 @@ using System.Windows.Controls;
 using Model.HotelService;
 using Telerik.Windows.Controls;
 using Model.HotelModels;
-using Model.UserModels.HotelRoom;
-using Model.UserModels.CSMember;
-using Model.CSModel;
 using Model.UserModels;
 using Model.ServiceConnect;
-using CheckInService;
-using CheckInModel;
 using Model;
-using ProxyCheckInService;
-using Model.HotelService.ProxyHotelService;
 
 namespace Reception.ChangeOrderView
 {

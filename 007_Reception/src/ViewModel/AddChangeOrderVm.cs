@@ -13,7 +13,6 @@ using Common;
 using Common.CommonView;
 using HotelConnect=Model.ServiceConnect.HotelConnect;
 using Model.UserService;
-using HotelService = Model.ServiceConnect.SysConnect;
 using PrintDocument;
 using PrintDocument.PrintModel;
 using UserModels = Model.UserModels;
@@ -27,6 +26,9 @@ using UserServiceLoader = Model.UserService;
 using UserModel = Model.UserModels;
 using Model.HotelService;
 using Model.UserModels;
+using THUser = Model.HotelService.THUser;
+using THHotel = Model.HotelService.THHotel;
+using TUMember = Model.UserService.TUMember;
 
 namespace Reception.ViewModel
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Input;
 using Common;
 using Common.Command;
-using GalaSoft.MvvmLight.Messaging;
 using Model;
 using Model.HotelModels;
 using Model.HotelService;
@@ -133,19 +132,17 @@ namespace Reception.ViewModel
             else if (this.SelectedChangeOrderTime.Date == Constants.Orderdate13)
             {
                 // 获取本周的开始时间、结束时间
-                begintime = begintime.Value.AddDays(1 - Convert.ToInt32(begintime.Value.DayOfWeek));
-                // The week is taken to run Monday to Sunday from DayOfWeek. Because Sunday is 0,
-                // on a Sunday this gives the following Monday to Sunday rather than the week just
-                // ending.
-                endtime = endtime.Value.AddDays(1 - Convert.ToInt32(endtime.Value.DayOfWeek) + 6);
+                begintime = begintime.Value.AddDays(-((Convert.ToInt32(begintime.Value.DayOfWeek) + 6) % 7));
+                // The week runs Monday to Sunday; (DayOfWeek + 6) % 7 is the days since Monday,
+                // so a Sunday (0) counts as the last day of its week.
+                endtime = endtime.Value.AddDays(6 - (Convert.ToInt32(endtime.Value.DayOfWeek) + 6) % 7);
             }
             else if (this.SelectedChangeOrderTime.Date == Constants.Orderdate15)
             {
                 // 获取上周的开始时间、结束时间
-                begintime = begintime.Value.AddDays(1 - Convert.ToInt32(begintime.Value.DayOfWeek) - 7);
-                // The end of last week is the Sunday before today at 23:59:59; on a Sunday it
-                // stays on today, since DayOfWeek is 0.
-                endtime = endtime.Value.AddDays(-Convert.ToInt32(endtime.Value.DayOfWeek));
+                begintime = begintime.Value.AddDays(-((Convert.ToInt32(begintime.Value.DayOfWeek) + 6) % 7) - 7);
+                // The end of last week is the Sunday before this week's Monday at 23:59:59.
+                endtime = endtime.Value.AddDays(-((Convert.ToInt32(endtime.Value.DayOfWeek) + 6) % 7) - 1);
             }
 
             // The "全部" entry that Refresh puts first means no operator filter, so it is sent as

@@ -12,6 +12,8 @@ using System;
 using System.Collections.Generic;
 using Common;
 using Common.ViewModelBase;
+using TUOrder = Model.UserService.TUOrder;
+using THAccounts = Model.HotelService.THAccounts;
 
 namespace Reception.ViewModel
 {

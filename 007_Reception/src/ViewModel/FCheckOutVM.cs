@@ -9,6 +9,7 @@ using Model.UserService;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using THAccounts = Model.HotelService.THAccounts;
 
 namespace Reception.ViewModel
 {
@@ -348,10 +349,10 @@ namespace Reception.ViewModel
 
                     // Cancel the external credit settlement first. If this fails, nothing is saved
                     // locally.
-                    string result=HotelConnect.CreditCheckInSettleCancel(tid,"反结账冲调");
-                    if (result!=Constants.SUCCESS)
+                    string cancelResult=HotelConnect.CreditCheckInSettleCancel(tid,"反结账冲调");
+                    if (cancelResult!=Constants.SUCCESS)
                     {
-                        CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "取消信用住结账失败,原因:"+result });
+                        CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "取消信用住结账失败,原因:"+cancelResult });
                         return false;
                     }
 
@@ -471,7 +472,7 @@ namespace Reception.ViewModel
                             long la = (long)(Statistical.Ff * 100).Value;
                             // lb is the incidental fee in cents, capped at the limit. With Sp 80
                             // and a limit of 100, lb is 8000. With Sp 150, lb is 10000.
-                            long lb = Statistical.Sp >= otherFeeLimited ? (long)otherFeeLimited*100 : (long)Statistical.Sp.Value*100;
+                            long lb = Statistical.Sp >= otherFeeLimited ? (long)Math.Round(otherFeeLimited*100) : (long)Math.Round(Statistical.Sp.Value*100);
                             // If the history record has no check-in number, no settlement is
                             // attempted, and the method falls through and returns true.
                             if (!string.IsNullOrWhiteSpace(historyOrder._checkinno))

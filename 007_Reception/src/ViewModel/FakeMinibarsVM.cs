@@ -10,18 +10,14 @@ using Common;
 using Common.Event;
 using Common.ViewModelBase;
 using Model;
-using Model.ESMService;
 using Model.HotelModels;
 using Model.HotelService;
 using Model.ServiceConnect;
  
 using Model.UserModels;
 using Model.UserService;
-using Model.UserServiceModels;
 using Model.WWarehouseService;
-using Model.WWarehouseServiceModels;
 using Model.WWarehouseService;
-using Model.ESMSerivceModels;
 
  
 namespace Reception.ViewModel
@@ -330,7 +326,8 @@ namespace Reception.ViewModel
                     _money = item._money,
                     _remark = item._remark,
                     _creater = User.GetUser()._user_id,
-                    _business_type = item._business_type
+                    // Posted as 客房吧 consumption (the goods spec stays on the minibar line).
+                    _business_type = "YW-SR-XF-KFB"
 
                 });
             }

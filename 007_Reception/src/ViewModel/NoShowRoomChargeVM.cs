@@ -1,20 +1,19 @@
 using Common;
 using Common.Event;
-using Common.Helpers;
 using Common.ViewModelBase;
 using Model;
 using Model.HotelModels;
 using Model.HotelService;
-using Model.KitMappingService;
 using Model.ServiceConnect;
  
 using Model.UserModels;
 using Model.UserService;
-using Model.UserServiceModels;
 
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using ServiceConnect = Model.ServiceConnect;
+using THAccounts = Model.HotelService.THAccounts;
 
 namespace Reception.ViewModel
 {
@@ -22,7 +21,7 @@ namespace Reception.ViewModel
     {
         /// <summary>
         /// The reservation name is read from the order passed in. Setting IsFull last sets the
-        /// deposit to the full room price as the default choice.
+        /// fee to the full room price as the default choice.
         /// </summary>
         public NoShowRoomChargeVM(AccountsOrder accountsorder, ObservableCollection<Accounts> accountslist)
         {
@@ -120,12 +119,12 @@ namespace Reception.ViewModel
             {
                 return _isFull;
             }
-            // The five options act as one choice: setting any one true clears the others. Setting
-            // one false changes nothing else.
+            // The five options act as one choice: setting any one true clears the others and sets
+            // the fee. Setting one false changes nothing else.
             set { _isFull = value; RaisePropertyChanged("IsFull");
                 if (IsFull)
                 {
-                    AccountsOrders.PayDeposit = AccountsOrders._price;
+                    NoShowRoomFee = AccountsOrders._price ?? 0;
                     IsHalf = false;
                     IsHour = false;
                     IsDiscount = false;
@@ -148,7 +147,7 @@ namespace Reception.ViewModel
                 if (IsHalf)
                 {
                     // Half takes the room price divided by 2, for example 300 gives 150.
-                    AccountsOrders.PayDeposit = AccountsOrders._price / 2;
+                    NoShowRoomFee = (AccountsOrders._price ?? 0) / 2;
                     IsFull = false;
                     IsHour = false;
                     IsDiscount = false;
@@ -173,9 +172,9 @@ namespace Reception.ViewModel
                 RaisePropertyChanged("IsHour");
                 if (IsHour)
                 {
-                    // Two-hour, discount and special options all set the deposit to the full
+                    // Two-hour, discount and special options all set the fee to the full
                     // price; they differ only in Minimum.
-                    AccountsOrders.PayDeposit = AccountsOrders._price;
+                    NoShowRoomFee = AccountsOrders._price ?? 0;
                     IsFull = false;
                     IsHalf = false;
                     IsDiscount = false;
@@ -197,7 +196,7 @@ namespace Reception.ViewModel
             set { _isDiscount = value; RaisePropertyChanged("IsDiscount");
                 if (IsDiscount)
                 {
-                    AccountsOrders.PayDeposit = AccountsOrders._price;
+                    NoShowRoomFee = AccountsOrders._price ?? 0;
                     IsFull = false;
                     IsHalf = false;
                     IsHour = false;
@@ -225,7 +224,7 @@ namespace Reception.ViewModel
                 RaisePropertyChanged("IsExtra");
                 if (IsExtra)
                 {
-                    AccountsOrders.PayDeposit = AccountsOrders._price;
+                    NoShowRoomFee = AccountsOrders._price ?? 0;
                     IsFull = false;
                     IsHalf = false;
                     IsHour = false;

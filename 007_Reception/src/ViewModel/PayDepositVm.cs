@@ -14,18 +14,18 @@ using Model;
 using Model.ServiceConnect;
 using Model.UserModels;
 using Model.UserService;
-using Microsoft.Practices.Unity;
+using Unity;
 using Model.HotelModels;
 using Model.HotelService;
-using Model.UserModels.Arguments;
 using PrintDocument;
 using PrintDocument.PrintModel;
-using Reception.ReservationView;
-using Reception.View;
 using Reception.AccountsProcessView;
 using Common.ViewModelBase;
 using static Common.Constants;
 using TUMember = Model.UserService.TUMember;
+using THAccounts = Model.HotelService.THAccounts;
+using THSysConstant = Model.HotelService.THSysConstant;
+using TUOrder = Model.UserService.TUOrder;
 
 namespace Reception.ViewModel
 {
@@ -318,8 +318,8 @@ namespace Reception.ViewModel
             {
                 throw;
             }
-            // Set after any gateway reply that did not throw, paid or not.
-            AccountsOrders.IsVerifyPassword = true;
+            // Set only when the gateway reported the payment as made.
+            AccountsOrders.IsVerifyPassword = NoticeTxt == SUCCESS;
         }
         /// <summary>
         /// 押金确认操作
@@ -447,6 +447,7 @@ namespace Reception.ViewModel
                 paydetail = ZFFS_YSQ_Name;
             }
 
+            bool saved = false;
             try
             {
                 // Flag "1" only adds the deposit to the pending list and returns without saving or
@@ -507,6 +508,7 @@ namespace Reception.ViewModel
                     CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "保存失败" });
                     return false;
                 }
+                saved = true;
                 //print  applyid YJD
                 const string wqheadstr = "YJD";
                 var memberinfo = new TUMember();
@@ -614,10 +616,10 @@ namespace Reception.ViewModel
                 log.Error(ex.Message, ex);
                 CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = ex.Message });
             }
-            // Reached after an exception in save or print. The error has already been shown, yet
-            // the method still returns true.
-            AccountsOrders.IsVerifyPassword = true;
-            return true;
+            // Reached after an exception in save or print. The error has already been shown; the
+            // result tells whether the deposit was saved.
+            AccountsOrders.IsVerifyPassword = saved;
+            return saved;
         }
         /// <summary>
         /// 会员余额修改

@@ -15,11 +15,11 @@ namespace HotelServer.UserService
 
     public partial class UOrderService : IUOrderService
     {
-        /// <summary>In-house orders of the filter's hotel (and order, relation or room when set), one row each with its room.</summary>
+        /// <summary>In-house orders of the filter's hotel when set (and order, relation or room when set), one row each with its room.</summary>
         public Dictionary<object, object>[] SearchAllOrderRela(TUOrder uOrder)
         {
             lock (Db.Lock)
-                return Db.Orders.Where(o => o._hotelcode == uOrder._hotelcode && Eq(uOrder._order_no, o._order_no)
+                return Db.Orders.Where(o => Eq(uOrder._hotelcode, o._hotelcode) && Eq(uOrder._order_no, o._order_no)
                         && Eq(uOrder._rela_code, o._rela_code) && Eq(uOrder._room_no, o._room_no))
                     .Select(o =>
                     {
@@ -32,6 +32,7 @@ namespace HotelServer.UserService
                             ["checkIntime"] = o._check_in_time, ["duecheckouttime"] = o._due_check_out_time, ["days"] = o._days,
                             ["member_acc_no"] = o._member_acc_no, ["unit_acc_no"] = o._unit_acc_no, ["archives_no"] = o._archives_no,
                             ["medi_code"] = o._medi_code, ["remark"] = o._remark, ["activity_code"] = o._activity_code,
+                            ["room_manage_state"] = o._room_manage_state, ["room_manage_remark"] = o._room_manage_remark,
                             ["room_no"] = o._room_no, ["room_state_code"] = room?._room_state_code,
                             ["room_type_title"] = Db.RoomTypes.FirstOrDefault(t => t._hotel_code == o._hotelcode && t._room_type_code == o._room_type_code)?._room_type_title,
                         };

@@ -12,6 +12,10 @@ using Model.ServiceConnect;
 using Model.UserModels;
 using Model.UserService;
 using Telerik.Windows.Controls;
+using TRRoom = Model.RoomService.TRRoom;
+using TUOrder = Model.UserService.TUOrder;
+using TUOrderRela = Model.UserService.TUOrderRela;
+using THUser = Model.HotelService.THUser;
 
 namespace Common.InterfaceFile.DoorLock
 {
@@ -72,9 +76,9 @@ namespace Common.InterfaceFile.DoorLock
         private string cardData = "";
 
         /// <param name="doorLockList"></param>
-        /// <param name="flag">要执行的操作</param>
+        /// <param name="type">要执行的操作</param>
         /// <param name="callFlag">调用方</param>
-        public DoorLockNew(List<DoorLockModel> doorLockList, int flag = 0, int callFlag = 0)
+        public DoorLockNew(List<DoorLockModel> doorLockList, int type = 0, int callFlag = 0)
         {
             InitializeComponent();
             Owner = (System.Windows.Controls.ContentControl)(Application.Current.MainWindow);
@@ -82,7 +86,7 @@ namespace Common.InterfaceFile.DoorLock
             // not show up here.
             DoorList = new ObservableCollection<DoorLockModel>(doorLockList);
             ctorCallFlag = callFlag;
-            ret = flag;
+            ret = type;
         }
 
         /// <param name="doorLock"></param>
@@ -512,18 +516,18 @@ namespace Common.InterfaceFile.DoorLock
                 // still counts 1.
                 Lbl_IssueCardTotal.Content = DoorList.Where(x => x.IssueCardFlag).Count();
 
-                // When checked, the selection moves to the row above before the window closes.
-                if (Chk_IsAutoNextRecord.IsChecked == true && Chk_IsAutoNextRecord.IsChecked != null)
-                {
-                    PreRecord_OnClick(null, null);
-                }
-
                 var args = new EventHandlerArgs();
                 args.Message = SelectedDoorLockInfo.TrRoom._room_no + "房间" + Constants.MakeCardSuccess;
                 CustomShowMessage.ShowMessage(null, args);
-                // The window closes after every success, which ends the per-room loop. Closing
-                // raises Preview_Closed, which releases the device.
-                Close();
+
+                // When checked, the selection moves to the next row and the window stays open.
+                if (Chk_IsAutoNextRecord.IsChecked == true && Chk_IsAutoNextRecord.IsChecked != null)
+                {
+                    NextRecord_OnClick(null, null);
+                }
+                else
+                    // Closing raises Preview_Closed, which releases the device.
+                    Close();
             }
             else
             {
@@ -571,15 +575,16 @@ namespace Common.InterfaceFile.DoorLock
                 // As with issuing, each room counts at most once in the cleared total.
                 Lbl_ClearCardTotal.Content = DoorList.Where(x => x.ClearCardFlag).Count();
 
-                if (Chk_IsAutoNextRecord.IsChecked == true && Chk_IsAutoNextRecord.IsChecked != null)
-                {
-                    PreRecord_OnClick(null, null);
-                }
-
                 var args = new EventHandlerArgs();
                 args.Message = Constants.ClearCardSuccess;
                 CustomShowMessage.ShowMessage(null, args);
-                Close();
+
+                if (Chk_IsAutoNextRecord.IsChecked == true && Chk_IsAutoNextRecord.IsChecked != null)
+                {
+                    NextRecord_OnClick(null, null);
+                }
+                else
+                    Close();
             }
             else
             {
