@@ -12,8 +12,6 @@ using System.ComponentModel;
 using Model.UserService;
 using Common;
 using Model.ServiceConnect;
-using Model.WareHouseService;
-using Telerik.Windows.Controls;
 using Common.Command;
 using Common.Utils;
 using Model;
@@ -21,10 +19,10 @@ using Common.ViewModelBase;
 using Microsoft.Practices.Prism.Commands;
 using CustomerManagement.Bussiness;
 using System.Windows.Input;
-using Common.CommonFunction;
-using Model.PayServiceReference;
-using Microsoft.Practices.Unity;
+using Unity;
 using Microsoft.Practices.Prism.Regions;
+using THUnitAccount = Model.HotelService.THUnitAccount;
+using THHotel = Model.HotelService.THHotel;
 
 namespace CustomerManagement.ViewModel
 {

@@ -11,11 +11,10 @@ namespace DestineManagement.ViewModel
     using Telerik.Windows.Controls;
     using Microsoft.Practices.ObjectBuilder2;
     using Microsoft.Practices.Prism.Commands;
-    using Microsoft.Practices.Unity;
+    using Unity;
     using Model;
     using Model.RoomService;
     using Common;
-    using Microsoft.Practices.Prism.Events;
     using Model.ServiceConnect;
     using System.Collections.ObjectModel;
     using Model.RoomModels;
@@ -35,6 +34,10 @@ namespace DestineManagement.ViewModel
     using CheckIn.ViewModel;
     using CheckIn.ChildWindow;
     using DelegateCommand = Microsoft.Practices.Prism.Commands.DelegateCommand;
+    using TRRoom = Model.RoomService.TRRoom;
+    using TRRoomType = Model.RoomService.TRRoomType;
+    using THSysConstant = Model.HotelService.THSysConstant;
+    using TUMember = Model.UserService.TUMember;
 
     public class DestineBussinessViewModel : BaseViewModel, INotifyPropertyChanged
     {
@@ -140,7 +143,7 @@ namespace DestineManagement.ViewModel
                     destinebusmodel._Reserve._order_no);
                 this.Channel=  destinebusmodel._Reserve._channel;
                 this.orderSource = destinebusmodel._Reserve._order_source;
-                if (!string.IsNullOrWhiteSpace(destinebusmodel._Reserve._groupname) && destinebusmodel._Reserve._order_source == "0")//团队预订
+                if (!string.IsNullOrWhiteSpace(destinebusmodel._Reserve._groupname))//团队预订
                 {
                     this.IsChecked = true;
                     this.IsGroup = true;
@@ -763,6 +766,7 @@ namespace DestineManagement.ViewModel
             // walk-in price plan.
             var model = new ResserveRoomModel() { _ReserveRoom = rsv, _SelectHousePlan = Common.Constants.FJFASK, _RoomNumber = _minmodel._room_no, _RoomTypeTitle = _minmodel._room_type_title, _rRoomTypeList = lsitrt };
             isAddFlag = true;
+            Channel = "本地预订";
             _uReserve._in_time = DateTime.Now.Date;    //预抵时间为当前时间
             _uReserve._daynum = 1;//天数默认为1
             // Departure is the arrival date plus one day, at midnight. Arrival here is also at
@@ -1328,7 +1332,7 @@ namespace DestineManagement.ViewModel
             foreach (DestineRoomState item in DestinRoomLeft)
             {
                 // Each room type must still have enough free rooms for all rows of that type.
-                int count = _StandardDestineRoomList.Where(x => x._ReserveRoom._roomtype_code == item.Trroomtype._room_type_code).Count();
+                int count = _StandardDestineRoomList.Where(x => x._SelectrRoomType._room_type_code == item.Trroomtype._room_type_code).Count();
                 if (item.Canroomnum < count)
                 {
                     CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = item.Roomtype + "房型数量不够！" });
@@ -1562,10 +1566,10 @@ namespace DestineManagement.ViewModel
                 {
                     DoorLockModel dlm = new DoorLockModel();
                     TRRoom[] roomM = null;
-                    if (item._ReserveRoom._room_code != null)
+                    if (string.IsNullOrEmpty(item._RoomNumber))
                     {
-                        // The room is looked up by code when the row has one, otherwise by room
-                        // number. The first match is used.
+                        // The room is looked up by code when the row has no room number, otherwise
+                        // by room number. The first match is used.
                         roomM = RoomConnect.SearchRRoom(new TRRoom { _room_code = item._ReserveRoom._room_code });
                     }
                     else
@@ -1575,7 +1579,7 @@ namespace DestineManagement.ViewModel
                     dlm.TrRoom = roomM[0];
                     // Rows without a room number get no key card. Missing in or out times fall
                     // back to the booking's own times.
-                    if (item._RoomNumber != null)
+                    if (!string.IsNullOrEmpty(item._RoomNumber))
                     {
                         var intime = item._in_time;
                         var outtime = item._out_time;
@@ -1644,7 +1648,7 @@ namespace DestineManagement.ViewModel
             int rpp = newPriceVM.RoomPricePlan;//改价方式,1按最低，2按原价
             var hu = Common.User.GetUser();
             float? price2 = 0;
-            var rp = commEventMain.GetRoomPrice(SelectDestineRoomLists[0]._ReserveRoom._roomtype_code, CheckInType, SelectCustomer.CustomerType, SelectCustomer.CustomerCode, SelectCheckInStandard.StandardCode,
+            var rp = commEventMain.GetRoomPrice(SelectDestineRoomLists[0]._ReserveRoom._roomtype_code, CheckInType, SelectCustomer.CustomerType, SelectCustomer.CustomerType == "1" ? SelectCustomer.MemberType : SelectCustomer.CustomerCode, SelectCheckInStandard.StandardCode,
                 SelectDestineRoomLists[0].SelectActivitytype.Event_code, ((Model.HotelService.THUser)Common.User.GetUser())._hotel_code);
             price2 = (float)rp.RoomPrice;
             // The user's lower discount limit is given in tenths. For example, a limit of 8 times

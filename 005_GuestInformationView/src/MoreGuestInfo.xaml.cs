@@ -153,9 +153,9 @@ namespace GuestInformation.View
 
         private void black_Click(object sender, RoutedEventArgs e)
         {
-            // The guest is looked up again by the room state's archive number; if none is found,
+            // The guest is looked up again by the edited guest's archive number; if none is found,
             // the window still closes without blacklisting.
-            var tuGuest =Model.ServiceConnect.UserConnect.SearchUGuest(new TUGuest{_archives_no = Convert.ToString(_roomState._archives_no)}).FirstOrDefault();
+            var tuGuest =Model.ServiceConnect.UserConnect.SearchUGuest(new TUGuest{_archives_no = _moreGuestInfoViewModel.EditTuGuest._archives_no}).FirstOrDefault();
             if (tuGuest != null)
             {
                 var black = new Black(tuGuest);

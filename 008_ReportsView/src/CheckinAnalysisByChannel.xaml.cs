@@ -19,6 +19,7 @@ namespace Reports.View
     using Model.HotelService;
     using Model.RoomService;
     using Model.ServiceConnect;
+    using TRRoom = Model.RoomService.TRRoom;
 
     using Common = global::Common;
     using Telerik.Windows.Controls;
@@ -259,14 +260,15 @@ namespace Reports.View
 
         private void channel_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // The comparison uses the visible text, so relabelling "全部" would send it to the
-            // server as a real channel.
-            if (this.channel.Text.Equals("全部"))
+            // The comparison uses the selected item's text (Text still holds the previous one
+            // while SelectionChanged runs), so relabelling "全部" would send it as a real channel.
+            string text = (this.channel.SelectedItem as ComboBoxItem)?.Text ?? "";
+            if (text.Equals("全部"))
             {
                 this.para._channel = null;
             }
             else 
-            this.para._channel = this.channel.Text;
+            this.para._channel = text;
         }
 
         #region 超链接

@@ -245,20 +245,18 @@ namespace Reports.View
         /// </returns>
         private object load_dataDetails()
         {
-            // par points to the same object as PAR, not a copy. UnitCode, BusinessType and
-            // ChildReportType stay set on the shared parameters and are sent with later summary
-            // queries too.
-            ReportInPutPar par = this.PAR;
+            // A copy of PAR, so the clicked unit does not stay on the summary query.
+            ReportInPutPar par = new ReportInPutPar { StartTime = PAR.StartTime, EndTime = PAR.EndTime, HotelCode = PAR.HotelCode, Creater = PAR.Creater, MediName = PAR.MediName };
             par.UnitCode = this.ID;
             par.BusinessType = GetBusinessType(TYPEMONEY);
-            this.PAR.ChildReportType = "2";
-            CommChildReport[] lists = HotelConnect.SelectCommChildReport(this.PAR);
+            par.ChildReportType = "2";
+            CommChildReport[] lists = HotelConnect.SelectCommChildReport(par);
             return lists.ToList();
         }
         private string GetBusinessType(string TYPEMONEY)
         {
-            // Only a lowercase "ff" picks the FF type here. Every other value falls to XF.
-            if (TYPEMONEY == "ff")
+            // Only "FF" picks the FF type, as in the channel reports. Every other value falls to XF.
+            if (TYPEMONEY == "FF")
             {
                 return "YW-SR-FF-";
             }

@@ -1,5 +1,4 @@
 using Common;
-using Common.Attributes;
 using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Export.Excel.Page;
 using Model;

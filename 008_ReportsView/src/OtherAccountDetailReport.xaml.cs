@@ -11,12 +11,13 @@ using GrapeCity.ActiveReports.Rendering.IO;
 using GrapeCity.ActiveReports.Export.Excel.Page;
 using Common;
 using Model.HotelService;
-using Common.Attributes;
 using System.IO;
 using System.ComponentModel;
 using GrapeCity.ActiveReports.Document;
 using Model.HotelModels;
 using Model.UserService;
+using THHotel = Model.HotelService.THHotel;
+using TUOrderRela = Model.UserService.TUOrderRela;
 
 namespace Reports.View
 {

@@ -13,6 +13,7 @@ using Model.ServiceConnect;
 using Common.CommonView;
 using Common.CommonViewModel;
 using Model.RoomService;
+using TRRoom = Model.RoomService.TRRoom;
 
 namespace Reports.View
 {

@@ -5,7 +5,7 @@ using GuestInformation.View;
 using LinkManagement.ViewModel;
 using Microsoft.Practices.Prism.Regions;
 using
-    Microsoft.Practices.Unity;
+    Unity;
 using
     Model.Member;
 using Model.UserModels;

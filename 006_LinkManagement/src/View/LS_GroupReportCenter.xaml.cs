@@ -1,5 +1,5 @@
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using LinkManagement.ViewModel;
 using System.Windows.Controls;
 

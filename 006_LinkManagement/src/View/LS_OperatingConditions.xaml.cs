@@ -1,6 +1,6 @@
 using Common.Event;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using LinkManagement.ViewModel;
 using System.Windows.Controls;
 

@@ -4,12 +4,10 @@ using Common;
 using Common.Control;
 using Common.Event;
 using DestineManagement.ViewModel;
-using Model.GuestInformation;
 using Model.UserModels;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using System.Windows.Input;
-using Model.CustomerInfo;
 
 namespace LinkManagement.View
 {

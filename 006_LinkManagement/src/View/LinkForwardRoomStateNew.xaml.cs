@@ -4,7 +4,6 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using Common;
 using DestineManagement.ViewModel;
-using Model.GuestInformation;
 using System.Timers;
 using Telerik.Windows.Controls;
 

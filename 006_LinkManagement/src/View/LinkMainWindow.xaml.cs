@@ -2,7 +2,6 @@ using System.Windows.Controls;
 using Model.HotelService;
 using System.Security;
 using Model.HotelModels;
-using Model.GlobalParametersSettingModels;
 
 namespace LinkManagement.View
 {
@@ -12,6 +11,10 @@ namespace LinkManagement.View
         {
             // InitializeComponent builds the RadWindow content declared in the paired XAML.
             InitializeComponent();
+            Link = link;
+            LinkManagement.ViewModel.LinkSession.Link = link;
+            DataContext = this;
+            ListenForReports();
         }
 
     }

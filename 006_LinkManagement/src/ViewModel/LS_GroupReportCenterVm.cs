@@ -9,7 +9,7 @@ using Common.ViewModelBase;
 using GalaSoft.MvvmLight.Messaging;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using Model.HotelModels;
 using System.Collections.ObjectModel;
 
@@ -346,6 +346,7 @@ namespace LinkManagement.ViewModel
         {
             var moduleList = _container.Resolve<ObservableCollection<NavigtionHeaderModel>>(Constants.CURRENT_MODULE);
             var vmodule = moduleList.FirstOrDefault(x => x.IsCheck);
+            if (vmodule == null) return; // no current module: nowhere to open the report
 
             if (Constants.QTYY.Equals(vmodule.ModelName))
             {

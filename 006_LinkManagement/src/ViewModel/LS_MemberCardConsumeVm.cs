@@ -10,24 +10,20 @@ using System.Windows.Input;
 using Common;
 using Common.ViewModelBase;
 using Common.Command;
-using Model.BaseService;
 using Common.Event;
 using Model.UserModels;
 using Model.UserService;
 using Model.ServiceConnect;
 using Common.Utils;
-using Common.Utils.Builder;
 using Model.Member;
 using Common.CommonViewModel;
 using Common.CommonView;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Data;
 using Microsoft.Practices.Prism.Commands;
-using Microsoft.Practices.Unity;
-using Model.PhoneService;
+using Unity;
 using Model.MemberService;
 using Model.HotelService;
-using Model.StatementService;
+using THUnitAccount = Model.HotelService.THUnitAccount;
 using PrintDocument.PrintModel;
 using PrintDocument;
 using Common.ShowWindow;
@@ -493,7 +489,7 @@ namespace LinkManagement.ViewModel
                           _name = Name,
                           _where_begintime = BeginDate,
                           _where_endtime = EndDate,
-                          _project_name = SelectProject.ProjectType,
+                          _project_name = SelectProject?.ProjectType,
                           _hotel_code = HotelCode,
                       };
                     // A new search always starts from the configured first page and default page
@@ -531,7 +527,7 @@ namespace LinkManagement.ViewModel
                         _name = Name,
                         _where_begintime = BeginDate,
                         _where_endtime = EndDate,
-                        _project_name = SelectProject.ProjectType,
+                        _project_name = SelectProject?.ProjectType,
                         _hotel_code = HotelCode,
                     };
                     // Same filter as the main search, but with the page index and size supplied by

@@ -1,4 +1,6 @@
 using Model.HotelService;
+using THAccounts = Model.HotelService.THAccounts;
+using PageUtil = Model.MemberService.PageUtil;
 using Common;
 using Common.CommonView;
 using Common.CommonViewModel;
@@ -475,7 +477,7 @@ namespace LinkManagement.ViewModel
                     Page = MemberConnect.SearchMemberCousume(tuMember, new PageUtil { _pageIndex = Constants.PageIndex, _pagesize = Constants.Pagesize });
 
                     //数据绑定
-                    TmemberCousumeObc.Clear();
+                    System.Windows.Application.Current.Dispatcher.Invoke(() => TmemberCousumeObc.Clear());
                     ObservableCollection<MemberConsumer> cou =new ObservableCollection<MemberConsumer>();
                     foreach (TMemberCousume item in Page.List)
                     {

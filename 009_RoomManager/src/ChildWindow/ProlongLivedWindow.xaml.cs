@@ -83,10 +83,9 @@ namespace RoomManager.ChildWindow
 
             if (_pm != null)
             {
-                // Days between the due checkout time and the picked date, truncated to whole days.
-                // For example, due at 10th 12:00 and picked 7th 14:00 is 2 days 22 hours, which
-                // gives 2. A date after checkout gives a negative count.
-                _pm._PLiveCount = (Convert.ToDateTime(_pm._UOrderRela.UOrder._due_check_out_time) - Convert.ToDateTime(_pm._PLiveDate)).Days;
+                // Days from the due checkout time to the picked date, truncated to whole days (as
+                // the view model counts them).
+                _pm._PLiveCount = (Convert.ToDateTime(_pm._PLiveDate) - Convert.ToDateTime(_pm._UOrderRela.UOrder._due_check_out_time)).Days;
             }
         }
 

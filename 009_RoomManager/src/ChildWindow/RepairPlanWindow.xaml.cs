@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows;
 using CheckIn.ChildWindow;
 using Common;
+using Model;
 using Model.RoomModels;
 using Model.RoomService;
 using Model.UserModels;

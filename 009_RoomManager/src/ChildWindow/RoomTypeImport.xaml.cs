@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using System.IO;
 using RoomManager.ViewModel;
-using Microsoft.Practices.Unity;
 using Common.Event;
 using System.Windows.Forms;
 using Common;
@@ -43,7 +42,7 @@ namespace RoomManager.ChildWindow
             s.Filter = "xls文件(*.xls)|*.xls|xlsx文件(*.xlsx)|*.xlsx";
             //默认下载后保存的文件名
             s.FileName = "房型导入模板";
-            if (s.ShowDialog() == DialogResult.OK)
+            if (s.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 filePath = s.FileName;
                 // The template is copied from the File folder under the current working directory

@@ -264,7 +264,7 @@ namespace RoomManager.ViewModel
                     break;
                 case "会员":
                     #region 会员来源
-                    string vipNo = order._member_acc_no;
+                    string vipNo = UserConnect.SearchUMember(new Model.UserService.TUMember() { _acc_no = order._member_acc_no }).FirstOrDefault()?._member_type;
                     switch (standardType)
                     {
                         case (short)Model.EnumModel.ROOMPRICEPLANTYPES.NIGHT:
@@ -450,8 +450,8 @@ namespace RoomManager.ViewModel
         private float? GetVipRoomPrice(string memberTypeCode, string roomTypeCode)
         {
             float? result = 0;
-            // The member account number is passed as the member type code for the price lookup;
-            // without a match the room type's member price is used.
+            // Price of the member's type for the room type; without a match the room type's member
+            // price is used.
             var memberPrice = UserConnect.QueryURoomPrice(new Model.UserService.TURoomPrice() { _type_code = memberTypeCode, _roomtype_code = roomTypeCode }).FirstOrDefault();
             if (memberPrice != null)
             {
@@ -555,7 +555,7 @@ namespace RoomManager.ViewModel
                     }
                 }
                 // Everything after this runs only when the server reports success; any other
-                // result skips the notices, logging and printing and still returns true.
+                // result is shown and returns false.
                 string result1 = RoomConnect.ChangeRoom(_MaxStateModel._order_no, rr, newrr, Convert.ToSingle(_NewPrice), Convert.ToInt32(_NewPricePlan._Id), ActivityCode);
                 if (result1.Equals(Common.Constants.SUCCESS))
                 {
@@ -665,13 +665,17 @@ namespace RoomManager.ViewModel
                         Common.Event.CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = "打印换房单异常" });
                     }
                 }
+                else
+                {
+                    Common.Event.CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = result1 });
+                    return false;
+                }
             }
             catch (Exception exp)
             {
                 Common.Event.CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = exp.Message });
             }
-            // Returns true on every path that reaches here, including a failed room change or a
-            // caught exception.
+            // Returns true on every path that reaches here, including a caught exception.
             return true;
         }
         /// <summary>
@@ -689,6 +693,7 @@ namespace RoomManager.ViewModel
             // Features are shown only when the room number matches exactly one room.
             if (rms != null && rms.Count() == 1)
             {
+                NewRoomTypeCode = rms[0]._room_type_code;
                 _RoomInfoList.Add(new Model.RoomInfoTemplateModel() { RoomInfo = rms[0]._toward });
                 if (rms[0]._road == 0)
                 {

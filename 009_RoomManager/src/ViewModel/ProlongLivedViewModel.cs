@@ -19,6 +19,12 @@ using CheckIn.ChildWindow;
 using Common;
 using Model.ServiceConnect;
 using Telerik.Windows.Controls;
+using TUOrder = Model.UserService.TUOrder;
+using TUMember = Model.UserService.TUMember;
+using TUOrderRela = Model.UserService.TUOrderRela;
+using THUser = Model.HotelService.THUser;
+using TRRoom = Model.RoomService.TRRoom;
+using TRRoomType = Model.RoomService.TRRoomType;
 
 namespace RoomManager.ViewModel
 {
@@ -201,9 +207,10 @@ namespace RoomManager.ViewModel
             string result = string.Empty;
             // Stays 0 until the first room saves, so the deposit step runs at most once per save.
             int count = 0;
-            // Snapshot of the checked rows, passed to PayDepositNew so the deposit covers every
-            // checked room at once.
-            List<ProlongLivedModel> orderCheckedList = _uOrderList.Where(w => w._IsChecked == true).ToList();
+            // The rooms saved below, passed to PayDepositNew after the loop so the deposit covers
+            // every saved room at once (and no skipped or failed one).
+            List<ProlongLivedModel> orderCheckedList = new List<ProlongLivedModel>();
+            int depositDays = 0;
             var lockers = new List<DoorLockModel>();
             foreach (var item in _uOrderList)
             {
@@ -353,6 +360,7 @@ namespace RoomManager.ViewModel
                     {
                         // 刷新房态
                         MessageEx.RefreshRoomStateEx(order._room_code);
+                        orderCheckedList.Add(item);
 
                         // 修改默认打印账单
                         string returnstr1 = "押金单";
@@ -373,7 +381,7 @@ namespace RoomManager.ViewModel
                         {
                             _rela_code = AccountsOrders.RelaCode
                         };
-                        DataPage<OrderRelaModel> dataPage = UserConnect.QueryUOrderRelaPage(orderRela, null);
+                        Model.UserModels.DataPage<OrderRelaModel> dataPage = UserConnect.QueryUOrderRelaPage(orderRela, null);
                         // Lists the other rooms under the same relation code, each followed by a
                         // comma. For example, with rooms 801, 802 and 803 and a main room of 801,
                         // this gives "802,803,".
@@ -395,15 +403,15 @@ namespace RoomManager.ViewModel
                             PrintMemberState.ConvertToDic(xmlpath, User.GetHotel()._name + returnstr1, param);
                         }
 
-                        // Only the first successfully saved room opens the deposit step.
-                        // PayDepositNew then totals all checked rooms itself.
+                        // Only the first successfully saved room decides the deposit step, taken
+                        // after the loop; PayDepositNew then totals all saved rooms itself.
                         if (count == 0)
                         {
                             // addDays here belongs to the first saved room. A count of zero or
                             // less only shows the success message.
                             if (addDays > 0)
                             {
-                                PayDepositNew(orderCheckedList, addDays);
+                                depositDays = addDays;
                             }
                             else
                             {
@@ -425,6 +433,10 @@ namespace RoomManager.ViewModel
                 }
             }
 
+            if (depositDays > 0)
+            {
+                PayDepositNew(orderCheckedList, depositDays);
+            }
             // Door-lock cards are offered only when the local setting is "1" and at least one room
             // saved. A single room uses the single-room overload.
             var isActive = LocalConfigProperties.GetLocalSettingLockerIsActived();
@@ -521,7 +533,7 @@ namespace RoomManager.ViewModel
                             }
                             break;
                         case "中介":
-                            ObservableCollection<TUMedRakeBack> list4 = UserConnect.SearchUMedRakeBack(new TUMedRakeBack() { _medi_code = order._unit_acc_no, _room_type_code = order._room_type_code });
+                            ObservableCollection<TUMedRakeBack> list4 = UserConnect.SearchUMedRakeBack(new TUMedRakeBack() { _medi_code = order._medi_code, _room_type_code = order._room_type_code });
                             if (list4.Count > 0)
                             {
                                 first_deposit = list4.First()._first_deposit;//取中介价
@@ -664,7 +676,7 @@ namespace RoomManager.ViewModel
                                     }
                                     break;
                                 case "中介":
-                                    ObservableCollection<TUMedRakeBack> list4 = UserConnect.SearchUMedRakeBack(new TUMedRakeBack() { _medi_code = order._unit_acc_no, _room_type_code = order._room_type_code });
+                                    ObservableCollection<TUMedRakeBack> list4 = UserConnect.SearchUMedRakeBack(new TUMedRakeBack() { _medi_code = order._medi_code, _room_type_code = order._room_type_code });
                                     if (list4.Count > 0)
                                     {
                                         first_deposit = list4.First()._first_deposit;//取中介价
@@ -717,8 +729,8 @@ namespace RoomManager.ViewModel
             ac = UserConnect.QueryUOrder(new TUOrder() { _room_no = order._room_no }).FirstOrDefault();
             if (ac != null) ac.PayDeposit = a;
 
-            // The window is skipped when the last order found has type "6".
-            if (order != null && order._order_type != "6")
+            // The window is skipped when the last order found has type "6" or no account is found.
+            if (ac != null && order != null && order._order_type != "6")
             {
                 var payDepositWindow = new PayDepositCheckinWindow(ac, new ObservableCollection<Accounts>(), "", 1);
                 payDepositWindow.ShowDialog();
