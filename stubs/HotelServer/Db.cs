@@ -14,6 +14,8 @@ namespace HotelServer
         public static string DataFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
 
         public static readonly List<Model.UserService.THUser> Users = Load<Model.UserService.THUser>("users.txt");
+        /// <summary>The role permissions of each user (by _userid), handed over with the signed-in user.</summary>
+        public static readonly List<Model.UserService.THRolePerm> RolePerms = Load<Model.UserService.THRolePerm>("roleperms.txt");
         /// <summary>Signed-in sessions: session id to user id.</summary>
         public static readonly Dictionary<string, string> Sessions = new Dictionary<string, string>();
 

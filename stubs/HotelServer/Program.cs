@@ -16,6 +16,8 @@ namespace HotelServer
         /// (e.g. /UserService/UUserService for the contract UserService.IUUserService).</summary>
         public static List<ServiceHost> Start(string baseAddress)
         {
+            // Each open host keeps a pool thread waiting for requests: give the pool one per host at once.
+            ThreadPool.SetMinThreads(100, 100);
             var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;

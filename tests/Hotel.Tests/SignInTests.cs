@@ -1,3 +1,4 @@
+using System.Linq;
 using Model.ServiceConnect;
 using Xunit;
 
@@ -13,6 +14,7 @@ namespace Hotel.Tests
             Assert.Equal("管理员", user._name);
             Assert.Equal("H001", user._hotel_code);
             Assert.Null(user._password);
+            Assert.Equal(new[] { "TSQX0023", "TSQX0036", "TSQX0051" }, user._rolePerms.Select(p => p._perm_code));
             Assert.Null(UserConnect.VerifySuccess("s2", "admin", "wrong"));
         }
     }

@@ -28,6 +28,7 @@ namespace HotelServer.UserService
                 Db.Sessions[sessionId ?? ""] = user._user_id;
                 THUser result = Db.Copy(user);
                 result._password = null;
+                result._rolePerms = Db.RolePerms.Where(p => p._userid == user._user_id).ToArray();
                 result._loginTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 return result;
             }
