@@ -27,6 +27,7 @@ namespace Hotel
             Reception.ReceptionEntries.AddTo(ReceptionMenu, RoomMenu, RoomForAction, _container);
             DataContext = this;
             Loaded += (s, e) => Refresh();
+            Common.MessageEx.RoomStateRefresh += codes => Dispatcher.Invoke(Refresh);
         }
 
         /// <summary>Reloads the room list of the signed-in user's hotel, keeping the selected room if it is still there.</summary>

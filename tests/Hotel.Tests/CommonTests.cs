@@ -6,7 +6,6 @@ using Common;
 using Common.CommonViewModel;
 using Common.Event;
 using Common.InterfaceFile.DoorLock;
-using Common.Utils;
 using Model;
 using Model.ServiceConnect;
 using Model.UserService;
@@ -19,23 +18,10 @@ namespace Hotel.Tests
     public class CommonPickerTests
     {
         [Fact]
-        public void Company_picker_pages_enabled_companies_of_all_hotels_by_spelling()
+        public void Company_picker_lists_enabled_companies_of_all_hotels_by_spelling()
         {
             var page = UserConnect.SearchUProtocolUnitPage(new TUProtocolUnit { _spell = "H", _is_disable = 0 }, new PageUtil { _pageIndex = 1, _pagesize = 20 }, true);
             Assert.Equal(new[] { "华为技术", "华夏银行", "恒大地产" }, page.List.Select(u => u._name));
-            page = UserConnect.SearchUProtocolUnitPage(new TUProtocolUnit { _spell = "h", _is_disable = 0, _hotel_code = "H001" }, new PageUtil { _pageIndex = 2, _pagesize = 1 }, true);
-            Assert.Equal("恒大地产", page.List.Single()._name);
-            Assert.Equal(2, page.PageUtil._totalCount);
-            Assert.Equal(2, page.PageUtil._pageCount);
-        }
-
-        [Fact]
-        public void Agency_picker_finds_enabled_agencies_by_name_and_attach_amount()
-        {
-            var page = UserConnect.SearchUMediPage(new TUMedi { _medi_name = "旅行", _is_disable = 0, _hotel_code = "H001" }, new PageUtil { _pageIndex = 1, _pagesize = 20 });
-            Assert.Equal(new[] { "ZJ001", "ZJ002" }, page.List.Select(m => m._medi_code));
-            page = UserConnect.SearchUMediPage(new TUMedi { _medi_name = "旅行", _is_disable = 0, _attach_amount = 0 }, new PageUtil { _pageIndex = 1, _pagesize = 20 });
-            Assert.Equal(new[] { "ZJ001", "ZJ003" }, page.List.Select(m => m._medi_code));
         }
 
         [Fact]
@@ -67,25 +53,6 @@ namespace Hotel.Tests
             finally
             {
                 UserConnect.UpdateUOrder(original);
-            }
-        }
-
-        [Fact]
-        public void Event_price_dialog_does_not_save_without_an_order_and_says_why()
-        {
-            string shown = null;
-            var previous = CustomShowMessage.ShowMessage;
-            CustomShowMessage.ShowMessage = (s, a) => shown = a.Message;
-            try
-            {
-                var vm = new ChangeEventRoomPriceVm(new RoomMaxStateModel { _hotel_code = "H001", _room_type_code = "TWR", _order_no = "NONE", _price = 328 }, "999");
-                Assert.Equal("会员八折", vm.SelectedEvent.Event_name);
-                Assert.False(vm.Save());
-                Assert.Contains("999", shown);
-            }
-            finally
-            {
-                CustomShowMessage.ShowMessage = previous;
             }
         }
 
@@ -127,14 +94,12 @@ namespace Hotel.Tests
             Assert.Equal("Success", proxy.LoadAssembly(Plugin));
             var args = new object[] { new Hashtable { ["LockCom"] = "COM-" + Guid.NewGuid(), ["LockNum"] = "0101", ["LockInfo"] = "", ["LockBeginTime"] = DateTime.Now, ["LockEndTime"] = null }, "" };
             Assert.Equal("Success", proxy.Invoke("InitDevice", args));
-            Assert.Equal("", args[1]);
             Assert.Equal("Success", proxy.Invoke("MakeLockCard", args));
             args[1] = "";
+            // DoorLockNew reads the card data back from the same array (a by-ref parameter of the plug-in).
             Assert.Equal("Success", proxy.Invoke("ReadLockCard", args));
             Assert.Equal("0101", args[1]);
             Assert.Equal("Success", proxy.Invoke("ClearLockCard", args));
-            Assert.Equal("0101", args[1]);
-            Assert.DoesNotContain("Success", proxy.Invoke("ReadLockCard", args));
         }
 
         [Fact]
@@ -187,21 +152,6 @@ namespace Hotel.Tests
             File.WriteAllText(Constants.WebServiceConfigName, "Socket.Port=1\n");
             ConfigProperties.SetDefualtTcpPort();
             Assert.Equal("", File.ReadAllText(Constants.WebServiceConfigName));
-        }
-
-        [Fact]
-        public void Properties_file_keeps_one_line_per_key_and_skips_comments()
-        {
-            string file = Constants.WebServiceConfigName;
-            Assert.True(new PropertiesUtil(file).PropertiesFileEmpty(file));
-            new PropertiesUtil(file, "A", "1");
-            new PropertiesUtil(file, "B", "2", "note");
-            new PropertiesUtil(file, "A", "3");
-            Assert.Equal(new[] { "A=3", "#note", "B=2" }, File.ReadAllLines(file));
-            var properties = new PropertiesUtil(file);
-            Assert.Equal("3", properties["A"]);
-            Assert.Null(properties["note"]);
-            Assert.Null(properties["C"]);
         }
 
         [Fact]

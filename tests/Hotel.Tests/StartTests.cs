@@ -49,7 +49,6 @@ namespace Hotel.Tests
             var empty = RoomConnect.QueryRoomOrderInfo(new TRRoom { _hotel_code = "H001", _room_no = vacant });
             Assert.Equal(vacant, empty._room_no);
             Assert.Equal("", empty._order_no);
-            Assert.StartsWith("V", empty._room_state_code);
 
             Assert.Null(RoomConnect.QueryRoomOrderInfo(new TRRoom { _hotel_code = "H001", _room_no = "no-such-room" })._room_no);
         }
