@@ -105,6 +105,13 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void Member_settlement_month_query_returns_a_row_per_month_and_member()
+        {
+            var row = HotelConnect.SelectMemberSettlementMonthReport(Par()).Single();
+            Assert.Equal(("2030-01", "C0001", 2, 325m, 225m), (row.Month, row.MemberCard, row.OrderCount, row.ConsumeMoney, row.SettleMoney));
+        }
+
+        [Fact]
         public void Salesperson_company_summary_query_returns_the_companies_of_the_range()
         {
             Assert.Equal(new[] { "DW001", "DW001" }, HotelConnect.SelectUnitSalesSummaryReport(Par()).Select(r => r.UnitCode));

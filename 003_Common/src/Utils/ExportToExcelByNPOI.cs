@@ -8,7 +8,7 @@ using NPOI.XSSF.UserModel;
 namespace Common.Utils
 {
     /// <summary>
-    /// Writes a list to an Excel sheet (NPOI): one column per entry of customExportData (property name → title, in order),
+    /// Writes a list to an Excel sheet (NPOI): one column per entry of customExportData (property name or dotted path → title, in order),
     /// or per public property when it is not set.
     /// </summary>
     public class ExportToExcelByNPOI<TItem, TList> where TList : IEnumerable<TItem>
@@ -29,11 +29,11 @@ namespace Common.Utils
         /// <summary>Writes the sheet to the chosen file; transform(property name, value) gives each cell's value.</summary>
         public void GenerateExcel(Func<string, object, object> transform)
         {
-            var columns = new List<KeyValuePair<PropertyInfo, string>>();
+            var columns = new List<KeyValuePair<string, string>>();
             if (customExportData != null)
-                foreach (var c in customExportData) columns.Add(new KeyValuePair<PropertyInfo, string>(typeof(TItem).GetProperty(c.Key), c.Value));
+                columns.AddRange(customExportData);
             else
-                foreach (PropertyInfo p in typeof(TItem).GetProperties()) columns.Add(new KeyValuePair<PropertyInfo, string>(p, p.Name));
+                foreach (PropertyInfo p in typeof(TItem).GetProperties()) columns.Add(new KeyValuePair<string, string>(p.Name, p.Name));
             IWorkbook book = new XSSFWorkbook();
             ISheet sheet = book.CreateSheet("Sheet1");
             IRow head = sheet.CreateRow(0);
@@ -45,8 +45,7 @@ namespace Common.Utils
                     IRow row = sheet.CreateRow(r++);
                     for (int i = 0; i < columns.Count; i++)
                     {
-                        PropertyInfo p = columns[i].Key;
-                        object value = transform(p?.Name ?? "", p == null ? null : p.GetValue(item, null));
+                        object value = transform(columns[i].Key, ValueAt(item, columns[i].Key));
                         if (value is IConvertible && !(value is string) && !(value is DateTime) && !(value is bool))
                             row.CreateCell(i).SetCellValue(Convert.ToDouble(value));
                         else
@@ -54,6 +53,13 @@ namespace Common.Utils
                     }
                 }
             using (var file = new FileStream(_path, FileMode.Create, FileAccess.Write)) book.Write(file);
+        }
+
+        /// <summary>The value at a property path such as "A._b"; null when a step is missing or null.</summary>
+        static object ValueAt(object o, string path)
+        {
+            foreach (string n in path.Split('.')) o = o?.GetType().GetProperty(n)?.GetValue(o, null);
+            return o;
         }
     }
 }

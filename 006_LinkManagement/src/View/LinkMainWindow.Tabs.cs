@@ -24,6 +24,7 @@ namespace LinkManagement.View
         /// <summary>Report names of the report centre and the report views (Reports part) that show them.</summary>
         public static readonly System.Collections.Generic.Dictionary<string, Func<object>> ReportViews = new System.Collections.Generic.Dictionary<string, Func<object>>
         {
+            { "会员结算月报", () => new Reports.View.MemberSettlementMonthReport() },
             { "微网站预订汇总表", () => new Reports.View.WechatReserverSummaryReport() },
             { "官网预订汇总表", () => new Reports.View.WebsiteReserverSummaryReport() },
             { "中央预订汇总表", () => new Reports.View.CentralReserverSummaryReport() },

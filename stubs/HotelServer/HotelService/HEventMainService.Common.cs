@@ -1,4 +1,4 @@
-// Stand-in for the hotel back end: the price events (活动) with their room prices (contract HotelService.IHEventMainService).
+// Stand-in for the hotel back end: the price events (活动) with their room prices and targets (contract HotelService.IHEventMainService).
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
@@ -10,6 +10,7 @@ namespace HotelServer
     {
         public static readonly List<THEventMain> Events = Load<THEventMain>("events.txt");
         public static readonly List<THEventRoomPrice> EventRoomPrices = Load<THEventRoomPrice>("eventroomprices.txt");
+        public static readonly List<THEventTarget> EventTargets = Load<THEventTarget>("eventtargets.txt");
     }
 }
 
@@ -24,7 +25,7 @@ namespace HotelServer.HotelService
 
     public partial class HEventMainService : IHEventMainService
     {
-        /// <summary>The events matching the hotel, code, type and enabled flag that are set, each with its room prices.</summary>
+        /// <summary>The events matching the hotel, code, type and enabled flag that are set, each with its room prices and targets.</summary>
         public THEventMain[] SearchTHEventMain(THEventMain THEventMain)
         {
             lock (Db.Lock)
@@ -38,6 +39,7 @@ namespace HotelServer.HotelService
                     {
                         var copy = Db.Copy(e);
                         copy.thEventRoomPrice = Db.EventRoomPrices.Where(p => p._event_code == e._event_code).Select(p => Db.Copy(p)).ToArray();
+                        copy.htEventTarget = Db.EventTargets.Where(t => t._event_code == e._event_code).Select(t => Db.Copy(t)).ToArray();
                         return copy;
                     }).ToArray();
             }
