@@ -13,7 +13,7 @@ using Unity;
 
 namespace Hotel
 {
-    /// <summary>The entries of 005 (guests), 001 (company accounts) and 002 (bookings: new, from the selected room, edit).</summary>
+    /// <summary>The entries of 005 (guests), 001 (company accounts), 002 (bookings: new, from the selected room, edit) and 003's event price.</summary>
     public partial class MainWindow
     {
         void ShowView(string title, object view)
@@ -57,6 +57,13 @@ namespace Hotel
                 }
             }
             CustomShowMessage.ShowMessage(this, new EventHandlerArgs { Message = "该房间没有预订" });
+        }
+
+        /// <summary>Puts the selected room's stay on an event price (活动房价).</summary>
+        void EventRoomPrice_Click(object sender, RoutedEventArgs e)
+        {
+            RoomMaxStateModel room = RoomForAction();
+            if (room != null) new Common.CommonView.ChangeEventRoomPrice(room, room._room_no).ShowDialog();
         }
     }
 }

@@ -52,7 +52,9 @@ namespace Hotel
 
         void Refresh_Click(object sender, RoutedEventArgs e) => Refresh();
 
-        void RoomList_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        void Export_Click(object sender, RoutedEventArgs e) => Common.Export.Export.DataGridExport(RoomList);
+
+        void RoomList_SelectionChanged(object sender, Telerik.Windows.Controls.SelectionChangeEventArgs e)
         {
             var room = RoomList.SelectedItem as RoomMinStateModel;
             SelectedRoom = room == null ? null

@@ -26,7 +26,9 @@ namespace Reception
             Add(roomMenu, "账务", () =>
             {
                 RoomMaxStateModel room = selectedRoom();
-                if (room != null) new RoomAccountsWindow(room).ShowDialog();
+                if (room != null && string.IsNullOrEmpty(room._order_no))
+                    Common.Event.CustomShowMessage.ShowMessage(null, new Common.Event.EventHandlerArgs { Message = "该房间没有在住订单" });
+                else if (room != null) new RoomAccountsWindow(room).ShowDialog();
             });
         }
 

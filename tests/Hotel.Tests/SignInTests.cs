@@ -12,7 +12,7 @@ namespace Hotel.Tests
         {
             var user = UserConnect.VerifySuccess("s1", "admin", "123456");
             Assert.Equal("管理员", user._name);
-            Assert.Equal("H001", user._hotel_code);
+            Assert.Equal("示范酒店", user._hHotels.Single(h => h._hotel_code == user._hotel_code)._name);
             Assert.Null(user._password);
             Assert.Equal(new[] { "TSQX0023", "TSQX0036", "TSQX0051" }, user._rolePerms.Select(p => p._perm_code));
             Assert.Null(UserConnect.VerifySuccess("s2", "admin", "wrong"));

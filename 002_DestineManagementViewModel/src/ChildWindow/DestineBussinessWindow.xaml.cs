@@ -25,6 +25,8 @@ namespace DestineManagement.ChildWindow
             DataContext = vm;
             Messenger.Default.Register<string>(this, m => { if (m == "Close") Close(); });
             Closed += (s, e) => Messenger.Default.Unregister(this);
+            // Lowering a type's count makes the view model swap in its own one-row selection to delete: take the grid's again after.
+            vm.PropertyChanged += (s, e) => { if (e.PropertyName == "SelectDestineRoomLists") Dispatcher.BeginInvoke((Action)(() => RoomGrid_SelectionChanged(null, null))); };
         }
 
         /// <summary>Runs the action after the bindings have written the user's value, and only for a change the user made

@@ -1,5 +1,8 @@
+using System;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using Common;
 using Model.HotelModels;
 using Model.ServiceConnect;
 using Model.UserModels;
@@ -31,10 +34,26 @@ namespace Reception.AccountsProcessView
             AccountPanel.DataContext = _vm;
         }
 
-        private void RoomCharge_Click(object sender, RoutedEventArgs e) { if (_vm != null) new FakeRoomChargeView(_vm.AddAccountsList).ShowDialog(); }
-        private void Collection_Click(object sender, RoutedEventArgs e) { if (_vm != null) new FakeCollectionWindow(_vm.AddAccountsList).ShowDialog(); }
-        private void Refund_Click(object sender, RoutedEventArgs e) { if (_vm != null) new FakeRefundWindow(_vm.AddAccountsList).ShowDialog(); }
-        private void Other_Click(object sender, RoutedEventArgs e) { if (_vm != null) new FakeOtherWindow(_vm.AddAccountsList).ShowDialog(); }
+        private void RoomCharge_Click(object sender, RoutedEventArgs e) { if (_vm != null) Add(new FakeRoomChargeView(_vm.AddAccountsList)); }
+        private void Collection_Click(object sender, RoutedEventArgs e) { if (_vm != null) Add(new FakeCollectionWindow(_vm.AddAccountsList)); }
+        private void Refund_Click(object sender, RoutedEventArgs e) { if (_vm != null) Add(new FakeRefundWindow(_vm.AddAccountsList)); }
+        private void Other_Click(object sender, RoutedEventArgs e) { if (_vm != null) Add(new FakeOtherWindow(_vm.AddAccountsList)); }
+
+        /// <summary>Shows a line dialog and counts the lines it added (at the top) into the totals, as DeleteCommand takes them out.</summary>
+        private void Add(RadWindow dialog)
+        {
+            int before = _vm.AddAccountsList.Count;
+            dialog.ShowDialog();
+            AccountsOrder o = _vm.Statistical;
+            foreach (Accounts a in _vm.AddAccountsList.Take(_vm.AddAccountsList.Count - before))
+            {
+                string t = a._business_type ?? "";
+                if (t.StartsWith(Constants.YYXM_SR_FF) || t.StartsWith(Constants.YYXM_SR_XF)) o.Zxf = (o.Zxf ?? 0) + a._money;
+                else if (t == Constants.YYXM_JS_TK_XJ || t == Constants.YYXM_JS_TK_YHK) o.Zsk = (o.Zsk ?? 0) - a._money;
+                else o.Zsk = (o.Zsk ?? 0) + a._money;
+            }
+            _vm.SelectOrders.UOrder.Ye = (float)Math.Round(Convert.ToDouble(o.Zsk - o.Zxf - o.Totalys), 2);
+        }
 
         private void Delete_Click(object sender, RoutedEventArgs e)
         {

@@ -230,7 +230,7 @@ namespace Reception.ViewModel
                     int? num = 1;
                     string remark = "";
                     //当配置员工价格，提示员工以哪个价格进行扣费
-                    if(SelectGoods._mini_in_price != 0 || SelectGoods._mini_in_price == null)
+                    if(SelectGoods._mini_in_price != 0 && SelectGoods._mini_in_price != null)
                         if (System.Windows.MessageBox.Show("检查到商品【" + SelectGoods.GoodsName + "】设置了员工价，是否使用员工价？\n【是】单价为员工价；\n【否】单价为销售价。", "提示", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                     {
                         // Choosing Yes replaces the sale price with the staff price for this row.

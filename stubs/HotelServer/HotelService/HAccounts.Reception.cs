@@ -93,8 +93,9 @@ namespace HotelServer
             return new TUOrderAcc
             {
                 _ff = Sum(lines, starts("YW-SR-FF")), _sp = Sum(lines, starts("YW-SR-XF")), _cy = Sum(lines, any(new[] { "YW-SR-XF-CY" })),
-                _xj = Sum(lines, any(new[] { "YW-JS-SK-XJ", "YW-JS-YJ-XJ", "YW-JS-TK-XJ" })),
-                _yhk = Sum(lines, any(new[] { "YW-JS-SK-YHK", "YW-JS-YJ-YHK", "YW-JS-TK-YHK" })),
+                // Refund lines carry a positive amount: they are taken off the cash / card received.
+                _xj = Sum(lines, any(new[] { "YW-JS-SK-XJ", "YW-JS-YJ-XJ" })) - Sum(lines, any(new[] { "YW-JS-TK-XJ" })),
+                _yhk = Sum(lines, any(new[] { "YW-JS-SK-YHK", "YW-JS-YJ-YHK" })) - Sum(lines, any(new[] { "YW-JS-TK-YHK" })),
                 _hyk = Sum(lines, any(new[] { "YW-JS-SK-HYK" })), _ysq = Sum(lines, any(new[] { "YW-JS-YJ-YSQ" })),
                 _hydb = Sum(lines, any(new[] { "YW-JS-YJ-HYDB" })), _zfbpay = (decimal)Sum(lines, any(new[] { "YW-JS-SK-AliPay" })),
                 _wxpay = (decimal)Sum(lines, any(new[] { "YW-JS-SK-WeChatPay" })),

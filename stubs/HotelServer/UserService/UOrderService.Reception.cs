@@ -47,12 +47,12 @@ namespace HotelServer.UserService
             };
         }
 
-        /// <summary>In-house orders of a relation (or one order), one row each, for choosing the rooms to check out.</summary>
+        /// <summary>In-house orders of a relation (or one order, or one room), one row each, for choosing the rooms to check out.</summary>
         public Dictionary<object, object>[] QueryUOrder(TUOrder uOrder)
         {
             TUOrder q = uOrder ?? new TUOrder();
             lock (Db.Lock)
-                return Db.Orders.Where(o => Eq(q._rela_code, o._rela_code) && Eq(q._order_no, o._order_no) && Eq(q._hotelcode, o._hotelcode)
+                return Db.Orders.Where(o => Eq(q._rela_code, o._rela_code) && Eq(q._order_no, o._order_no) && Eq(q._hotelcode, o._hotelcode) && Eq(q._room_no, o._room_no)
                         && (string.IsNullOrEmpty(q._in_state1) || q._in_state1 == "3"))
                     .Select(o => new Dictionary<object, object>
                     {

@@ -29,6 +29,7 @@ namespace HotelServer.UserService
                 THUser result = Db.Copy(user);
                 result._password = null;
                 result._rolePerms = Db.RolePerms.Where(p => p._userid == user._user_id).ToArray();
+                result._hHotels = Db.Hotels.Where(h => h._hotel_code == user._hotel_code).Select(Db.As<THHotel>).ToArray();
                 result._loginTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 return result;
             }
