@@ -80,8 +80,10 @@ namespace Reception.AccountsProcessView
         {
             var choose = new CheckOutChooseWindow(Order);
             choose.ShowDialog();
-            if (choose.ResultList != null)
-                CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "已选择结账房间: " + string.Join(" ", choose.ResultList.ConvertAll(r => r == null ? "" : r.RoomNo)) });
+            if (choose.ResultList == null) return;
+            // Before check-out each chosen room's cards are cleared (or a cardless check-out allowed).
+            var ready = choose.ResultList.FindAll(r => r != null && Common.DoorLockProcess.ClearCardBeforeCheckOut(r.RoomNo, _room._check_in_time, _room._due_check_out_time));
+            CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "可以结账的房间: " + string.Join(" ", ready.ConvertAll(r => r.RoomNo)) });
         }
 
         private void Close_Click(object sender, RoutedEventArgs e) => Close();
