@@ -19,6 +19,9 @@ namespace HotelServer
         /// <summary>Signed-in sessions: session id to user id.</summary>
         public static readonly Dictionary<string, string> Sessions = new Dictionary<string, string>();
 
+        /// <summary>True when the filter is empty or equals the value.</summary>
+        public static bool Eq(string filter, string value) => string.IsNullOrEmpty(filter) || filter == value;
+
         /// <summary>Reads a tab-separated file whose first line names the properties of T.</summary>
         public static List<T> Load<T>(string file) where T : new()
         {

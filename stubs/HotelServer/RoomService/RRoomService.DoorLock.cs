@@ -21,8 +21,8 @@ namespace HotelServer.RoomService
         {
             var f = rRoom ?? new TRRoom();
             lock (Db.Lock)
-                return Db.Rooms.Where(r => (f._id == null || f._id == r._id) && Same(f._hotel_code, r._hotel_code) && Same(f._room_code, r._room_code)
-                        && Same(f._room_no, r._room_no) && Same(f._door_lock_num, r._door_lock_num))
+                return Db.Rooms.Where(r => (f._id == null || f._id == r._id) && Db.Eq(f._hotel_code, r._hotel_code) && Db.Eq(f._room_code, r._room_code)
+                        && Db.Eq(f._room_no, r._room_no) && Db.Eq(f._door_lock_num, r._door_lock_num))
                     .Select(r => Db.Copy(r)).ToArray();
         }
 
@@ -37,7 +37,5 @@ namespace HotelServer.RoomService
                 return Db.SUCCESS;
             }
         }
-
-        static bool Same(string filter, string value) => string.IsNullOrEmpty(filter) || filter == value;
     }
 }

@@ -84,13 +84,11 @@ namespace HotelServer.RoomService
         {
             q = q ?? new TRRoom();
             return Db.Rooms.Where(r => (q._id == null || r._id == q._id)
-                && Eq(q._hotel_code, r._hotel_code) && Eq(q._room_no, r._room_no) && Eq(q._room_code, r._room_code)
-                && Eq(q._building, r._building) && Eq(q._floor, r._floor) && Eq(q._room_type_code, r._room_type_code)
+                && Db.Eq(q._hotel_code, r._hotel_code) && Db.Eq(q._room_no, r._room_no) && Db.Eq(q._room_code, r._room_code)
+                && Db.Eq(q._building, r._building) && Db.Eq(q._floor, r._floor) && Db.Eq(q._room_type_code, r._room_type_code)
                 && (string.IsNullOrEmpty(q._room_state_code) || StateOf(r, OrdersOf(r).FirstOrDefault()) == q._room_state_code))
                 .OrderBy(r => r._room_no);
         }
-
-        static bool Eq(string filter, string value) => string.IsNullOrEmpty(filter) || filter == value;
 
         /// <summary>In-house orders of the room, the main one (lowest id) first.</summary>
         static List<TUOrder> OrdersOf(TRRoom r) =>

@@ -28,11 +28,9 @@ namespace HotelServer.UserService
         {
             var f = uOrderRela ?? new TUOrderRela();
             lock (Db.Lock)
-                return Db.OrderRelas.Where(r => Same(f._order_no, r._order_no) && Same(f._rela_code, r._rela_code)
-                        && Same(f._hotelcode, r._hotelcode) && Same(f._in_state, r._in_state))
+                return Db.OrderRelas.Where(r => Db.Eq(f._order_no, r._order_no) && Db.Eq(f._rela_code, r._rela_code)
+                        && Db.Eq(f._hotelcode, r._hotelcode) && Db.Eq(f._in_state, r._in_state))
                     .Select(r => Db.Copy(r)).ToArray();
         }
-
-        static bool Same(string filter, string value) => string.IsNullOrEmpty(filter) || filter == value;
     }
 }

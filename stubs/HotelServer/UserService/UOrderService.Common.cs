@@ -22,8 +22,8 @@ namespace HotelServer.UserService
             lock (Db.Lock)
             {
                 var f = uOrder ?? new TUOrder();
-                return Db.Orders.Where(o => Eq(f._order_no, o._order_no) && Eq(f._room_no, o._room_no) && Eq(f._room_code, o._room_code)
-                        && Eq(f._hotelcode, o._hotelcode) && Eq(f._rela_code, o._rela_code))
+                return Db.Orders.Where(o => Db.Eq(f._order_no, o._order_no) && Db.Eq(f._room_no, o._room_no) && Db.Eq(f._room_code, o._room_code)
+                        && Db.Eq(f._hotelcode, o._hotelcode) && Db.Eq(f._rela_code, o._rela_code))
                     .Select(o => Db.Copy(o)).ToArray();
             }
         }

@@ -52,7 +52,7 @@ namespace HotelServer.UserService
         {
             TUOrder q = uOrder ?? new TUOrder();
             lock (Db.Lock)
-                return Db.Orders.Where(o => Eq(q._rela_code, o._rela_code) && Eq(q._order_no, o._order_no) && Eq(q._hotelcode, o._hotelcode) && Eq(q._room_no, o._room_no)
+                return Db.Orders.Where(o => Db.Eq(q._rela_code, o._rela_code) && Db.Eq(q._order_no, o._order_no) && Db.Eq(q._hotelcode, o._hotelcode) && Db.Eq(q._room_no, o._room_no)
                         && (string.IsNullOrEmpty(q._in_state1) || q._in_state1 == "3"))
                     .Select(o => new Dictionary<object, object>
                     {

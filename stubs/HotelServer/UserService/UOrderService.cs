@@ -19,8 +19,8 @@ namespace HotelServer.UserService
         public Dictionary<object, object>[] SearchAllOrderRela(TUOrder uOrder)
         {
             lock (Db.Lock)
-                return Db.Orders.Where(o => Eq(uOrder._hotelcode, o._hotelcode) && Eq(uOrder._order_no, o._order_no)
-                        && Eq(uOrder._rela_code, o._rela_code) && Eq(uOrder._room_no, o._room_no))
+                return Db.Orders.Where(o => Db.Eq(uOrder._hotelcode, o._hotelcode) && Db.Eq(uOrder._order_no, o._order_no)
+                        && Db.Eq(uOrder._rela_code, o._rela_code) && Db.Eq(uOrder._room_no, o._room_no))
                     .Select(o =>
                     {
                         var room = Db.Rooms.FirstOrDefault(r => r._hotel_code == o._hotelcode && r._room_no == o._room_no);
@@ -38,7 +38,5 @@ namespace HotelServer.UserService
                         };
                     }).ToArray();
         }
-
-        static bool Eq(string filter, string value) => string.IsNullOrEmpty(filter) || filter == value;
     }
 }

@@ -33,11 +33,10 @@ namespace HotelServer.UserService
         public PageOfArrayOfKeyValueOfanyTypeanyTypeuHEDJ7Dj QueryUReservePage(out Dictionary<object, object>[] u_roomlist, TUReserve uReserve, PageUtil pageUtil)
         {
             var f = uReserve ?? new TUReserve();
-            Func<string, string, bool> eq = (want, have) => string.IsNullOrEmpty(want) || want == have;
             lock (Db.Lock)
             {
-                List<TUReserve> all = Db.Reserves.Where(r => eq(f._hotelcode, r._hotelcode) && eq(f._state, r._state) && eq(f._channel, r._channel)
-                    && eq(f._batch_no, r._batch_no) && Db.TextLike(f._name, r._name) && Db.TextLike(f._mobile, r._mobile) && Db.TextLike(f._groupname, r._groupname)
+                List<TUReserve> all = Db.Reserves.Where(r => Db.Eq(f._hotelcode, r._hotelcode) && Db.Eq(f._state, r._state) && Db.Eq(f._channel, r._channel)
+                    && Db.Eq(f._batch_no, r._batch_no) && Db.TextLike(f._name, r._name) && Db.TextLike(f._mobile, r._mobile) && Db.TextLike(f._groupname, r._groupname)
                     && (f._in_time1 == null || r._in_time >= f._in_time1) && (f._in_time2 == null || r._in_time <= f._in_time2))
                     .OrderByDescending(r => r._in_time).ToList();
                 int count;

@@ -18,9 +18,7 @@ namespace HotelServer.UserService
         {
             var f = uReserve ?? new TUReserve();
             lock (Db.Lock)
-                return Db.Reserves.Where(r => (string.IsNullOrEmpty(f._order_no) || f._order_no == r._order_no)
-                        && (string.IsNullOrEmpty(f._hotelcode) || f._hotelcode == r._hotelcode)
-                        && (string.IsNullOrEmpty(f._state) || f._state == r._state)
+                return Db.Reserves.Where(r => Db.Eq(f._order_no, r._order_no) && Db.Eq(f._hotelcode, r._hotelcode) && Db.Eq(f._state, r._state)
                         && (f._in_time1 == null || (r._in_time?.Date <= f._in_time1.Value.Date && f._in_time1.Value.Date < r._out_time?.Date)))
                     .Select(Db.Copy).ToArray();
         }
