@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Xml.Linq;
 using Model.HotelService;
@@ -37,15 +36,11 @@ namespace Common.Print
                 if (!Dic.ContainsKey(key))
                 {
                     object owner = data.FirstOrDefault(o => o != null && o.GetType().GetProperty(key) != null);
-                    Dic[key] = owner == null ? "" : Convert.ToString(owner.GetType().GetProperty(key).GetValue(owner, null));
+                    Dic[key] = PrintDocument.CommonPrint.Text(owner, key);
                 }
                 doc.Blocks.Add(new Paragraph(new Run((string)field.Attribute("label") + ": " + Dic[key])) { Margin = new Thickness(0, 2, 0, 2) });
             }
-            var dialog = new PrintDialog();
-            if (dialog.ShowDialog() != true) return;
-            doc.PageWidth = dialog.PrintableAreaWidth;
-            doc.ColumnWidth = dialog.PrintableAreaWidth;
-            dialog.PrintDocument(((IDocumentPaginatorSource)doc).DocumentPaginator, title);
+            PrintDocument.CommonPrint.Send(doc, title);
         }
     }
 }

@@ -36,12 +36,17 @@ namespace PrintDocument
                 window.ShowDialog();
                 return;
             }
+            Send(doc, templateCode + " " + string.Join(",", relatedNos ?? new List<string>()));
+        }
+
+        /// <summary>Sends the document to the printer the user picks in the print dialog.</summary>
+        public static void Send(FlowDocument doc, string jobName)
+        {
             var dialog = new PrintDialog();
             if (dialog.ShowDialog() != true) return;
             doc.PageWidth = dialog.PrintableAreaWidth;
             doc.ColumnWidth = dialog.PrintableAreaWidth;
-            dialog.PrintDocument(((IDocumentPaginatorSource)doc).DocumentPaginator,
-                templateCode + " " + string.Join(",", relatedNos ?? new List<string>()));
+            dialog.PrintDocument(((IDocumentPaginatorSource)doc).DocumentPaginator, jobName);
         }
 
         /// <summary>The template's lines split at tabs, comments and blank lines left out.</summary>
