@@ -173,14 +173,14 @@ namespace DestineManagement.ViewModel
                 Accounts = HotelConnect.LS_QueryHAccounts(new THAccounts { _no = order._Reserve._order_no });
         }
 
-        /// <summary>btn_New: a new booking (of the picked hotel) in the booking window, then the list again.</summary>
+        /// <summary>btn_New: a new booking (of the picked hotel, else the signed-in user's) in the booking window, then the list again.</summary>
         public ICommand NewCommand
         {
             get
             {
                 return new RelayCommand(p =>
                 {
-                    new DestineManagement.ChildWindow.DestineBussinessWindow(new DestineBussinessViewModel(null, HotelCode)).ShowDialog();
+                    new DestineManagement.ChildWindow.DestineBussinessWindow(new DestineBussinessViewModel(null, HotelCode ?? Common.User.GetUser()._hotel_code)).ShowDialog();
                     SearchRerserve();
                 });
             }

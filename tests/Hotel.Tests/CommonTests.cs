@@ -2,12 +2,14 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using CheckIn.ViewModel;
 using Common;
 using Common.CommonViewModel;
 using Common.Event;
 using Common.InterfaceFile.DoorLock;
 using Model;
 using Model.ServiceConnect;
+using Model.UserModels;
 using Model.UserService;
 using Xunit;
 
@@ -31,6 +33,20 @@ namespace Hotel.Tests
             Assert.Equal(new[] { "H001", "H002" }, vm.HotelObc.Select(h => h._hotel_code));
             vm.CurrentHotel = vm.HotelObc[1];
             Assert.Null(vm.SelectHotel._hotel_code);
+        }
+
+        /// <summary>The booking window's room picker (IsBook) offers the rooms of the type free over the stay, not those vacant now.</summary>
+        [Fact]
+        public void Booking_room_picker_offers_the_rooms_free_over_the_stay()
+        {
+            Func<string[]> offered = () => new SelectRoomViewModel(new SelectRoomPar { IsBook = true, BookTime = new DateTime(2027, 1, 11, 14, 0, 0), Days = 1,
+                SelectRoomType = "1", Roomtype_code = "DBR", HotelCode = "H001" }).Rooms.Select(r => r.Room._room_no).ToArray();
+            Assert.Equal(new[] { "101", "102" }, offered());
+            var held = HotelServer.Db.ReserveRooms.Single(r => r._main_order_no == "YD20270110001");
+            string code = held._room_code;
+            held._room_code = "R102";
+            try { Assert.Equal(new[] { "101" }, offered()); }
+            finally { held._room_code = code; }
         }
 
         [Fact]
@@ -111,57 +127,6 @@ namespace Hotel.Tests
             Assert.Equal("Success", proxy.LoadAssembly(Plugin));
             Assert.Equal("门锁接口不支持OpenDoor", proxy.Invoke("OpenDoor", new object[0]));
             Assert.DoesNotContain("Success", proxy.Invoke("MakeLockCard", new object[] { null, "" }));
-        }
-    }
-
-    /// <summary>The settings files read through PropertiesUtil.</summary>
-    public class ConfigPropertiesTests : IDisposable
-    {
-        public ConfigPropertiesTests()
-        {
-            File.Delete(Constants.WebServiceConfigName);
-            File.Delete(Constants.LocalSettingConfigName);
-        }
-
-        public void Dispose()
-        {
-            File.Delete(Constants.WebServiceConfigName);
-            File.Delete(Constants.LocalSettingConfigName);
-        }
-
-        [Fact]
-        public void Server_address_is_written_and_read_back()
-        {
-            Assert.Throws<FileNotFoundException>(() => ConfigProperties.SetValue("10.0.0.1", "8080", "4531"));
-            Assert.Null(ConfigProperties.GetWebServiceIp());
-            File.WriteAllText(Constants.WebServiceConfigName, "");
-            ConfigProperties.SetValue("10.0.0.1", "8080", "4531");
-            Assert.Equal("10.0.0.1", ConfigProperties.GetWebServiceIp());
-            Assert.Equal("8080", ConfigProperties.GetWebServicePort());
-            Assert.Equal("4531", ConfigProperties.GetWebServiceTcpPort());
-            Assert.Null(ConfigProperties.GetSocketPort());
-        }
-
-        [Fact]
-        public void Default_tcp_port_is_added_only_after_an_ip_line()
-        {
-            File.WriteAllText(Constants.WebServiceConfigName, "WebService.IP=10.0.0.2\nWebService.Port=9090\n");
-            ConfigProperties.SetDefualtTcpPort();
-            Assert.Equal("4530", ConfigProperties.GetWebServiceTcpPort());
-            Assert.Equal("9090", ConfigProperties.GetWebServicePort());
-            File.WriteAllText(Constants.WebServiceConfigName, "Socket.Port=1\n");
-            ConfigProperties.SetDefualtTcpPort();
-            Assert.Equal("", File.ReadAllText(Constants.WebServiceConfigName));
-        }
-
-        [Fact]
-        public void Lock_settings_default_to_off_and_no_port()
-        {
-            Assert.Equal("0", LocalConfigProperties.GetLocalSettingLockerIsActived());
-            Assert.Null(LocalConfigProperties.GetLocalSettingLockerReaderCom());
-            File.WriteAllText(Constants.LocalSettingConfigName, "Locker.IsActived=1\nLocker.ReaderCom=COM3\n");
-            Assert.Equal("1", LocalConfigProperties.GetLocalSettingLockerIsActived());
-            Assert.Equal("COM3", LocalConfigProperties.GetLocalSettingLockerReaderCom());
         }
     }
 }

@@ -109,7 +109,8 @@ namespace Hotel.Tests
             Assert.Equal(Constants.FJFAZD, vm._StandardDestineRoomList.Single()._SelectHousePlan);
         }
 
-        /// <summary>Booking B10 (save) and B2 (the saved booking found again for editing, with its rooms).</summary>
+        /// <summary>Booking B10 (save) and B2 (the saved booking read again by its order number with its rooms, as 修改预订 and a
+        /// double-click in 预订工单 do, and opened in the booking window).</summary>
         [Fact]
         public void Booking_is_saved_and_found_again_with_its_rooms()
         {
@@ -123,7 +124,10 @@ namespace Hotel.Tests
                 var found = UserConnect.QueryUReserve(new TUReserve { _order_no = no }).Single();
                 Assert.Equal(2, found._DestineRoomCount);
                 Assert.Equal("部分排房", found._IsTownHouse);
-                Assert.Equal(new[] { "102", "" }, UserConnect.SelectDestineRoom(found._Reserve).Select(r => r._RoomNumber));
+                found._ReserveRoomList = UserConnect.SelectDestineRoom(found._Reserve);
+                Assert.Equal(new[] { "102", "" }, found._ReserveRoomList.Select(r => r._RoomNumber));
+                var vm = new DestineBussinessViewModel(found, "H001");
+                Assert.Equal(("测试", 2), (vm._uReserve._name, vm._StandardDestineRoomList.Count));
             }
             finally
             {

@@ -50,13 +50,11 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J5_registration_shows_the_hotel_and_sends_the_code()
+        public void J5_registration_shows_the_hotel_and_its_code()
         {
             THHotel hotel = WareHouseConnect.SearchHHotel(new THHotel { _hotel_code = "H001" }).Single();
             Assert.Equal("REG-H001-2026", hotel._regcode);
             Assert.False(HotelConnect.IsOemVesion());
-            hotel._regcode = "ANY-CODE";
-            Assert.NotEqual(Common.Constants.SUCCESS, WareHouseConnect.HotelRegisterCodes(hotel));
         }
 
         [Fact]

@@ -56,15 +56,6 @@ namespace Hotel.Tests
         static string File(string name) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "File", name);
 
         [Fact]
-        public void J1_order_remark_is_saved_on_the_order()
-        {
-            TUOrder order = Order(O1);
-            order._remark = "晚到";
-            Assert.Equal(Constants.SUCCESS, UserConnect.UpdateorAddUOrder(order));
-            Assert.Equal("晚到", Order(O1)._remark);
-        }
-
-        [Fact]
         public void J2_room_state_remark_is_saved_on_the_room_found_by_its_code()
         {
             TRRoom room = RoomConnect.SearchRRoom(new TRRoom { _room_code = "R102" }).First();
@@ -83,10 +74,12 @@ namespace Hotel.Tests
             Assert.Equal(vm.SelectTeam._rela_code, Order(O1)._rela_code);
         }
 
+        /// <summary>J1 (order remark) and J4 (extension) save the edited order the same way.</summary>
         [Fact]
-        public void J4_extension_saves_the_new_departure_and_stay_length()
+        public void J1_J4_order_remark_and_extension_are_saved_on_the_order()
         {
             TUOrder order = Order(O1);
+            order._remark = "晚到";
             DateTime due = order._due_check_out_time.Value.AddDays(2);
             order._due_check_out_time = due;
             order._days += 2;
@@ -94,7 +87,7 @@ namespace Hotel.Tests
             UserConnect.QuhuhuExtendCheckOutTime("Q1", order._room_no, due.ToString("yyyyMMddHHmmss"), O1, "去呼呼续住操作");
             RoomConnect.SaveRAnomaly(new TRAnomaly { _anomalytypecode = "YD-XZ", _roomcode = order._room_code, _oldroom = order._room_no, _newroom = order._room_no });
             TUOrder after = Order(O1);
-            Assert.Equal((due, order._days), (after._due_check_out_time.Value, after._days));
+            Assert.Equal((due, order._days, "晚到"), (after._due_check_out_time.Value, after._days, after._remark));
         }
 
         [Fact]
@@ -110,14 +103,7 @@ namespace Hotel.Tests
         static RepairPlanViewModel Plan(string roomNo) => new RepairPlanViewModel(new RoomMinStateModel { _room_no = roomNo, _room_code = "R" + roomNo, _room_type_title = "房" });
 
         [Fact]
-        public void J6_repair_plan_is_saved_for_the_clicked_room()
-        {
-            Assert.True(Plan("201").Save());
-            Assert.Single(RoomConnect.SearchRRepairPlan(new TRRepairPlan { _room_code = "R201" }));
-        }
-
-        [Fact]
-        public void J7_finishing_a_repair_closes_the_open_plan_and_tells_the_window()
+        public void J6_J7_repair_plan_is_saved_for_the_clicked_room_and_finishing_it_closes_it_and_tells_the_window()
         {
             Assert.True(Plan("201").Save());
             TRRepairPlan plan = RoomConnect.SearchRRepairPlan(new TRRepairPlan { _hotel_code = "H001", _room_code = "R201", _state = 0 }).Single();

@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.Linq;
 using Common.ViewModelBase;
 using Model;
 using Model.RoomService;
@@ -15,16 +16,18 @@ namespace CheckIn.ViewModel
         public string RoomType { get { return TRoomType?._room_type_title; } }
     }
 
-    /// <summary>The room picker: the vacant rooms of the hotel (of the asked room type when set); SelectRoomClientObc holds the picked ones after OK.</summary>
+    /// <summary>The room picker: the vacant rooms of the hotel (of the asked room type when set), for a booking (IsBook) the rooms free
+    /// over its stay (BookTime, Days); SelectRoomClientObc holds the picked ones after OK.</summary>
     public class SelectRoomViewModel : BaseViewModel
     {
         public SelectRoomViewModel(SelectRoomPar par)
         {
             Par = par;
             string hotel = par.HotelCode ?? Common.User.GetHotel()?._hotel_code;
+            var free = par.IsBook ? RoomConnect.FilterRoom(par.BookTime.Value, par.BookTime.Value.AddDays(par.Days.Value), new TRRoomType { _hotel_code = hotel, _room_type_code = par.Roomtype_code }, par.SelectRoomType).Select(f => f._room_code).ToList() : null;
             foreach (RoomMinStateModel r in RoomConnect.QueryRoomOrder(new TRRoom { _hotel_code = hotel, _room_type_code = par.Roomtype_code }))
             {
-                if (!(r._room_state_code ?? "").StartsWith("V")) continue;
+                if (free != null ? !free.Contains(r._room_code) : !(r._room_state_code ?? "").StartsWith("V")) continue;
                 Rooms.Add(new RoomClient
                 {
                     Room = new TRRoom { _id = r._id, _hotel_code = hotel, _room_no = r._room_no, _room_code = r._room_code, _room_type_code = r._room_type_code, _building = r._building, _floor = r._floor, _room_state_code = r._room_state_code },

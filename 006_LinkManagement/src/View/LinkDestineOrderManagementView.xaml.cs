@@ -1,10 +1,14 @@
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using Common;
 using Common.Control;
 using Common.Event;
+using DestineManagement.ChildWindow;
 using DestineManagement.ViewModel;
+using Model.ServiceConnect;
 using Model.UserModels;
+using Model.UserService;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using System.Windows.Input;
@@ -23,6 +27,7 @@ namespace LinkManagement.View
 
             _VM = new DestineOrderManagementVM();
             this.DataContext = _VM;
+            RadGvOrder.MouseDoubleClick += (s, e) => AupdateReserve();
         }
 
 
@@ -94,8 +99,18 @@ namespace LinkManagement.View
                 _VM.SearchRerserve();
             }
         }
+        /// <summary>
+        /// Double-click on a row: the booking, read again by its order number with its rooms, in the booking window (as
+        /// 修改预订 opens it), then the list again.
+        /// </summary>
         private void AupdateReserve()
         {
+            DestineManagementBusModel order = RadGvOrder.SelectedItem as DestineManagementBusModel;
+            DestineManagementBusModel booking = order == null ? null : UserConnect.QueryUReserve(new TUReserve { _order_no = order._Reserve._order_no }).FirstOrDefault();
+            if (booking == null) return;
+            booking._ReserveRoomList = UserConnect.SelectDestineRoom(booking._Reserve);
+            new DestineBussinessWindow(new DestineBussinessViewModel(booking, booking._Reserve._hotelcode)).ShowDialog();
+            _VM.SearchRerserve();
         }
 
 
