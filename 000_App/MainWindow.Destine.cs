@@ -62,7 +62,7 @@ namespace Hotel
         /// <summary>Puts the selected room's stay on an event price (活动房价).</summary>
         void EventRoomPrice_Click(object sender, RoutedEventArgs e)
         {
-            RoomMaxStateModel room = RoomForAction();
+            RoomMaxStateModel room = OccupiedRoom();
             if (room != null) new Common.CommonView.ChangeEventRoomPrice(room, room._room_no).ShowDialog();
         }
     }

@@ -34,21 +34,25 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void Event_price_dialog_offers_current_events_and_saves_the_event_price_to_the_order()
+        public void Event_price_dialog_offers_the_customers_events_and_saves_the_event_price_on_the_plan_price()
         {
+            User.SetUser(new THUser { _user_id = "front", _hotel_code = "H001" });
             var original = UserConnect.SearchUOrder(new TUOrder { _order_no = "O20261212001" }).Single();
             try
             {
-                var vm = new ChangeEventRoomPriceVm(new RoomMaxStateModel { _hotel_code = "H001", _room_type_code = "DBR", _room_code = "R101", _order_no = "O20261212001", _price = 298 }, "101");
-                Assert.Equal(new[] { "周末特价", "会员八折" }, vm.EventPrices.Select(e => e.Event_name));
-                Assert.Equal(199m, vm.NewPrice);
-                vm.SelectedEvent = vm.EventPrices[1];
-                Assert.Equal(238.4m, vm.NewPrice);
+                // A walk-in isn't offered the VIP1 members' event; a vacant room has no order to save on.
+                var walkIn = new ChangeEventRoomPriceVm(new RoomMaxStateModel { _hotel_code = "H001", _room_type_code = "DBR", _room_code = "R101", _order_no = "O20261212001", _price = 298 }, "101");
+                Assert.Equal(new[] { "周末特价" }, walkIn.EventPrices.Select(e => e.Event_name));
+                Assert.Equal(199m, walkIn.NewPrice);
+                Assert.False(new ChangeEventRoomPriceVm(new RoomMaxStateModel { _hotel_code = "H001", _room_type_code = "DBR", _room_code = "R102" }, "102").Save());
+                Assert.Equal(original._price, UserConnect.SearchUOrder(new TUOrder { _order_no = "O20261212001" }).Single()._price);
+                // A VIP1 member gets 八折 of the members' plan price (258), whatever the order's price is now.
+                var vm = new ChangeEventRoomPriceVm(new RoomMaxStateModel { _hotel_code = "H001", _room_type_code = "DBR", _room_code = "R101", _order_no = "O20261212001", _member_acc_no = "M0001", _price = 206.4m }, "101");
+                vm.SelectedEvent = vm.EventPrices.Single(e => e.Event_name == "会员八折");
+                Assert.Equal(206.4m, vm.NewPrice);
                 Assert.True(vm.Save());
                 var saved = UserConnect.SearchUOrder(new TUOrder { _order_no = "O20261212001" }).Single();
-                Assert.Equal(238.4f, saved._price);
-                Assert.Equal("HD002", saved._activity_code);
-                Assert.Equal(2, saved._is_handprice);
+                Assert.Equal((206.4f, "HD002", (int?)2), (saved._price, saved._activity_code, saved._is_handprice));
             }
             finally
             {

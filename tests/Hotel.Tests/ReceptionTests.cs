@@ -71,18 +71,29 @@ namespace Hotel.Tests
         [Fact]
         public void No_show_charge_company_transfer_and_its_reversal_move_the_balance()
         {
-            // NoShowRoomChargeVM, GuaVM and RichVM post their line with SaveHAccounts (flag other than "1").
+            // NoShowRoomChargeVM and RichVM post their line with SaveHAccounts (flag other than "1"); GuaVM sends the order's
+            // line with the company's ledger line, or with the line of the target order, through GuaHAccounts.
             Assert.True(HotelConnect.SaveHAccounts(new THAccounts { _no = "T-POST", _business_type = "YW-SR-FF-NOSHOW", _money = 120, _class_no = "B1" }));
-            Assert.True(HotelConnect.SaveHAccounts(new THAccounts { _no = "T-POST", _business_type = Constants.YYXM_JS_GZ_DW, _money = 100, _custom_acc_no = "DW001" }));
+            Assert.Equal(Constants.SUCCESS, HotelConnect.GuaHAccounts(new THAccounts { _no = "T-POST", _business_type = Constants.YYXM_JS_GZ_DW, _money = 100, _custom_acc_no = "DW004" },
+                new THUnitAccount { _custom_acc = "DW004", _business_type = Constants.YYXM_JS_GZ_DW, _money = 100, _is_settle = 0, _order_no = "T-POST", _hotel_code = "H001" }, null));
             Accounts sum = Balance("T-POST").OrderAccount;
             Assert.Equal(120f, sum.Zxf);
             Assert.Equal(100f, sum.Zsk);
             Assert.Equal(20f, sum.DisYe);
+            // 协议单位账务: the company's unsettled total and its unsettled line.
+            var page = new Model.UserService.PageUtil { _pageIndex = 1, _pagesize = 20 };
+            Assert.Equal(100m, UserConnect.QueryUnitAttcounPage(new Model.UserService.TUMedi { _unit_name = "恒大", _custom_type = 0, _hotel_code = "H001" }, page).List.Single()._dwwjsze);
+            Assert.Equal("T-POST", HotelConnect.SelectUnitAccountPage(new THUnitAccount { _custom_acc = "DW004", _is_settle = 0, _business_type = Constants.YYXM_JS_GZ_DW, _hotel_code = "H001" },
+                new PageUtil { _pageIndex = 1, _pagesize = 20 }).List.Single()._UnitAccount._order_no);
             THAccounts transfer = HotelConnect.SearchHAccounts(new THAccounts { _no = "T-POST", _business_type = Constants.YYXM_JS_GZ_DW }).Single();
             Assert.True(HotelConnect.SaveHAccounts(new THAccounts { _no = "T-POST", _business_type = transfer._business_type, _money = -transfer._money, _red = 1, _rich_id = transfer._id }));
             sum = Balance("T-POST").OrderAccount;
             Assert.Equal(0f, sum.Zsk);
             Assert.Equal(120f, sum.DisYe);
+            // 预订单: the target order takes the amount.
+            Assert.Equal(Constants.SUCCESS, HotelConnect.GuaHAccounts(new THAccounts { _no = "T-GUA", _business_type = Constants.YYXM_JS_GZ_GRC, _money = 50, _custom_acc_no = "T-GUA2" }, null,
+                new THAccounts { _no = "T-GUA2", _business_type = Constants.YYXM_JS_GZ_GRC, _money = 50, _custom_acc_no = "T-GUA" }));
+            Assert.Equal(50f, Balance("T-GUA2").OrderAccount.OtherReceivables);
         }
 
         [Fact]
@@ -137,6 +148,9 @@ namespace Hotel.Tests
             Assert.Equal(298f, row.RoomAmount);
             Assert.Equal(500f, row.CashTotal);
             Assert.Equal(798f, row.TotalMoney);
+            // 班次 .. 至 ..: ShiftAccountsQueryVm asks for the shifts from the begin shift through the end shift.
+            Assert.Contains(HotelConnect.QueryHAccountsByOrderPage(new THAccounts { _class_no = "B1,B2" }, new PageUtil { _pageIndex = 1, _pagesize = 50 }).List,
+                r => r.OrderNo == "O20261201001" && r.ShiftNo == "B1");
         }
     }
 }

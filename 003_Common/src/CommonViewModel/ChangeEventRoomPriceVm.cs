@@ -1,23 +1,27 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Common.CommBusiness;
 using Common.Event;
 using Common.ViewModelBase;
 using Model;
 using Model.HotelService;
 using Model.ServiceConnect;
 using Model.UserModels;
+using TUMember = Model.UserService.TUMember;
 using TUOrder = Model.UserService.TUOrder;
 
 namespace Common.CommonViewModel
 {
     /// <summary>
-    /// View model for changing a stay's room price to an event (活动) price: lists the enabled
-    /// events that price the room's type today, and Save writes the event price to the order.
+    /// View model for changing a stay's room price to an event (活动) price: lists the events in use today that price the
+    /// room's type for the stay's customer, and Save writes the event price (on the plan price) to the order.
     /// </summary>
     public class ChangeEventRoomPriceVm : BaseViewModel
     {
         private readonly RoomMaxStateModel _maxModel;
+        private readonly CommEventMain _commEventMain = new CommEventMain();
+        private readonly string _customerType, _code;
         private EventRoomPriceType _selectedEvent;
 
         public ChangeEventRoomPriceVm(RoomMaxStateModel maxModel, string roomNo)
@@ -25,13 +29,13 @@ namespace Common.CommonViewModel
             _maxModel = maxModel;
             RoomNo = roomNo;
             EventPrices = new ObservableCollection<EventRoomPriceType>();
-            var today = DateTime.Today;
-            foreach (var ev in HotelConnect.SearchTHEventMain(new THEventMain { _hotel_code = maxModel._hotel_code, _is_enable = 1 }))
-            {
-                if (ev.thEventRoomPrice != null && ev.thEventRoomPrice.Any(p => p._room_type_code == maxModel._room_type_code)
-                    && (ev._start_date == null || ev._start_date.Value.Date <= today) && (ev._end_date == null || ev._end_date.Value.Date >= today))
-                    EventPrices.Add(new EventRoomPriceType(ev, maxModel._room_type_code));
-            }
+            // The stay's customer: 1 member (code: its member type), 2 unit, 3 agency, 0 others; event targets 4, 5, 6, 0.
+            _customerType = !string.IsNullOrEmpty(maxModel._member_acc_no) ? "1" : !string.IsNullOrEmpty(maxModel._unit_acc_no) ? "2" : !string.IsNullOrEmpty(maxModel._medi_code) ? "3" : "0";
+            _code = _customerType == "1" ? UserConnect.SearchUMember(new TUMember { _acc_no = maxModel._member_acc_no }).Select(m => m._member_type).FirstOrDefault()
+                : _customerType == "2" ? maxModel._unit_acc_no : maxModel._medi_code;
+            _commEventMain.GetInUseEventMain(DateTime.Today);
+            foreach (var ev in _commEventMain.GetEventMain(maxModel._room_type_code, new[] { "0", "4", "5", "6" }[int.Parse(_customerType)], _code))
+                EventPrices.Add(new EventRoomPriceType(ev, maxModel._room_type_code));
             SelectedEvent = EventPrices.FirstOrDefault();
         }
 
@@ -50,20 +54,13 @@ namespace Common.CommonViewModel
             set { _selectedEvent = value; RaisePropertyChanged("SelectedEvent"); RaisePropertyChanged("NewPrice"); }
         }
 
-        /// <summary>The price after the event's pattern: 1 一口价, 2 折扣率, 3 上浮固定值, 4 下浮固定值.</summary>
+        /// <summary>The full-day plan price of the room type for the stay's customer with the event's pattern applied.</summary>
         public decimal NewPrice
         {
             get
             {
                 if (SelectedEvent == null) return OldPrice;
-                switch (SelectedEvent.Event_pattern_id)
-                {
-                    case 1: return SelectedEvent.RoomPriceValue;
-                    case 2: return Math.Round(OldPrice * SelectedEvent.RoomPriceValue, 2);
-                    case 3: return OldPrice + SelectedEvent.RoomPriceValue;
-                    case 4: return Math.Max(0, OldPrice - SelectedEvent.RoomPriceValue);
-                    default: return OldPrice;
-                }
+                return _commEventMain.GetRoomPrice(_maxModel._room_type_code, 1, _customerType, _code, null, SelectedEvent.Event_code, _maxModel._hotel_code).RoomPrice;
             }
         }
 
@@ -72,7 +69,7 @@ namespace Common.CommonViewModel
         {
             if (SelectedEvent == null)
                 return Fail("请选择活动");
-            var order = UserConnect.SearchUOrder(new TUOrder { _order_no = _maxModel._order_no }).FirstOrDefault();
+            var order = UserConnect.SearchUOrder(new TUOrder { _order_no = _maxModel._order_no }).FirstOrDefault(o => o._order_no == _maxModel._order_no);
             if (order == null)
                 return Fail("未找到房间" + RoomNo + "的订单");
             order._price = (float)NewPrice;

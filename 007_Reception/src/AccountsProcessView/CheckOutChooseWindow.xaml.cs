@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using GalaSoft.MvvmLight.Messaging;
 using Model.UserModels;
@@ -19,6 +20,8 @@ namespace Reception.AccountsProcessView
             Messenger.Default.Register<NotificationMessage>(this, m => { if (m.Notification == "关闭CheckOutChooseWindow") Close(); });
             Closed += (s, e) => Messenger.Default.Unregister(this);
             DataContext = new CheckOutChooseViewModel(order, this);
+            // Rows that can't be checked out (CanSelected false) also leave a Ctrl+A or Shift selection.
+            RoomGrid.SelectionChanged += (s, e) => RoomGrid.SelectedItems.OfType<CheckOutRoomModel>().Where(m => !m.CanSelected).ToList().ForEach(m => RoomGrid.SelectedItems.Remove(m));
         }
     }
 }

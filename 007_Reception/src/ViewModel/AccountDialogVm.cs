@@ -103,7 +103,7 @@ namespace Reception.ViewModel
                 AccountsOrders.IsVerifyPassword = true;
                 return true;
             }
-            if (!HotelConnect.SaveHAccounts(a))
+            if (!Save(a))
             {
                 Show("保存失败");
                 return false;
@@ -111,6 +111,12 @@ namespace Reception.ViewModel
             Show("保存成功");
             AccountsOrders.IsVerifyPassword = true;
             return true;
+        }
+
+        /// <summary>Saves the completed entry.</summary>
+        protected virtual bool Save(THAccounts a)
+        {
+            return HotelConnect.SaveHAccounts(a);
         }
     }
 }

@@ -1,7 +1,9 @@
+using System;
 using System.Collections.ObjectModel;
 using Common;
 using Model.HotelModels;
 using Model.HotelService;
+using Model.ServiceConnect;
 using Model.UserModels;
 
 namespace Reception.ViewModel
@@ -43,6 +45,24 @@ namespace Reception.ViewModel
             if (!string.IsNullOrWhiteSpace(Roomname)) return Post(Constants.YYXM_JS_GZ_GRC, Roomname + "挂账", flag);
             Show("请选择挂账对象");
             return false;
+        }
+
+        /// <summary>Sends the order's entry with the company's or agency's unsettled ledger line, or with the
+        /// same amount posted to the target order (预订单).</summary>
+        protected override bool Save(THAccounts a)
+        {
+            THUnitAccount unit = string.IsNullOrWhiteSpace(Roomname) ? new THUnitAccount
+            {
+                _custom_acc = a._custom_acc_no, _custom_name = string.IsNullOrWhiteSpace(Unitname) ? Mediname : Unitname, _business_type = a._business_type,
+                _business_detail = a._business_detail, _money = a._money, _is_settle = 0, _order_no = a._no, _name = AccountsOrders._name,
+                _hotel_code = a._hotel_code, _class_no = a._class_no, _creater = a._creater, _remark = a._remark, _time = DateTime.Now
+            } : null;
+            THAccounts paid = unit == null ? new THAccounts
+            {
+                _no = a._custom_acc_no, _business_type = a._business_type, _business_detail = AccountsOrders._room_no + " " + AccountsOrders._name + "转入",
+                _money = a._money, _custom_acc_no = a._no, _hotel_code = a._hotel_code, _class_no = a._class_no, _creater = a._creater, _remark = a._remark, _num = 1
+            } : null;
+            return HotelConnect.GuaHAccounts(a, unit, paid) == Constants.SUCCESS;
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows;
 using Common.ViewModelBase;
 using Model.HotelModels;
@@ -73,7 +75,9 @@ namespace Reception.ViewModel
             };
             if (IsInquiry)
             {
-                search._class_no = ClassName ?? ClassNameBegin ?? search._class_no;
+                // 班次 .. 至 ..: the shifts of the list from the begin shift through the end shift (the begin shift alone without an end).
+                List<string> nos = ShiftList.Select(s => s._shift_no).SkipWhile(n => n != ClassNameBegin).ToList();
+                search._class_no = ClassName ?? (ClassNameBegin == null ? search._class_no : string.Join(",", nos.Take(Math.Max(1, nos.IndexOf(ClassNameEnd) + 1))));
                 search._consume_time = BeginTime;
                 search._consume_time2 = EndTime;
                 search._name = string.IsNullOrWhiteSpace(Name) ? null : Name;

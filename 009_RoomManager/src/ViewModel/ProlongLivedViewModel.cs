@@ -234,7 +234,7 @@ namespace RoomManager.ViewModel
                         _cred_type_code = ((TUOrder)item._UOrderRela.UOrder)._cred_type_code,
                         _cred_no = ((TUOrder)item._UOrderRela.UOrder)._cred_no,
                         _email = ((TUOrder)item._UOrderRela.UOrder)._email,
-                        _room_no = ((TUOrder)item._UOrderRela.UOrder)._room_no,
+                        _room_no = item._UOrderRela.RoomNumber,
                         _room_code = ((TUOrder)item._UOrderRela.UOrder)._room_code,
                         _room_type_code = ((TUOrder)item._UOrderRela.UOrder)._room_type_code,
                         _standard_type = ((TUOrder)item._UOrderRela.UOrder)._standard_type,

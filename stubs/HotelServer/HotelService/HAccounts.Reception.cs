@@ -41,14 +41,15 @@ namespace HotelServer
             Accounts.Add(c);
         }
 
-        /// <summary>Lines matching every field set in q (_business_type_like: prefix; _related_order_no: order or relation; _consume_time..2: range).</summary>
+        /// <summary>Lines matching every field set in q (_business_type_like: prefix; _related_order_no: order or relation; _class_no: one
+        /// shift or several separated by commas; _consume_time..2: range).</summary>
         public static List<THAccounts> FindAccounts(THAccounts q)
         {
             Func<string, string, bool> eq = (want, have) => string.IsNullOrEmpty(want) || want == have;
             return Accounts.Where(a =>
                 (string.IsNullOrEmpty(q._related_order_no) ? eq(q._no, a._no) : (a._no == q._related_order_no || a._rela_code == q._related_order_no))
                 && eq(q._rela_code, a._rela_code) && eq(q._custom_acc_no, a._custom_acc_no) && eq(q._business_type, a._business_type)
-                && eq(q._class_no, a._class_no) && eq(q._room_no, a._room_no) && eq(q._hotel_code, a._hotel_code)
+                && (string.IsNullOrEmpty(q._class_no) || q._class_no.Split(',').Contains(a._class_no)) && eq(q._room_no, a._room_no) && eq(q._hotel_code, a._hotel_code)
                 && (string.IsNullOrEmpty(q._business_type_like) || (a._business_type ?? "").StartsWith(q._business_type_like))
                 && (string.IsNullOrEmpty(q._name) || (a._name ?? "").Contains(q._name))
                 && (q._consume_time == null || a._consume_time >= q._consume_time)
@@ -143,6 +144,9 @@ namespace HotelServer.HotelService
         [OperationContract(Action = "http://tempuri.org/IHAccounts/SaveHAccounts", ReplyAction = "http://tempuri.org/IHAccounts/SaveHAccountsResponse")]
         bool SaveHAccounts(THAccounts hAccounts);
 
+        [OperationContract(Action = "http://tempuri.org/IHAccounts/SaveGuaHAccounts", ReplyAction = "http://tempuri.org/IHAccounts/SaveGuaHAccountsResponse")]
+        string SaveGuaHAccounts(THAccounts hAccounts, THUnitAccount hUnitAccount, THAccounts hAccounts_paid);
+
         [OperationContract(Action = "http://tempuri.org/IHAccounts/SaveYjAccounts", ReplyAction = "http://tempuri.org/IHAccounts/SaveYjAccountsResponse")]
         string SaveYjAccounts(THAccounts hAccounts);
 
@@ -187,6 +191,22 @@ namespace HotelServer.HotelService
             if (hAccounts == null || string.IsNullOrEmpty(hAccounts._no) || string.IsNullOrEmpty(hAccounts._business_type)) return false;
             lock (Db.Lock) Db.AddAccount(hAccounts);
             return true;
+        }
+
+        /// <summary>挂账: posts the order's line, the paid line onto the target order and the company's or agency's ledger line.</summary>
+        public string SaveGuaHAccounts(THAccounts hAccounts, THUnitAccount hUnitAccount, THAccounts hAccounts_paid)
+        {
+            if (!SaveHAccounts(hAccounts)) return "挂账失败";
+            lock (Db.Lock)
+            {
+                if (hAccounts_paid != null) Db.AddAccount(hAccounts_paid);
+                if (hUnitAccount == null) return Db.SUCCESS;
+                Db.EnsureCompanyAccounts();
+                THUnitAccount u = Db.Copy(hUnitAccount);
+                u._id = Db.NextId(Db.UnitAccounts, x => x._id);
+                Db.UnitAccounts.Add(u);
+            }
+            return Db.SUCCESS;
         }
 
         /// <summary>Posts a deposit line (business type YW-JS-YJ-*).</summary>

@@ -208,7 +208,7 @@ namespace Common.InterfaceFile.DoorLock
                         {
                             var relaCode = orderRelaListNew.FirstOrDefault()._rela_code;
                             // Every relation that shares the first relation's code belongs to the
-                            // same stay. That gives one row per related order.
+                            // same stay. Their rooms give one row per room.
                             orderRelaListNew = orderRelaList.Where(x => x._rela_code == relaCode).ToList();
                             var roomListByMerge = new List<TRRoom>();
                             var orderListNew = new List<TUOrder>();
@@ -231,7 +231,7 @@ namespace Common.InterfaceFile.DoorLock
                                     roomListByMerge.Add(trRoom);
                                 }
 
-                                roomListByMerge.ForEach(x =>
+                                roomListByMerge.Distinct().ToList().ForEach(x =>
                                     {
                                         var doorLock = new DoorLockModel();
                                         doorLock.TrRoom = x;
@@ -705,9 +705,8 @@ namespace Common.InterfaceFile.DoorLock
                 RGV_RoomList.ItemsSource = DoorList;
                 if (DoorList.Count > 0)
                 {
-                    // The selected room number must match exactly one row. SingleOrDefault throws
-                    // on two matches. With no match IndexOf gives -1, and indexing Items with -1
-                    // throws.
+                    // The list has one row per room, so the selected room number matches at most one
+                    // row. With no match IndexOf gives -1, and indexing Items with -1 throws.
                     var i = DoorList.IndexOf(
                         DoorList.Where(x => x.TrRoom._room_no == SelectedDoorLockInfo.TrRoom._room_no).
                             SingleOrDefault());
