@@ -21,12 +21,6 @@ namespace Microsoft.Practices.Prism.Commands
 
         public event EventHandler CanExecuteChanged;
 
-        /// <summary>Tells the bound controls to ask CanExecute again.</summary>
-        public void RaiseCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
-        }
-
         public bool CanExecute(T parameter) { return canExecuteMethod == null || canExecuteMethod(parameter); }
         public void Execute(T parameter) { executeMethod(parameter); }
 

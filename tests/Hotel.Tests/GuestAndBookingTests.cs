@@ -94,6 +94,15 @@ namespace Hotel.Tests
             Assert.Single(vm._StandardDestineRoomList);
         }
 
+        /// <summary>Booking B7: the free rooms per type count the shared room 103 once (201 stays free) and not the out-of-order 202.</summary>
+        [Fact]
+        public void Free_rooms_count_a_shared_room_once_and_leave_out_an_out_of_order_room()
+        {
+            DateTime start = new DateTime(2026, 12, 13, 14, 0, 0);
+            var free = UserConnect.SelectDestineRoomState(start, start.AddDays(1), "", "H001").ToDictionary(s => s.Roomtype, s => s.Canroomnum);
+            Assert.Equal((1, 0), (free["双床房"], free["套房"]));
+        }
+
         /// <summary>Booking B5: switching to an hourly booking takes the hourly standard, its hours and the hourly price plan.</summary>
         [Fact]
         public void Switching_a_booking_to_hourly_takes_the_hourly_standard_and_its_hours()

@@ -74,6 +74,8 @@ namespace Hotel.Tests
             Assert.Equal(new[] { "房型", "01-09", "01-10", "01-11", "01-12" }, rows[0].Content.Take(5));
             int[] free = rows.Single(r => r.Content[0] == "大床房").Content.Skip(1).Select(int.Parse).ToArray();
             Assert.Equal(new[] { free[0] - 1, free[0] - 1, free[0] }, new[] { free[1], free[2], free[3] });
+            rows = UserConnect.GetLinkForwardRoomStateData(new DateTime(2026, 12, 13), new Model.UserService.TRRoomType(), "H001");
+            Assert.Equal(("1", "0"), (rows.Single(r => r.Content[0] == "双床房").Content[1], rows.Single(r => r.Content[0] == "套房").Content[1]));
         }
 
         [Fact]
@@ -85,7 +87,9 @@ namespace Hotel.Tests
             Assert.Contains("YD20261215001", page.List.Select(o => o._Reserve._order_no));
             Assert.All(page.List, o => Assert.Equal("中央预订", o._Reserve._channel));
             Assert.Contains(rooms, r => (string)r["order_no"] == "YD20261215001-1");
-            Assert.Equal("大床房", UserConnect.SearchUReserveRoom(new Model.UserService.TUReserveRoom { _main_order_no = "YD20261213001" }).Single()._RoomTypeTitle);
+            // The card dialog finds a booking's other rooms by the main order number of its rows.
+            var booked = UserConnect.SearchUReserveRoom(new Model.UserService.TUReserveRoom { _main_order_no = "YD20261213001" }).Single();
+            Assert.Equal(("大床房", "YD20261213001"), (booked._RoomTypeTitle, booked._ReserveRoom._main_order_no));
         }
 
         [Fact]

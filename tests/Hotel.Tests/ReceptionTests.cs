@@ -99,7 +99,8 @@ namespace Hotel.Tests
         [Fact]
         public void Reverse_check_out_posts_new_lines_onto_a_departed_order()
         {
-            var departed = UserConnect.SearchUHistoryOrder(new Model.UserService.TUHistoryOrder { _checkinno = "O20261201001" }).Single();
+            // FCheckOutWindow lists the hotel's departed orders, those the reports show among them.
+            var departed = UserConnect.SearchUHistoryOrder(new Model.UserService.TUHistoryOrder { _hotelcode = "H001" }).Single(h => h._checkinno == "R20261105001");
             Assert.Equal(0f, Balance(departed._checkinno).OrderAccount.DisYe);
             var line = new THAccounts { _business_type = "YW-SR-FF-JCF", _money = 50, _business_detail = "收入-房费-加床费" };
             Assert.Equal(Constants.SUCCESS, HotelConnect.SaveFCheckOut(new[] { line }, departed._rela_code, new TUHistoryOrder(), departed._checkinno));

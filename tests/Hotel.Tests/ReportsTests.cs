@@ -124,6 +124,13 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void Saleable_rooms_leave_out_the_unpublished_out_of_order_room()
+        {
+            // The channel and booking summaries count the hotel's published rooms (可售房) when the query gives no room count.
+            Assert.Equal(new[] { "101", "102", "103", "201" }, RoomConnect.SearchRRoom(new Model.RoomService.TRRoom { _hotel_code = "H001", _publish = 1 }).Select(r => r._room_no));
+        }
+
+        [Fact]
         public void Checkout_custom_detail_maps_the_custom_settlements_of_orders_checked_out_in_the_range()
         {
             var rows = UserConnect.SearchOtherAccountDetail(new Model.UserService.TUOrderRela { _where_outtime = From, _where_outtime2 = new DateTime(2030, 1, 4), _hotelcode = "HRP" });

@@ -67,10 +67,10 @@ namespace Hotel.Tests
         [Fact]
         public void J2_room_state_remark_is_saved_on_the_room_found_by_its_code()
         {
-            TRRoom room = RoomConnect.SearchRRoom(new TRRoom { _room_code = "R102" }).First();
+            TRRoom room = RoomConnect.SearchRRoom(new TRRoom { _room_code = "R101" }).Single();
             room._remark = "异味";
             Assert.Equal(Constants.SUCCESS, RoomConnect.UpdateRRoom(room));
-            Assert.Equal("异味", Room("102")._remark);
+            Assert.Equal("异味", Room("101")._remark);
         }
 
         [Fact]
@@ -95,6 +95,18 @@ namespace Hotel.Tests
             RoomConnect.SaveRAnomaly(new TRAnomaly { _anomalytypecode = "YD-XZ", _roomcode = order._room_code, _oldroom = order._room_no, _newroom = order._room_no });
             TUOrder after = Order(O1);
             Assert.Equal((due, order._days), (after._due_check_out_time.Value, after._days));
+            // A credit stay (信用住) is extended through the payment service, which answers unpaid here.
+            Assert.NotEqual(Constants.SUCCESS, UserConnect.CreditCheckInExtend(after, 2));
+        }
+
+        [Fact]
+        public void J4_extension_lists_every_in_house_order_of_the_shared_room()
+        {
+            // The client call of UserConnect.SearchAllOrderRela (its rows map onto AccountsOrder, a WPF type).
+            var client = new UOrderServiceClient();
+            var rows = client.SearchAllOrderRela(new TUOrder { _order_no = O2, _in_state1 = "3" });
+            client.Close();
+            Assert.Equal(new object[] { O2, "O20261212003" }, rows.Select(r => r["order_no"]));
         }
 
         [Fact]
@@ -152,8 +164,10 @@ namespace Hotel.Tests
         {
             TRRoom oldRoom = RoomConnect.SearchRRoom(new TRRoom { _room_code = "R103" }).FirstOrDefault();
             TRRoom newRoom = RoomConnect.SearchRRoom(new TRRoom { _room_no = "201" }).FirstOrDefault();
-            Assert.Equal(Constants.SUCCESS, RoomConnect.ChangeRoom(O2, oldRoom, newRoom, 0f, 0, null));
-            Assert.Equal("201", Order(O2)._room_no);
+            Assert.Equal(Constants.SUCCESS, RoomConnect.ChangeRoom(O2, oldRoom, newRoom, 300f, 0, null));
+            Assert.Equal(("201", (float?)300), (Order(O2)._room_no, Order(O2)._price));
+            // SaveChangeRoom then moves the IoT lock of 201 through its plug-in (not installed here).
+            Assert.Equal(Constants.LockerFileNotExists, DoorLockProcess.LockIoT800ChangeRoom("103", "201"));
         }
 
         [Fact]

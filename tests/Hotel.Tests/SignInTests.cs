@@ -15,6 +15,8 @@ namespace Hotel.Tests
             Assert.Equal("示范酒店", user._hHotels.Single(h => h._hotel_code == user._hotel_code)._name);
             Assert.Null(user._password);
             Assert.Equal(new[] { "TSQX0023", "TSQX0036", "TSQX0051" }, user._rolePerms.Select(p => p._perm_code));
+            // 换房's manual price (TSQX0023) needs the user's own allowance and discount floor.
+            Assert.Equal(((short?)1, (float?)8), (user._allow_manual_price, user._discount_lower_limit));
             Assert.Null(UserConnect.VerifySuccess("s2", "admin", "wrong"));
         }
     }

@@ -35,7 +35,7 @@ namespace GrapeCity.ActiveReports.Document
     public class PageDocument
     {
         private static readonly Regex Ref = new Regex(@"^(Fields|Parameters)!(\w+)\.Value$");
-        private static readonly Regex Agg = new Regex(@"^(Sum|First|Count)\((.+?)(?:,\s*""(\w+)"")?\)$", RegexOptions.IgnoreCase);
+        private static readonly Regex Agg = new Regex(@"^(Sum|First)\((.+?)(?:,\s*""(\w+)"")?\)$", RegexOptions.IgnoreCase);
         private readonly PageReport report;
         private Dictionary<string, List<Row>> sets;
 
@@ -74,14 +74,6 @@ namespace GrapeCity.ActiveReports.Document
                         else foreach (var r in rows) b.Rows.Add(Cells(tr, r, rows, false));
                 blocks.Add(b);
             }
-            if (!blocks.Any(b => b.IsTable))   // no table in the definition: each data set as a plain table of its fields
-                foreach (var s in sets.Where(s => s.Value.Count > 0))
-                {
-                    var b = new ReportBlock { IsTable = true };
-                    b.Rows.Add(s.Value[0].Keys.Select(k => new Cell { Text = k, Bold = true }).ToArray());
-                    b.Rows.AddRange(s.Value.Select(r => r.Values.Select(v => new Cell { Value = v, Text = Convert.ToString(v) }).ToArray()));
-                    blocks.Add(b);
-                }
             return blocks;
         }
 
@@ -105,16 +97,15 @@ namespace GrapeCity.ActiveReports.Document
         {
             var cell = new Cell { Bold = bold };
             if (tb == null) return cell;
-            string format = Rdl.All(tb, "Format").FirstOrDefault()?.Value;
             cell.Value = Eval(Rdl.Text(tb, "Value"), row, scope);
-            cell.Text = cell.Value is IFormattable f && !string.IsNullOrEmpty(format) ? f.ToString(format, null) : Convert.ToString(cell.Value);
+            cell.Text = Convert.ToString(cell.Value);
             var link = Rdl.All(tb, "Hyperlink").FirstOrDefault();
             if (link != null) cell.Link = Convert.ToString(Eval(link.Value, row, scope));
             return cell;
         }
 
         // "=" expressions: terms joined by &; a term is "text", a number, Fields!X.Value, Parameters!X.Value,
-        // or Sum/First/Count(term[, "DataSet"]). Anything else is shown as written.
+        // or Sum/First(term[, "DataSet"]). Anything else is shown as written.
         private object Eval(string expr, Row row, List<Row> scope)
         {
             if (expr == null || !expr.StartsWith("=")) return expr;
@@ -149,7 +140,6 @@ namespace GrapeCity.ActiveReports.Document
                 switch (m.Groups[1].Value.ToLowerInvariant())
                 {
                     case "first": return values.FirstOrDefault();
-                    case "count": return rows.Count;
                     default: return values.Sum(v => Convert.ToDecimal(v ?? 0));
                 }
             }

@@ -21,7 +21,7 @@ namespace HotelServer.HotelService
 
     public partial class HAccounts
     {
-        const string Unpaid = "未支付：支付通道未接通";
+        internal const string Unpaid = "未支付：支付通道未接通";
 
         public string AliF2FCollection(THAccounts hAccounts, TUMember uMember, string authCode, double? amount) => Unpaid;
         public string WeChatMicroPayCollection(THAccounts hAccounts, TUMember uMember, string authCode, double? amount) => Unpaid;

@@ -10,8 +10,8 @@ namespace HotelServer
     public static partial class Db
     {
         /// <summary>Account lines (reversals are lines of the opposite amount with _red = 1).</summary>
-        public static readonly List<THAccounts> Accounts = Load<THAccounts>("accounts.txt");
-        public static readonly List<Model.UserService.TUHistoryOrder> HistoryOrders = Load<Model.UserService.TUHistoryOrder>("historyorders.txt");
+        public static readonly List<THAccounts> Accounts = Load<THAccounts>("accounts.txt").Concat(Load<THAccounts>("reportaccounts.txt")).ToList();
+        public static readonly List<Model.UserService.TUHistoryOrder> HistoryOrders = Load<Model.UserService.TUHistoryOrder>("historyorders.txt").Concat(Load<Model.UserService.TUHistoryOrder>("reporthistoryorders.txt")).ToList();
         /// <summary>Go-out registrations (外出登记).</summary>
         public static readonly List<TUOrderRela> GoOuts = new List<TUOrderRela>();
 

@@ -13,17 +13,6 @@ namespace HotelServer
         /// <summary>What the reports group an account line by: its order's hotel, channel, agent, company, member and salesperson.</summary>
         public sealed class ReportBooking { public string No, Hotel, Channel, Medi, Unit, Member, Salesman, Name, Room; }
 
-        static bool reportSeeded;
-
-        /// <summary>Adds the report seed (departed orders and their lines, Data/report*.txt) once, on the first report query.</summary>
-        internal static void SeedReports()
-        {
-            if (reportSeeded) return;
-            reportSeeded = true;
-            HistoryOrders.AddRange(Load<Model.UserService.TUHistoryOrder>("reporthistoryorders.txt"));
-            Accounts.AddRange(Load<THAccounts>("reportaccounts.txt"));
-        }
-
         public static ReportBooking BookingOf(string no)
         {
             var o = Orders.FirstOrDefault(x => x._order_no == no);
@@ -37,7 +26,6 @@ namespace HotelServer
         /// <summary>Lines whose type starts with typePrefix, in the time range and hotel (when set), with their order, of orders of the salesperson (when set).</summary>
         public static List<Line> ReportLines(string typePrefix, DateTime? from, DateTime? to, string hotel, string salesman)
         {
-            SeedReports();
             return Accounts.Where(a => (a._business_type ?? "").StartsWith(typePrefix) && (from == null || a._consume_time >= from) && (to == null || a._consume_time <= to)
                     && (string.IsNullOrEmpty(hotel) || a._hotel_code == hotel))
                 .Select(a => new Line(BookingOf(a._no), a))

@@ -16,13 +16,14 @@ namespace HotelServer.RoomService
 
     public partial class RRoomService
     {
-        /// <summary>Rooms matching the id, hotel, room code, room number and lock number that are set.</summary>
+        /// <summary>Rooms matching the id, hotel, room code, room number, lock number and publish flag (可售) that are set.</summary>
         public TRRoom[] SearchRRoom(TRRoom rRoom)
         {
             var f = rRoom ?? new TRRoom();
             lock (Db.Lock)
                 return Db.Rooms.Where(r => (f._id == null || f._id == r._id) && Db.Eq(f._hotel_code, r._hotel_code) && Db.Eq(f._room_code, r._room_code)
-                        && Db.Eq(f._room_no, r._room_no) && Db.Eq(f._door_lock_num, r._door_lock_num))
+                        && Db.Eq(f._room_no, r._room_no) && Db.Eq(f._door_lock_num, r._door_lock_num)
+                        && (f._publish == null || f._publish == r._publish))
                     .Select(r => Db.Copy(r)).ToArray();
         }
 

@@ -59,7 +59,7 @@ namespace HotelServer.RoomService
 
         /// <summary>
         /// Moves the guests of the order's room to the target room (vacant, not out of order), leaving the old room dirty.
-        /// The order's price: manual plan (1) the price given, event plan (2) unchanged, else the target type's price for its guest source.
+        /// The order's price: the price given, except with the event plan (2), which keeps it.
         /// </summary>
         public string ChangeRoom(string orderNo, TRRoom originRoom, TRRoom targetRoom, float? newPrice, int isHandPrice, string activity_code)
         {
@@ -71,7 +71,6 @@ namespace HotelServer.RoomService
                 if (target == null) return "目标房间不存在";
                 if (target._room_state_code == "OO" || target._room_state_code == "OS" || Db.Orders.Any(o => o._hotelcode == target._hotel_code && o._room_no == target._room_no))
                     return "目标房间不可用";
-                TRRoomType type = Db.RoomTypes.FirstOrDefault(t => t._hotel_code == target._hotel_code && t._room_type_code == target._room_type_code);
                 string oldRoomNo = order._room_no;
                 foreach (TUOrder o in Db.Orders.Where(o => o._hotelcode == order._hotelcode && o._room_no == oldRoomNo))
                 {
@@ -79,25 +78,12 @@ namespace HotelServer.RoomService
                     o._room_code = target._room_code;
                     o._room_type_code = target._room_type_code;
                 }
-                if (isHandPrice == 1) order._price = newPrice;
-                else if (isHandPrice != 2) order._price = SourcePrice(type, order._market_type) ?? order._price;
+                if (isHandPrice != 2) order._price = newPrice;
                 order._is_handprice = isHandPrice;
                 if (!string.IsNullOrEmpty(activity_code)) order._activity_code = activity_code;
                 TRRoom old = Db.Rooms.FirstOrDefault(r => r._hotel_code == order._hotelcode && r._room_no == oldRoomNo);
                 if (old != null && old._room_state_code != "OO" && old._room_state_code != "OS") old._room_state_code = "VD";
                 return Db.SUCCESS;
-            }
-        }
-
-        static float? SourcePrice(TRRoomType t, string marketType)
-        {
-            if (t == null) return null;
-            switch (marketType)
-            {
-                case "会员": return t._members_price ?? t._individual_price;
-                case "单位": return t._agreement_price ?? t._individual_price;
-                case "中介": return t._mediation_price ?? t._individual_price;
-                default: return t._individual_price;
             }
         }
     }

@@ -20,7 +20,6 @@ namespace HotelServer.UserService
             var f = uOrderRela ?? new TUOrderRela();
             lock (Db.Lock)
             {
-                Db.SeedReports();
                 return Db.HistoryOrders.Where(h => Db.Eq(f._hotelcode, h._hotelcode) && (f._where_outtime == null || h._out_time >= f._where_outtime)
                         && (f._where_outtime2 == null || h._out_time <= f._where_outtime2))
                     .SelectMany(h => Db.Accounts.Where(a => a._no == h._checkinno && (a._business_type ?? "").StartsWith("YW-JS-ZDY")).Select(a => new Dictionary<object, object>

@@ -15,11 +15,12 @@ namespace HotelServer.UserService
 
     public partial class UOrderService : IUOrderService
     {
-        /// <summary>In-house orders of the filter's hotel when set (and order, relation or room when set), one row each with its room.</summary>
+        /// <summary>In-house orders of the filter's hotel when set (and relation or room when set; given an order, those sharing its
+        /// relation code), one row each with its room.</summary>
         public Dictionary<object, object>[] SearchAllOrderRela(TUOrder uOrder)
         {
             lock (Db.Lock)
-                return Db.Orders.Where(o => Db.Eq(uOrder._hotelcode, o._hotelcode) && Db.Eq(uOrder._order_no, o._order_no)
+                return Db.Orders.Where(o => Db.Eq(uOrder._hotelcode, o._hotelcode) && (string.IsNullOrEmpty(uOrder._order_no) || Db.Orders.Any(x => x._order_no == uOrder._order_no && x._rela_code == o._rela_code))
                         && Db.Eq(uOrder._rela_code, o._rela_code) && Db.Eq(uOrder._room_no, o._room_no))
                     .Select(o =>
                     {

@@ -131,7 +131,6 @@ namespace HotelServer.UserService
                 return Db.ReserveRooms.Where(rr => v != null && rr._main_order_no == v._order_no).Select(rr =>
                 {
                     var row = Row(rr);
-                    row["main_order_no"] = rr._main_order_no;
                     row["is_handprice"] = rr._is_handprice;
                     row["activity_code"] = rr._activity_code;
                     row["unit_acc_no"] = rr._unit_acc_no;
@@ -143,8 +142,8 @@ namespace HotelServer.UserService
         }
 
         /// <summary>
-        /// Row 0 "全部房型" (the totals), then per room type of the hotel its free rooms for the stay (Canroomnum): its rooms less
-        /// those of in-house guests and of other bookings (not orderno) over the stay.
+        /// Row 0 "全部房型" (the totals), then per room type of the hotel its free rooms for the stay (Canroomnum): its rooms in
+        /// service (not OO or OS) less those of in-house guests (each room once) and of other bookings (not orderno) over the stay.
         /// </summary>
         public DestineRoomState[] SelectDestineRoomState(DateTime starttime, DateTime endtime, string orderno, string hotelcode)
         {
@@ -153,8 +152,8 @@ namespace HotelServer.UserService
                 var rows = Db.RoomTypes.Where(t => string.IsNullOrEmpty(hotelcode) || t._hotel_code == hotelcode).Select(t =>
                 {
                     Func<string, string, bool> mine = (hotel, type) => hotel == t._hotel_code && type == t._room_type_code;
-                    int rooms = Db.Rooms.Count(r => mine(r._hotel_code, r._room_type_code));
-                    int taken = Db.InHouse(starttime, endtime).Count(o => mine(o._hotelcode, o._room_type_code))
+                    int rooms = Db.Rooms.Count(r => mine(r._hotel_code, r._room_type_code) && r._room_state_code != "OO" && r._room_state_code != "OS");
+                    int taken = Db.InHouse(starttime, endtime).Where(o => mine(o._hotelcode, o._room_type_code)).Select(o => o._room_code).Distinct().Count()
                         + Db.BookedRooms(starttime, endtime, orderno).Where(rr => mine(rr._hotelcode, rr._roomtype_code)).Sum(rr => rr._amount ?? 1);
                     return new DestineRoomState
                     {

@@ -88,7 +88,7 @@ namespace HotelServer.UserService
         {
             return new Dictionary<object, object>
             {
-                ["id"] = r._id, ["order_no"] = r._order_no, ["roomtype_code"] = r._roomtype_code, ["price"] = r._price, ["room_code"] = r._room_code,
+                ["id"] = r._id, ["order_no"] = r._order_no, ["main_order_no"] = r._main_order_no, ["roomtype_code"] = r._roomtype_code, ["price"] = r._price, ["room_code"] = r._room_code,
                 ["remark"] = r._remark, ["create_time"] = r._create_time, ["state"] = r._state, ["hotelcode"] = r._hotelcode, ["amount"] = r._amount,
                 ["room_type_title"] = Db.RoomTypes.FirstOrDefault(t => t._hotel_code == r._hotelcode && t._room_type_code == r._roomtype_code)?._room_type_title,
                 ["room_no"] = Db.Rooms.FirstOrDefault(m => m._hotel_code == r._hotelcode && m._room_code == r._room_code)?._room_no,
@@ -96,7 +96,7 @@ namespace HotelServer.UserService
         }
 
         /// <summary>The titles (房型 and the days), then per room type of the hotel (roomType's code, if set) its free rooms per day:
-        /// its rooms less the in-house orders and the booked rooms (state 0) over that night.</summary>
+        /// its rooms in service (not OO or OS) less the rooms of in-house orders and the booked rooms (state 0) over that night.</summary>
         public FWardRoomState[] GetLinkForwardRoomStateData(DateTime beginDate, TRRoomType roomType, string hotelcode)
         {
             DateTime[] days = Enumerable.Range(0, ForwardDays).Select(i => beginDate.Date.AddDays(i)).ToArray();
@@ -107,9 +107,9 @@ namespace HotelServer.UserService
                     {
                         Content = new[] { t._room_type_title }.Concat(days.Select(d =>
                         {
-                            int rooms = Db.Rooms.Count(r => r._hotel_code == hotelcode && r._room_type_code == t._room_type_code);
-                            int inHouse = Db.Orders.Count(o => o._hotelcode == hotelcode && o._room_type_code == t._room_type_code
-                                && o._check_in_time?.Date <= d && o._due_check_out_time?.Date > d);
+                            int rooms = Db.Rooms.Count(r => r._hotel_code == hotelcode && r._room_type_code == t._room_type_code && r._room_state_code != "OO" && r._room_state_code != "OS");
+                            int inHouse = Db.Orders.Where(o => o._hotelcode == hotelcode && o._room_type_code == t._room_type_code
+                                && o._check_in_time?.Date <= d && o._due_check_out_time?.Date > d).Select(o => o._room_code).Distinct().Count();
                             int booked = Db.ReserveRooms.Where(rr => rr._hotelcode == hotelcode && rr._roomtype_code == t._room_type_code && rr._state == "0")
                                 .Where(rr => Db.Reserves.Any(v => v._order_no == rr._main_order_no && v._in_time?.Date <= d && v._out_time?.Date > d))
                                 .Sum(rr => rr._amount ?? 1);

@@ -75,17 +75,8 @@ namespace HotelServer.UserService
 
     public partial class CheckInService : ICheckInService
     {
-        /// <summary>Extends a credit stay (信用住): a known order and 1 to 9 days.</summary>
-        public string CreditCheckInExtend(TUOrder tuOrder, int days)
-        {
-            lock (Db.Lock)
-            {
-                if (tuOrder == null || !Db.Orders.Any(o => o._order_no == tuOrder._order_no)) return "订单不存在";
-                if (days < 1 || days > 9) return "信用住续住天数须为1至9天";
-                Db.ChannelNotices.Add("信用住续住 " + tuOrder._order_no + " " + days);
-                return Db.SUCCESS;
-            }
-        }
+        /// <summary>Extends a credit stay (信用住): a payment service, so it answers unpaid like the other credit check-in operations.</summary>
+        public string CreditCheckInExtend(TUOrder tuOrder, int days) => HotelService.HAccounts.Unpaid;
 
         public string QuhuhuChangeRoom(string hotelId, string newRoomId, string roomId, string orderNo, string orderContent) =>
             Notice(orderContent + " " + orderNo + " " + roomId + "->" + newRoomId);
