@@ -49,6 +49,9 @@ namespace HotelServer
             lock (Lock) return list.Where(i => Fits(i, q)).Select(Copy).ToArray();
         }
 
+        /// <summary>A room in service: not out of order (OO) or out of service (OS).</summary>
+        public static bool InService(Model.RoomService.TRRoom r) => r._room_state_code != "OO" && r._room_state_code != "OS";
+
         public static long NextId<T>(List<T> list, Func<T, long?> id) => list.Count == 0 ? 1 : list.Max(i => id(i) ?? 0) + 1;
     }
 }

@@ -112,7 +112,7 @@ namespace HotelServer.RoomService
                     .Concat(Db.BookedRooms(StartDate, EndDate, null).Select(rr => rr._room_code)).Where(c => !string.IsNullOrEmpty(c)));
                 return Db.Rooms.Where(r => (string.IsNullOrEmpty(f._room_type_code) || r._room_type_code == f._room_type_code)
                         && (string.IsNullOrEmpty(f._hotel_code) || r._hotel_code == f._hotel_code)
-                        && r._room_state_code != "OO" && r._room_state_code != "OS" && !taken.Contains(r._room_code))
+                        && Db.InService(r) && !taken.Contains(r._room_code))
                     .Select(r => Db.Copy(r)).ToArray();
             }
         }

@@ -69,7 +69,7 @@ namespace HotelServer.RoomService
                 if (order == null) return "订单不存在";
                 TRRoom target = Db.Rooms.FirstOrDefault(r => r._hotel_code == order._hotelcode && targetRoom != null && r._room_no == targetRoom._room_no);
                 if (target == null) return "目标房间不存在";
-                if (target._room_state_code == "OO" || target._room_state_code == "OS" || Db.Orders.Any(o => o._hotelcode == target._hotel_code && o._room_no == target._room_no))
+                if (!Db.InService(target) || Db.Orders.Any(o => o._hotelcode == target._hotel_code && o._room_no == target._room_no))
                     return "目标房间不可用";
                 string oldRoomNo = order._room_no;
                 foreach (TUOrder o in Db.Orders.Where(o => o._hotelcode == order._hotelcode && o._room_no == oldRoomNo))
@@ -82,7 +82,7 @@ namespace HotelServer.RoomService
                 order._is_handprice = isHandPrice;
                 if (!string.IsNullOrEmpty(activity_code)) order._activity_code = activity_code;
                 TRRoom old = Db.Rooms.FirstOrDefault(r => r._hotel_code == order._hotelcode && r._room_no == oldRoomNo);
-                if (old != null && old._room_state_code != "OO" && old._room_state_code != "OS") old._room_state_code = "VD";
+                if (old != null && Db.InService(old)) old._room_state_code = "VD";
                 return Db.SUCCESS;
             }
         }

@@ -152,7 +152,7 @@ namespace HotelServer.UserService
                 var rows = Db.RoomTypes.Where(t => string.IsNullOrEmpty(hotelcode) || t._hotel_code == hotelcode).Select(t =>
                 {
                     Func<string, string, bool> mine = (hotel, type) => hotel == t._hotel_code && type == t._room_type_code;
-                    int rooms = Db.Rooms.Count(r => mine(r._hotel_code, r._room_type_code) && r._room_state_code != "OO" && r._room_state_code != "OS");
+                    int rooms = Db.Rooms.Count(r => mine(r._hotel_code, r._room_type_code) && Db.InService(r));
                     int taken = Db.InHouse(starttime, endtime).Where(o => mine(o._hotelcode, o._room_type_code)).Select(o => o._room_code).Distinct().Count()
                         + Db.BookedRooms(starttime, endtime, orderno).Where(rr => mine(rr._hotelcode, rr._roomtype_code)).Sum(rr => rr._amount ?? 1);
                     return new DestineRoomState

@@ -107,7 +107,7 @@ namespace HotelServer.UserService
                     {
                         Content = new[] { t._room_type_title }.Concat(days.Select(d =>
                         {
-                            int rooms = Db.Rooms.Count(r => r._hotel_code == hotelcode && r._room_type_code == t._room_type_code && r._room_state_code != "OO" && r._room_state_code != "OS");
+                            int rooms = Db.Rooms.Count(r => r._hotel_code == hotelcode && r._room_type_code == t._room_type_code && Db.InService(r));
                             int inHouse = Db.Orders.Where(o => o._hotelcode == hotelcode && o._room_type_code == t._room_type_code
                                 && o._check_in_time?.Date <= d && o._due_check_out_time?.Date > d).Select(o => o._room_code).Distinct().Count();
                             int booked = Db.ReserveRooms.Where(rr => rr._hotelcode == hotelcode && rr._roomtype_code == t._room_type_code && rr._state == "0")
