@@ -13,8 +13,8 @@ namespace HotelServer
         public static readonly List<THLink> Links = Load<THLink>("links.txt");
         /// <summary>Logos by "table:id".</summary>
         public static readonly Dictionary<string, byte[]> Logos = new Dictionary<string, byte[]>();
-        /// <summary>Member-card recharge lines (YW-CZ-SR-XJ / -YHK / -ZS) by recharge order.</summary>
-        public static readonly List<THUnitAccount> UnitAccounts = Load<THUnitAccount>("unitaccounts.txt");
+        /// <summary>Member-card recharge lines (YW-CZ-SR-XJ / -YHK / -ZS) by recharge order, and the company account lines.</summary>
+        public static readonly List<THUnitAccount> UnitAccounts = Load<THUnitAccount>("unitaccounts.txt").Concat(Load<THUnitAccount>("companyaccounts.txt")).ToList();
         public static readonly List<TMemberCousume> MemberCousumes = Load<TMemberCousume>("membercousumes.txt");
         public static readonly List<TMemberCardConsume> MemberCardConsumes = Load<TMemberCardConsume>("membercardconsumes.txt");
         public static readonly List<Model.UserService.TUReserve> Reserves = Load<Model.UserService.TUReserve>("reserves.txt");

@@ -45,11 +45,10 @@ namespace HotelServer
         /// shift or several separated by commas; _consume_time..2: range).</summary>
         public static List<THAccounts> FindAccounts(THAccounts q)
         {
-            Func<string, string, bool> eq = (want, have) => string.IsNullOrEmpty(want) || want == have;
             return Accounts.Where(a =>
-                (string.IsNullOrEmpty(q._related_order_no) ? eq(q._no, a._no) : (a._no == q._related_order_no || a._rela_code == q._related_order_no))
-                && eq(q._rela_code, a._rela_code) && eq(q._custom_acc_no, a._custom_acc_no) && eq(q._business_type, a._business_type)
-                && (string.IsNullOrEmpty(q._class_no) || q._class_no.Split(',').Contains(a._class_no)) && eq(q._room_no, a._room_no) && eq(q._hotel_code, a._hotel_code)
+                (string.IsNullOrEmpty(q._related_order_no) ? Eq(q._no, a._no) : (a._no == q._related_order_no || a._rela_code == q._related_order_no))
+                && Eq(q._rela_code, a._rela_code) && Eq(q._custom_acc_no, a._custom_acc_no) && Eq(q._business_type, a._business_type)
+                && (string.IsNullOrEmpty(q._class_no) || q._class_no.Split(',').Contains(a._class_no)) && Eq(q._room_no, a._room_no) && Eq(q._hotel_code, a._hotel_code)
                 && (string.IsNullOrEmpty(q._business_type_like) || (a._business_type ?? "").StartsWith(q._business_type_like))
                 && (string.IsNullOrEmpty(q._name) || (a._name ?? "").Contains(q._name))
                 && (q._consume_time == null || a._consume_time >= q._consume_time)
@@ -201,7 +200,6 @@ namespace HotelServer.HotelService
             {
                 if (hAccounts_paid != null) Db.AddAccount(hAccounts_paid);
                 if (hUnitAccount == null) return Db.SUCCESS;
-                Db.EnsureCompanyAccounts();
                 THUnitAccount u = Db.Copy(hUnitAccount);
                 u._id = Db.NextId(Db.UnitAccounts, x => x._id);
                 Db.UnitAccounts.Add(u);

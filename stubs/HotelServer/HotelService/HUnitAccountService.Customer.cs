@@ -11,16 +11,6 @@ namespace HotelServer
     public static partial class Db
     {
         public static readonly List<THAccountBook> AccountBooks = Load<THAccountBook>("accountbooks.txt");
-        static bool companyAccountsLoaded;
-
-        /// <summary>Adds the seeded company account lines (companyaccounts.txt) to UnitAccounts once (call under Lock).</summary>
-        public static void EnsureCompanyAccounts()
-        {
-            if (companyAccountsLoaded) return;
-            companyAccountsLoaded = true;
-            UnitAccounts.AddRange(Load<THUnitAccount>("companyaccounts.txt"));
-        }
-
         /// <summary>The plain fields of a record keyed by name without the leading "_", as the client's ResolveHashTable reads them.</summary>
         public static Dictionary<object, object> FieldRow<T>(T item)
         {
@@ -46,7 +36,6 @@ namespace HotelServer.HotelService
     {
         public THUnitAccount[] SearchHUnitAccount(THUnitAccount hUnitAccount)
         {
-            lock (Db.Lock) Db.EnsureCompanyAccounts();
             return Db.FindAll(Db.UnitAccounts, hUnitAccount);
         }
 
@@ -55,7 +44,6 @@ namespace HotelServer.HotelService
         {
             lock (Db.Lock)
             {
-                Db.EnsureCompanyAccounts();
                 var all = Db.UnitAccounts.Where(u => Db.Fits(u, hUnitAccount)).OrderByDescending(u => u._time).ToList();
                 List<THUnitAccount> page;
                 PageUtil util = Db.HotelPage(all, pageUtil, out page);
@@ -119,7 +107,6 @@ namespace HotelServer.UserService
             var f = uMedi ?? new TUMedi();
             lock (Db.Lock)
             {
-                Db.EnsureCompanyAccounts();
                 var rows = new List<Dictionary<object, object>>();
                 foreach (TUProtocolUnit u in Db.ProtocolUnits.Where(u => Db.TextLike(f._unit_name, u._name) && (string.IsNullOrEmpty(f._hotel_code) || f._hotel_code == u._hotel_code)))
                 {
