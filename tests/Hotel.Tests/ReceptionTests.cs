@@ -90,10 +90,12 @@ namespace Hotel.Tests
             sum = Balance("T-POST").OrderAccount;
             Assert.Equal(0f, sum.Zsk);
             Assert.Equal(120f, sum.DisYe);
-            // 预订单: the target order takes the amount.
+            Assert.Equal(0m, UserConnect.QueryUnitAttcounPage(new Model.UserService.TUMedi { _unit_name = "恒大", _custom_type = 0, _hotel_code = "H001" }, page).List.Single()._dwwjsze);
+            // 预订单: the sending order has paid the amount, the target order takes it on.
             Assert.Equal(Constants.SUCCESS, HotelConnect.GuaHAccounts(new THAccounts { _no = "T-GUA", _business_type = Constants.YYXM_JS_GZ_GRC, _money = 50, _custom_acc_no = "T-GUA2" }, null,
                 new THAccounts { _no = "T-GUA2", _business_type = Constants.YYXM_JS_GZ_GRC, _money = 50, _custom_acc_no = "T-GUA" }));
-            Assert.Equal(50f, Balance("T-GUA2").OrderAccount.OtherReceivables);
+            Assert.Equal(50f, Balance("T-GUA").OrderAccount.Ye);
+            Assert.Equal(-50f, Balance("T-GUA2").OrderAccount.Ye);
         }
 
         [Fact]

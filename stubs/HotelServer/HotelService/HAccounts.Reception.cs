@@ -38,6 +38,7 @@ namespace HotelServer
             c._consume_time = c._consume_time ?? DateTime.Now;
             c._create_time = DateTime.Now;
             c._num = c._num ?? 1;
+            c._acc_attr = c._acc_attr ?? Accounts.FirstOrDefault(x => c._rich_id != null && x._id == c._rich_id)?._acc_attr;
             Accounts.Add(c);
         }
 
@@ -83,13 +84,16 @@ namespace HotelServer
             return (float)Math.Round(lines.Where(a => type(a._business_type ?? "")).Sum(a => (double)(a._money ?? 0)), 2);
         }
 
-        /// <summary>The order totals by kind: room, goods, cash, card, member card, deposits, transfers ...</summary>
+        /// <summary>The order totals by kind: room, goods, cash, card, member card, deposits, transfers ... A transfer to another
+        /// order (YW-JS-GZ-GRC) is received on the sending order; the line taken on by the target (_acc_attr 2, 挂账) is other receivables.</summary>
         public static TUOrderAcc Totals(List<THAccounts> lines)
         {
+            List<THAccounts> taken = lines.Where(a => a._acc_attr == "2").ToList();
+            lines = lines.Except(taken).ToList();
             Func<string, Func<string, bool>> starts = p => t => t.StartsWith(p);
             Func<string[], Func<string, bool>> any = codes => t => codes.Contains(t);
             string[] listed = { "YW-JS-SK-XJ", "YW-JS-YJ-XJ", "YW-JS-TK-XJ", "YW-JS-SK-YHK", "YW-JS-YJ-YHK", "YW-JS-TK-YHK", "YW-JS-SK-HYK",
-                "YW-JS-YJ-YSQ", "YW-JS-YJ-HYDB", "YW-JS-SK-AliPay", "YW-JS-SK-WeChatPay", "YW-JS-GZ-GRC" };
+                "YW-JS-YJ-YSQ", "YW-JS-YJ-HYDB", "YW-JS-SK-AliPay", "YW-JS-SK-WeChatPay" };
             return new TUOrderAcc
             {
                 _ff = Sum(lines, starts("YW-SR-FF")), _sp = Sum(lines, starts("YW-SR-XF")), _cy = Sum(lines, any(new[] { "YW-SR-XF-CY" })),
@@ -101,7 +105,7 @@ namespace HotelServer
                 _wxpay = (decimal)Sum(lines, any(new[] { "YW-JS-SK-WeChatPay" })),
                 _qtsk = Sum(lines, t => t.StartsWith("YW-JS") && !t.StartsWith("YW-JS-YJ") && !listed.Contains(t)),
                 _existDeposit = Sum(lines, starts("YW-JS-YJ")), _unit = Sum(lines, any(new[] { "YW-JS-GZ-DW" })),
-                _medi = Sum(lines, any(new[] { "YW-JS-GZ-ZJ" })), _grc = Sum(lines, any(new[] { "YW-JS-GZ-GRC" })),
+                _medi = Sum(lines, any(new[] { "YW-JS-GZ-ZJ" })), _grc = Sum(taken, any(new[] { "YW-JS-GZ-GRC" })),
                 _zp = Sum(lines, any(new[] { "YW-JS-ZP" })), _djq = Sum(lines, any(new[] { "YW-JS-DJJ" })),
                 _zdy = Sum(lines, starts("YW-JS-ZDY")), _md = Sum(lines, any(new[] { "YW-JS-MD" })),
                 _grr = 0, _groupc = 0, _groupr = 0, _third = 0,
@@ -184,11 +188,19 @@ namespace HotelServer.HotelService
             }
         }
 
-        /// <summary>Posts one line; false when it names no order or no business type.</summary>
+        /// <summary>Posts one line; false when it names no order or no business type. A reversal of a company's or agency's
+        /// transfer takes its amount off that customer's unsettled ledger line of the order.</summary>
         public bool SaveHAccounts(THAccounts hAccounts)
         {
             if (hAccounts == null || string.IsNullOrEmpty(hAccounts._no) || string.IsNullOrEmpty(hAccounts._business_type)) return false;
-            lock (Db.Lock) Db.AddAccount(hAccounts);
+            lock (Db.Lock)
+            {
+                Db.AddAccount(hAccounts);
+                bool transfer = hAccounts._red == 1 && (hAccounts._business_type == "YW-JS-GZ-DW" || hAccounts._business_type == "YW-JS-GZ-ZJ");
+                THUnitAccount u = !transfer ? null : Db.UnitAccounts.FirstOrDefault(x => x._order_no == hAccounts._no && x._custom_acc == hAccounts._custom_acc_no
+                    && x._business_type == hAccounts._business_type && x._is_settle != 1);
+                if (u != null && (u._money += hAccounts._money) == 0) Db.UnitAccounts.Remove(u);
+            }
             return true;
         }
 
@@ -198,7 +210,7 @@ namespace HotelServer.HotelService
             if (!SaveHAccounts(hAccounts)) return "挂账失败";
             lock (Db.Lock)
             {
-                if (hAccounts_paid != null) Db.AddAccount(hAccounts_paid);
+                if (hAccounts_paid != null) { hAccounts_paid._acc_attr = "2"; Db.AddAccount(hAccounts_paid); }
                 if (hUnitAccount == null) return Db.SUCCESS;
                 THUnitAccount u = Db.Copy(hUnitAccount);
                 u._id = Db.NextId(Db.UnitAccounts, x => x._id);

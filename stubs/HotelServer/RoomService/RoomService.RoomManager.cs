@@ -49,7 +49,7 @@ namespace HotelServer.RoomService
                 if (!Db.RoomTypes.Any(t => t._hotel_code == obj._hotel_code && t._room_type_code == obj._room_type_code)) return "房型不存在";
                 TRRoom added = Db.Copy(obj);
                 added._id = Db.NextId(Db.Rooms, r => r._id);
-                added._room_code = added._room_code ?? "R" + added._room_no;
+                added._room_code = added._room_code ?? "R" + added._hotel_code + added._room_no;
                 added._room_state_code = added._room_state_code ?? "VC";
                 added._create_time = DateTime.Now;
                 Db.Rooms.Add(added);
