@@ -86,7 +86,7 @@ namespace Hotel.Tests
             Assert.Equal("T-POST", HotelConnect.SelectUnitAccountPage(new THUnitAccount { _custom_acc = "DW004", _is_settle = 0, _business_type = Constants.YYXM_JS_GZ_DW, _hotel_code = "H001" },
                 new PageUtil { _pageIndex = 1, _pagesize = 20 }).List.Single()._UnitAccount._order_no);
             THAccounts transfer = HotelConnect.SearchHAccounts(new THAccounts { _no = "T-POST", _business_type = Constants.YYXM_JS_GZ_DW }).Single();
-            Assert.True(HotelConnect.SaveHAccounts(new THAccounts { _no = "T-POST", _business_type = transfer._business_type, _money = -transfer._money, _red = 1, _rich_id = transfer._id }));
+            Assert.True(HotelConnect.SaveHAccounts(new THAccounts { _no = "T-POST", _business_type = transfer._business_type, _money = -transfer._money, _red = 1, _rich_id = transfer._id, _custom_acc_no = transfer._custom_acc_no }));
             sum = Balance("T-POST").OrderAccount;
             Assert.Equal(0f, sum.Zsk);
             Assert.Equal(120f, sum.DisYe);
