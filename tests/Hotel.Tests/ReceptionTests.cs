@@ -82,7 +82,8 @@ namespace Hotel.Tests
             Assert.Equal(20f, sum.DisYe);
             // 协议单位账务: the company's unsettled total and its unsettled line.
             var page = new Model.UserService.PageUtil { _pageIndex = 1, _pagesize = 20 };
-            Assert.Equal(100m, UserConnect.QueryUnitAttcounPage(new Model.UserService.TUMedi { _unit_name = "恒大", _custom_type = 0, _hotel_code = "H001" }, page).List.Single()._dwwjsze);
+            var unsettled = new Func<decimal>(() => UserConnect.QueryUnitAttcounPage(new Model.UserService.TUMedi { _unit_name = "恒大", _custom_type = 0, _hotel_code = "H001" }, page).List.Single()._dwwjsze);
+            Assert.Equal(100m, unsettled());
             Assert.Equal("T-POST", HotelConnect.SelectUnitAccountPage(new THUnitAccount { _custom_acc = "DW004", _is_settle = 0, _business_type = Constants.YYXM_JS_GZ_DW, _hotel_code = "H001" },
                 new PageUtil { _pageIndex = 1, _pagesize = 20 }).List.Single()._UnitAccount._order_no);
             THAccounts transfer = HotelConnect.SearchHAccounts(new THAccounts { _no = "T-POST", _business_type = Constants.YYXM_JS_GZ_DW }).Single();
@@ -90,7 +91,7 @@ namespace Hotel.Tests
             sum = Balance("T-POST").OrderAccount;
             Assert.Equal(0f, sum.Zsk);
             Assert.Equal(120f, sum.DisYe);
-            Assert.Equal(0m, UserConnect.QueryUnitAttcounPage(new Model.UserService.TUMedi { _unit_name = "恒大", _custom_type = 0, _hotel_code = "H001" }, page).List.Single()._dwwjsze);
+            Assert.Equal(0m, unsettled());
             // 预订单: the sending order has paid the amount, the target order takes it on.
             Assert.Equal(Constants.SUCCESS, HotelConnect.GuaHAccounts(new THAccounts { _no = "T-GUA", _business_type = Constants.YYXM_JS_GZ_GRC, _money = 50, _custom_acc_no = "T-GUA2" }, null,
                 new THAccounts { _no = "T-GUA2", _business_type = Constants.YYXM_JS_GZ_GRC, _money = 50, _custom_acc_no = "T-GUA" }));
