@@ -77,11 +77,12 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void Booking_price_of_a_company_or_a_special_plan_is_its_own_price()
+        public void Booking_price_of_a_company_an_agency_or_a_special_plan_is_its_own_price()
         {
             // CommEventMain.GetRoomPrice prices each room row of the booking window.
             var prices = new Common.CommBusiness.CommEventMain();
             Assert.Equal(238m, prices.GetRoomPrice("DBR", 1, "2", "DW001", "XY01", null, "H001").RoomPrice);
+            Assert.Equal(248m, prices.GetRoomPrice("DBR", 1, "3", "ZJ001", null, null, "H001").RoomPrice);
             Assert.Equal(158m, prices.GetRoomPrice("DBR", 3, "4", null, "TS01", null, "H001").RoomPrice);
         }
 

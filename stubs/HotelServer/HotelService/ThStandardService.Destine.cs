@@ -53,7 +53,7 @@ namespace HotelServer.HotelService
 
         /// <summary>
         /// Per room type its price: 钟点 (2) the hourly price of the standard, 特殊 (3) the special plan's price; else by customer:
-        /// member (1) the member type's price, company (2) its protocol price, agency (3) the agency price, walk-in the rack price.
+        /// member (1) the member type's price, company (2) its protocol price, agency (3) its own room price, walk-in the rack price.
         /// </summary>
         public RoomPriceModelNew[] GetRoomPrice(string[] roomTypeCode, string checkinType, string customType, string customCode, string checkinStandCode, string hotelCode)
         {
@@ -71,7 +71,7 @@ namespace HotelServer.HotelService
                     else if (customType == "2")
                         price = Db.ProtocolPrices.FirstOrDefault(p => p._archives_no == customCode && p._room_type_code == code)?._price ?? t?._agreement_price;
                     else if (customType == "3")
-                        price = t?._mediation_price;
+                        price = Db.MedRakeBacks.FirstOrDefault(p => p._medi_code == customCode && p._room_type_code == code)?._room_price ?? t?._mediation_price;
                     return new RoomPriceModelNew { RoomTypeCode = code, RoomPrice = (decimal)(price ?? t?._individual_price ?? 0) };
                 }).ToArray();
         }
