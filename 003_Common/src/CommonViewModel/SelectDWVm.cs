@@ -69,7 +69,11 @@ namespace Common.CommonViewModel
             {
                 protocolUnit._hotel_code = _guestState.HotelCode;
             }
-            // The server pages first; any hotel filter below only trims the rows of this one page.
+            // The own-hotel filter is set before the query, so the server pages the narrowed list.
+            if (!islink && !string.IsNullOrEmpty(((THUser)User.GetUser())._hotel_code))
+            {
+                protocolUnit._hotel_code = ((THUser)User.GetUser())._hotel_code;
+            }
             Page = UserConnect.SearchUProtocolUnitPage(protocolUnit, new PageUtil { _pageIndex = pageindex, _pagesize = pagesize },true);
             var quarylist = Page.List.ToList();
             //处理不选用连锁后原有的数据分页
@@ -79,12 +83,9 @@ namespace Common.CommonViewModel
                 protocolUnit._hotel_code = ((THUser)User.GetUser())._hotel_code;
                 quarylist.RemoveAll(p => p._hotel_code != protocolUnit._hotel_code);
                 PageUtil pu = new PageUtil { _pageIndex = pageindex, _pagesize = pagesize };
-                // The total becomes the count left on this page, so the pager can show fewer pages
-                // than the server holds.
-                pu._totalCount = quarylist.Count();
-                // The page count is set to index times size, for example page 2 of size 10 gives
-                // 20.
-                pu._pageCount = (pageindex) * (pagesize);
+                // The total and page count come from the server's paging of the filtered list.
+                pu._totalCount = Page.PageUtil._totalCount;
+                pu._pageCount = Page.PageUtil._pageCount;
                 Page.PageUtil = pu;
 
                 _islink = false;
