@@ -88,16 +88,14 @@ namespace Common
         /// <param name="value"></param>
         static public void SetValue(string key, string value)
         {
-            // Nothing is written unless the file is empty, and then all three keys are passed the
-            // same value; the key argument is not used.
+            // Nothing is written unless the file is empty, and then only the given key is passed
+            // the value.
             bool propertyEmpty = GetProperties().PropertiesFileEmpty(Constants.WebServiceConfigName);//文件是否为空
 
             //当文件为空时
             if(propertyEmpty)
             {
-                GetProperties("WebService.IP", value);
-                GetProperties("WebService.Port", value);
-                GetProperties("WebService.TcpPort", value);
+                GetProperties(key, value);
             }
         }
 
@@ -162,11 +160,15 @@ namespace Common
                     }
                     else
                     {
-                        // If the first line does not hold WebService.IP, the file is emptied and
-                        // nothing is written back.
-                        fs.SetLength(0); //清空文件，重新写入
+                        // If the first line does not hold WebService.IP, the existing lines are
+                        // kept and TcpPort is appended with the value 4530.
                         fs.Close();
                         System.IO.StreamWriter sw2 = System.IO.File.AppendText(Constants.WebServiceConfigName);
+                        if (temp.Length > 0 && !temp.EndsWith("\n"))
+                        {
+                            sw2.WriteLine();
+                        }
+                        sw2.WriteLine("WebService.TcpPort=4530");
                         sw2.Close();
                     }          
                 }
