@@ -142,6 +142,11 @@ namespace Model.ServiceConnect
             {
                 _order_no = item._no,
             }).FirstOrDefault();
+            if (oldtOR == null)
+            {
+                item.IsMalePay = "否";
+                return;
+            }
             // In-state "4" skips the team and project lookup. Only then does a custom account
             // number starting with "DDGX" decide the flag.
             if (oldtOR._in_state.Equals("4"))
@@ -159,10 +164,16 @@ namespace Model.ServiceConnect
             string team = oldtOR._rela_code;
             // The team is found by the order's relation code, and its male code selects the
             // project relations checked below.
-            string malecode = UserConnect.SearchUTeam(new TUTeam
+            var teamInfo = UserConnect.SearchUTeam(new TUTeam
             {
                 _rela_code = team,
-            }).FirstOrDefault()._male_code;
+            }).FirstOrDefault();
+            if (teamInfo == null)
+            {
+                item.IsMalePay = "否";
+                return;
+            }
+            string malecode = teamInfo._male_code;
             //客户关系表，业务项目
             var proList = UserConnect.SearchUProjectRela(new TUProjectRela
             {
