@@ -111,16 +111,16 @@ namespace Model.ServiceConnect
                             accounts.WechatPay = (float?)kv.Value;
                         }
                     }
-                    accounts.Zxf = (float?)Math.Round(Convert.ToDouble((accounts.Cy + accounts.Sp) + accounts.Ff), 2);
+                    accounts.Zxf = (float?)Math.Round(Convert.ToDouble(((accounts.Cy ?? 0) + (accounts.Sp ?? 0)) + (accounts.Ff ?? 0)), 2);
                     // Collected is cash + bank card + member card + other receipts; for example
-                    // 500 + 0 + 0 + 0 gives Zsk = 500. If any one of these is missing, the total
-                    // becomes 0, not a partial sum.
-                    accounts.Zsk = (float?)Math.Round(Convert.ToDouble((accounts.Xj + accounts.Yhk + accounts.Hyk) + accounts.Qtsk), 2);
+                    // 500 + 0 + 0 + 0 gives Zsk = 500. A missing one counts as 0 in the
+                    // partial sum.
+                    accounts.Zsk = (float?)Math.Round(Convert.ToDouble(((accounts.Xj ?? 0) + (accounts.Yhk ?? 0) + (accounts.Hyk ?? 0)) + (accounts.Qtsk ?? 0)), 2);
                     // Personal paid, unit paid and third party are grouped as other receivables
                     // and count against the balance like consumption does. Ysq, Hydb,
                     // ExistDeposit, AliPay and WechatPay are read above but take no part in Zxf,
                     // Zsk, OtherReceivables or Ye.
-                    accounts.OtherReceivables = (float?)Math.Round(Convert.ToDouble((accounts.Grc + accounts.Groupc + accounts.Third)), 2);
+                    accounts.OtherReceivables = (float?)Math.Round(Convert.ToDouble((accounts.Grc ?? 0) + (accounts.Groupc ?? 0) + (accounts.Third ?? 0)), 2);
                     // Balance = collected - consumed - other receivables, rounded to 2 places. For
                     // example 500 - 350 - 0 = 150.
                     accounts.Ye = (float?)Math.Round(Convert.ToDouble((accounts.Zsk - accounts.Zxf) - accounts.OtherReceivables), 2);
