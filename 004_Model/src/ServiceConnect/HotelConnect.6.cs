@@ -729,16 +729,18 @@ namespace Model.ServiceConnect
         /// <returns></returns>
         public static CheckinChannelResult[] SelectCheckinAnalysisByChannel(THAccounts rip)
         {
+            HAccountsClient _haccountClient = null;
             try
             {
-                // The client is never closed on either path, so each call leaves its channel open
-                // until it is collected or times out.
-                HAccountsClient _haccountClient = new HAccountsClient();
+                // The client is closed after a successful call and aborted if the call fails.
+                _haccountClient = new HAccountsClient();
                 CheckinChannelResult[] details = _haccountClient.SelectCheckinAnalysisByChannel(rip);
+                _haccountClient.Close();
                 return details;
             }
             catch (Exception ex)
             {
+                if (_haccountClient != null) _haccountClient.Abort();
                 throw new Exception(ex.Message);
             }
         }
@@ -750,16 +752,19 @@ namespace Model.ServiceConnect
         /// <returns></returns>
         public static CommChildReport[] SelectChannelDetail(THAccounts rip)
         {
+            HAccountsClient _haccountClient = null;
             try
             {
-                // Like SelectCheckinAnalysisByChannel, this call does not close its client after
-                // use.
-                HAccountsClient _haccountClient = new HAccountsClient();
+                // Like SelectCheckinAnalysisByChannel, this call closes its client after use and
+                // aborts it on failure.
+                _haccountClient = new HAccountsClient();
                 CommChildReport[] details = _haccountClient.SelectChannelDetail(rip);
+                _haccountClient.Close();
                 return details;
             }
             catch (Exception ex)
             {
+                if (_haccountClient != null) _haccountClient.Abort();
                 throw new Exception(ex.Message);
             }
         }
