@@ -20,9 +20,17 @@ namespace Model.ServiceConnect
             // ArgumentNullException.
             List<string> rlist = new List<string>();
             LongPollingServiceClient _longPollingServiceClientr = new LongPollingServiceClient();
-            // This call blocks until the server completes the poll or the binding timeout expires.
-            rlist = _longPollingServiceClientr.LongPollingSer(sessionId).ToList();
-            _longPollingServiceClientr.Close();
+            try
+            {
+                // This call blocks until the server completes the poll or the binding timeout expires.
+                rlist = _longPollingServiceClientr.LongPollingSer(sessionId).ToList();
+                _longPollingServiceClientr.Close();
+            }
+            catch
+            {
+                _longPollingServiceClientr.Abort();
+                throw;
+            }
             return rlist;
         }
     }
