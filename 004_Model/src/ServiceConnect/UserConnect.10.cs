@@ -35,10 +35,10 @@ namespace Model.ServiceConnect
         {
             ObservableCollection<FWardRoomState> ress = new ObservableCollection<FWardRoomState>();
             // The shared static field is overwritten on every call, so concurrent calls can
-            // replace each other's client; this method never closes it, and a null array makes the
-            // loop throw.
+            // replace each other's client; a null array makes the loop throw.
             _uReserveRoomServiceClient = new UReserveRoomServiceClient();
             FWardRoomState[] selects = _uReserveRoomServiceClient.GetLinkForwardRoomStateData(beginDate, roomType, hotelcode);
+            _uReserveRoomServiceClient.Close();
             foreach (FWardRoomState en in selects)
             {
                 ress.Add(en);
@@ -387,10 +387,11 @@ namespace Model.ServiceConnect
         {
             try
             {
-                // This client is never closed on either path; the method returns the service's
+                // This client is closed only on success; the method returns the service's
                 // bool, and any exception is reported as false, indistinguishable from a refusal.
                 var uTogtherServiceClient = new UTogtherServiceClient();
                 bool result = uTogtherServiceClient.UpdateAndSaveUTogether(tuTogethers);
+                uTogtherServiceClient.Close();
                 return result;
             }
             catch (Exception ex)
@@ -408,9 +409,10 @@ namespace Model.ServiceConnect
         {
             try
             {
-                // As with saving, the client is left open and any exception becomes false.
+                // As with saving, the client is closed only on success and any exception becomes false.
                 UTogtherServiceClient uTogtherServiceClient = new UTogtherServiceClient();
                 bool result = uTogtherServiceClient.DeleteUTogether(tuTogether);
+                uTogtherServiceClient.Close();
                 return result;
             }
             catch (Exception ex)
