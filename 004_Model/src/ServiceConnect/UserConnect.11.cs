@@ -24,9 +24,9 @@ namespace Model.ServiceConnect
         public static ObservableCollection<AccountsOrder> QueryUGuestBalance(Dictionary<object, object>[] dictionaries)
         {
             var accountsList = new ObservableCollection<AccountsOrder>();
-            // Any exception stops the whole loop and is only written to the console. Records
-            // finished before the failing one stay in the returned list and later records are
-            // dropped. A null array also ends up here, through Count(), and gives an empty list.
+            // Any exception stops the whole loop, is written to the console and is passed on to
+            // the caller. Only a null array, which fails in Count(), is not passed on and gives an
+            // empty list.
             try
             {
                 for (var i = 0; i < dictionaries.Count(); i++)
@@ -445,6 +445,8 @@ namespace Model.ServiceConnect
             catch (Exception exception)
             {
                 Console.WriteLine(exception.Message);
+                if (dictionaries != null)
+                    throw;
             }
             return accountsList;
         }
