@@ -408,15 +408,12 @@ namespace Model.ServiceConnect
                     // all three are null, so Totalys is never null.
                     orderrelaModel.UOrder.Totalys = orderrelaModel.UOrder.Grc ?? orderrelaModel.UOrder.Groupc ?? orderrelaModel.UOrder.Thirdxf ?? 0;//总应收
 
-                    // These are lifted float? sums, so one missing part makes the whole total
-                    // null. Example: Cy 80, Sp null, Ff 120 gives null, not 200.
-                    orderrelaModel.UOrder.Zxf = orderrelaModel.UOrder.Cy + orderrelaModel.UOrder.Sp + orderrelaModel.UOrder.Ff;//消费
-                    // The same null rule applies: all four payment kinds must be present for Zsk
-                    // to have a value.
-                    orderrelaModel.UOrder.Zsk = orderrelaModel.UOrder.Xj + orderrelaModel.UOrder.Yhk + orderrelaModel.UOrder.Hyk + orderrelaModel.UOrder.Qtsk;//总收款
+                    // A missing part counts as 0. Example: Cy 80, Sp null, Ff 120 gives 200.
+                    orderrelaModel.UOrder.Zxf = (orderrelaModel.UOrder.Cy ?? 0) + (orderrelaModel.UOrder.Sp ?? 0) + (orderrelaModel.UOrder.Ff ?? 0);//消费
+                    // The same rule applies to the four payment kinds.
+                    orderrelaModel.UOrder.Zsk = (orderrelaModel.UOrder.Xj ?? 0) + (orderrelaModel.UOrder.Yhk ?? 0) + (orderrelaModel.UOrder.Hyk ?? 0) + (orderrelaModel.UOrder.Qtsk ?? 0);//总收款
                     // Positive means the guest has paid more than is owed. Example: Zsk 500, Zxf
-                    // 300, Totalys 100 gives 100. A null Zsk or Zxf makes Ye null, even though
-                    // Totalys is never null.
+                    // 300, Totalys 100 gives 100.
                     orderrelaModel.UOrder.Ye = orderrelaModel.UOrder.Zsk - orderrelaModel.UOrder.Zxf - orderrelaModel.UOrder.Totalys;
                     //"应退:否则应补
                     if (orderrelaModel.UOrder.Ye>0 && orderrelaModel.UOrder.Ye != null)
@@ -508,9 +505,11 @@ namespace Model.ServiceConnect
             {
                 // On success this replaces the empty default with the service's dictionary.
                 dictionaries = uOrderRelaServiceClient.GetOrderAccountAggregated(uOrderRela);
+                uOrderRelaServiceClient.Close();
             }
             catch (Exception e)
             {
+                uOrderRelaServiceClient.Abort();
                 Console.WriteLine(e.Message);
             }
             return dictionaries;
