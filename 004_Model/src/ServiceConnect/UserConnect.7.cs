@@ -240,6 +240,7 @@ namespace Model.ServiceConnect
                     m._id = tu._id;
                     m._hotel_code = tu._hotel_code;
                     m._storage_time = tu._storage_time;
+                    m._googs_type = tu._googs_type;
                     // Only the two type codes below are shown. Any other code skips the row with
                     // continue, so the list can hold fewer rows than the PageUtil from the service
                     // reports.
