@@ -786,6 +786,7 @@ namespace Model.ServiceConnect
              {
                  _uBreakfastVoucherServiceClient = new UBreakfastVoucherServiceClient();
                  var msg = _uBreakfastVoucherServiceClient.SaveBreakfastVoucher(tuBreakfast);
+                 _uBreakfastVoucherServiceClient.Close();
                  return msg;
              }
              catch (Exception ex)
@@ -864,6 +865,7 @@ namespace Model.ServiceConnect
          
                 //获得全部结果集
                 ht = _uReserveServiceClient.QueryUReserve(reserve);
+                _uReserveServiceClient.Close();
                 observbleReserve = ConvertReserve(ht);
            
             return observbleReserve;
