@@ -116,16 +116,16 @@ namespace Model.UserModels
 
        public EventRoomPriceType(HotelService.THEventMain _eventMain,string RoomTypeCode)
        {
-           // FirstOrDefault gives null when no price row matches the room type, and the next line
-           // then throws; a null pattern or value also throws on .Value.
+           // FirstOrDefault gives null when no price row matches the room type; the code, pattern
+           // and value then keep their defaults, and a null pattern gives id 0. A null value throws on .Value.
            var _EventRoomPrice = _eventMain.thEventRoomPrice.Where(X => X._room_type_code == RoomTypeCode).FirstOrDefault();
-           Event_code = _EventRoomPrice._event_code;
+           Event_code = _EventRoomPrice == null ? null : _EventRoomPrice._event_code;
            Event_name = _eventMain._event_name;
-           Event_pattern_id = _EventRoomPrice._event_pattern.Value;
+           Event_pattern_id = _EventRoomPrice == null ? 0 : _EventRoomPrice._event_pattern.GetValueOrDefault();
            Event_pattern_name = ReturnEventPattern(Event_pattern_id);
            // For example a stored value of 0.85 becomes 0.85m; how it applies depends on the
            // pattern id.
-           RoomPriceValue =Convert.ToDecimal( _EventRoomPrice._value.Value);
+           RoomPriceValue = _EventRoomPrice == null ? 0m : Convert.ToDecimal( _EventRoomPrice._value.Value);
        }
 
        /// <summary>
