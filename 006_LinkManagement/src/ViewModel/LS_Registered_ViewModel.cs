@@ -69,10 +69,10 @@ namespace LinkManagement.ViewModel
                         AddHotel._version_type = "专业版";
                     }
                     // The phone number is stored as area code and number joined by "-". A value
-                    // with no "-" makes tel[1] throw, and the error is shown by the catch below.
-                    string[] tel = AddHotel._tel.Split('-');
-                   this.Areacode = tel[0];
-                    this.Tellphone = tel[1];
+                    // with no "-" is taken as the number alone, with an empty area code.
+                    string[] tel = (AddHotel._tel ?? string.Empty).Split('-');
+                   this.Areacode = tel.Length > 1 ? tel[0] : string.Empty;
+                    this.Tellphone = tel.Length > 1 ? tel[1] : tel[0];
                     // An empty registration code means the hotel has not been registered yet.
                     if (string.IsNullOrEmpty(AddHotel._regcode ))
                     {
