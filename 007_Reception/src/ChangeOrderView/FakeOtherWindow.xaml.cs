@@ -90,8 +90,12 @@ namespace Reception.ChangeOrderView
             }
             else if (custom.IsChecked == true)
             {
-                // SelectedValue is the _code of the chosen settlement (SelectedValuePath); with
-                // nothing selected, ToString throws.
+                if (zdy.SelectedValue == null)
+                {
+                    CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = "请先选择结算方式" });
+                    return;
+                }
+                // SelectedValue is the _code of the chosen settlement (SelectedValuePath).
                 thaccounts._business_type = zdy.SelectedValue.ToString();
                 thaccounts._money = (float)(int)money.Value.Value;
                 thaccounts._remark = remark.Text;
