@@ -61,8 +61,8 @@ namespace Reception.ChangeOrderView
             }
 
             thaccounts._num = 1;
-            // The amount is truncated to int, so 88.5 is stored as 88.
-            thaccounts._money = (int)payDeposit.Value;
+            // The amount is kept with its fractional part, so 88.5 is stored as 88.5.
+            thaccounts._money = (float)payDeposit.Value;
             thaccounts._remark = remark.Text;
 
             // The display name comes from the first settlement whose code matches the chosen
