@@ -393,6 +393,7 @@ namespace Reception.ViewModel
                 // here or it will inflate the receipt total.
                 foreach (Accounts _accounts in accountsList)
                 {
+                    if (_accounts._money == null) continue;
                     switch (_accounts._business_type)
                     {
                         case "YW-SR-FF-QRZ": //房费
@@ -400,9 +401,8 @@ namespace Reception.ViewModel
                         case "YW-SR-FF-ZD":
                         case "YW-SR-FF-FFZK":
                         case "YW-SR-FF-JCF":
-                            // Every accumulator is a nullable float, so one entry with a null
-                            // _money turns the sum null and "?? 0" resets that total to zero,
-                            // dropping everything added before it. Each step rounds to two places,
+                            // Every accumulator is a nullable float. Entries with a null _money
+                            // are skipped above, so they add nothing. Each step rounds to two places,
                             // e.g. 100.005 + 20 gives 120.01.
                             chargeMoney = (float)Math.Round((double)((chargeMoney + _accounts._money) ?? 0), 2);
                             break;
@@ -667,9 +667,9 @@ namespace Reception.ViewModel
                         {
                             Xjtk += a._money.Value;
                         }
-                        // ExistDeposit adds only codes containing YW-SR-YJ. The deposit codes
-                        // counted in the balance use YW-JS-YJ, so they are not included here.
-                        if (a._business_type.Contains("YW-SR-YJ"))
+                        // ExistDeposit adds the deposit codes containing YW-JS-YJ, the same
+                        // codes counted as deposits in the balance.
+                        if (a._business_type.Contains("YW-JS-YJ"))
                         {
                             ExistDeposit += a._money.Value;
                         }
