@@ -111,8 +111,8 @@ namespace Reports.View
             var result = HotelConnect.SelectCheckinAnalysisByChannel(PAR);
             // Rows with no room count get a count of published rooms multiplied by the days in the
             // range, inclusive. For example, 10 rooms over 1st to 15th gives 10 × (14 + 1) = 150.
-            result.Where(x => x.RoomCount == 0).ToList().ForEach(a => {
-                // Both picker values must be set here, or Value throws.
+            result.Where(x => x.RoomCount == 0 && beginDate.HasValue && endDate.HasValue).ToList().ForEach(a => {
+                // Rows are filled only when both picker values are set.
                 a.RoomCount = trRoom.Where(y => y._hotel_code == a.HotelCode).Count() * ((endDate.Value - beginDate.Value).Days + 1);
             });
             return result;
