@@ -146,13 +146,13 @@ namespace Reports.View
 
         /// <summary>
         /// Item.Value null clears the creator filter. A SelectedItem that is not a ComboBoxItem, or
-        /// a cleared selection, makes item null and throws.
+        /// a cleared selection, makes item null and also clears it.
         /// </summary>
         private void salesman_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             Telerik.Windows.Controls.RadComboBox comboBox = sender as Telerik.Windows.Controls.RadComboBox;
             ComboBoxItem item = comboBox.SelectedItem as ComboBoxItem;
-            if (item.Value != null)
+            if (item != null && item.Value != null)
             {
                 this.PAR.Creater = item.Value.ToString();
             }
