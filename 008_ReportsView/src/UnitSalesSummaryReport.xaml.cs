@@ -101,14 +101,13 @@ namespace Reports.View
         }
 
         /// <summary>
-        /// A chosen item with no value clears the salesperson filter; a null selection would throw
-        /// on cbi.Value.
+        /// A chosen item with no value, or no selection at all, clears the salesperson filter.
         /// </summary>
         private void salesman_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             Telerik.Windows.Controls.RadComboBox radObj = sender as Telerik.Windows.Controls.RadComboBox;
             ComboBoxItem cbi = radObj.SelectedItem as ComboBoxItem;
-            if (cbi.Value != null)
+            if (cbi != null && cbi.Value != null)
             {
                 PAR.Creater = cbi.Value.ToString();
             }
