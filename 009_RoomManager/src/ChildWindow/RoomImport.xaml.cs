@@ -43,16 +43,16 @@ namespace RoomManager.ChildWindow
             string fileName = ""; //下载下来的文件名称
             System.Windows.Forms.SaveFileDialog sfd = new System.Windows.Forms.SaveFileDialog();
             sfd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            sfd.RestoreDirectory = true;
             sfd.Filter = "xls文件(*.xls)|*.xls|xlsx文件(*.xlsx)|*.xlsx";
             sfd.FileName = "房间导入模板";
             if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 fileName = sfd.FileName;
 
-                // The source is a local file under the current working directory's File folder,
-                // not the executable's folder. WebClient copies it to the chosen path, overwriting
-                // a file already there.
-                wc.DownloadFile(Directory.GetCurrentDirectory() + @"\File\房间导入模板.xls", fileName);
+                // The source is a local file under the executable's File folder. WebClient copies
+                // it to the chosen path, overwriting a file already there.
+                wc.DownloadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"File\房间导入模板.xls"), fileName);
             }
             wc.Dispose();
         }
