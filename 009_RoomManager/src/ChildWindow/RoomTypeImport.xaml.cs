@@ -45,9 +45,8 @@ namespace RoomManager.ChildWindow
             if (s.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 filePath = s.FileName;
-                // The template is copied from the File folder under the current working directory
-                // and not from the executable's folder.
-                webClient.DownloadFile(Directory.GetCurrentDirectory() + @"\File\房型导入模板.xls", filePath);
+                // The template is copied from the File folder under the executable's folder.
+                webClient.DownloadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"File\房型导入模板.xls"), filePath);
             }
             webClient.Dispose();
         }
