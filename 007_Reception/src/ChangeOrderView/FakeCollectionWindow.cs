@@ -70,9 +70,8 @@ namespace Reception.ChangeOrderView
                 thaccounts._business_type = Constants.YYXM_JS_SK_XJ;
                 thaccounts._business_detail = "现金收款";
                 payName = Constants.ZFFS_XJ_Name;
-                // The amount is cast to int, so any fractional part is dropped, e.g. 12.9 becomes
-                // 12.
-                thaccounts._money = (int)cash_money.Value;
+                // The amount keeps its fractional part, e.g. 12.9 stays 12.9.
+                thaccounts._money = (float)cash_money.Value;
                 thaccounts._remark = cash_remark.Text;
             }
             else if (bank.IsChecked == true)
@@ -80,7 +79,7 @@ namespace Reception.ChangeOrderView
                 thaccounts._business_type = Constants.YYXM_JS_SK_YHK;
                 thaccounts._business_detail = "银行卡收款";
                 payName = Constants.ZFFS_YHK_Name;
-                thaccounts._money = (int)bank_money.Value;
+                thaccounts._money = (float)bank_money.Value;
                 thaccounts._remark = bank_remark.Text;
             }
             else if (member.IsChecked == true)
@@ -88,7 +87,7 @@ namespace Reception.ChangeOrderView
                 thaccounts._business_type = Constants.YYXM_JS_SK_HYK;
                 thaccounts._business_detail = member_cardno.Text + "会员卡收款";
                 payName = Constants.ZFFS_HYK_Name;
-                thaccounts._money = (int)member_money.Value;
+                thaccounts._money = (float)member_money.Value;
                 thaccounts._remark = member_remark.Text;
             }
 

@@ -62,15 +62,15 @@ namespace Reception.ChangeOrderView
             {
                 thaccounts._business_type = Constants.YYXM_JS_GZ_DW;
                 thaccounts._business_detail = unitName.Text + "挂账";
-                // The cast drops any fraction, so 99.9 becomes 99.
-                thaccounts._money = (int)money.Value;
+                // The amount keeps its fraction, so 99.9 stays 99.9.
+                thaccounts._money = (float)money.Value;
                 thaccounts._remark = remark.Text;
             }
             else if (medi.IsChecked == true)
             {
                 thaccounts._business_type = Constants.YYXM_JS_GZ_ZJ;
                 thaccounts._business_detail = mediName.Text + "挂账";
-                thaccounts._money = (int)money.Value;
+                thaccounts._money = (float)money.Value;
                 thaccounts._remark = remark.Text;
             }
             thaccounts._num = 1;

@@ -69,10 +69,9 @@ namespace Reception.ChangeOrderView
             {
                 thaccounts._business_type = Constants.YYXM_JS_ZP;
                 thaccounts._business_detail = "支票号：" + check_voucher_no.Text;
-                // The amount is cut to whole units before storing: 12.7 becomes 12, and -3.9
-                // becomes -3. Value.Value throws if the box is empty, which the constructor avoids
-                // by starting at 0.
-                thaccounts._money = (float)(int)money.Value.Value;
+                // The amount is stored with its fraction: 12.7 stays 12.7. Value.Value throws if
+                // the box is empty, which the constructor avoids by starting at 0.
+                thaccounts._money = (float)money.Value.Value;
                 thaccounts._remark = remark.Text;
                 // The display name comes from the settlement code; if no settlement matches,
                 // FirstOrDefault gives null and reading _name throws.
@@ -83,7 +82,7 @@ namespace Reception.ChangeOrderView
             {
                 thaccounts._business_type = Constants.YYXM_JS_DJJ;
                 thaccounts._business_detail = "代金劵：" + securities_voucher_no.Text;
-                thaccounts._money = (float)(int)money.Value.Value;
+                thaccounts._money = (float)money.Value.Value;
                 thaccounts._remark = remark.Text;
                 var hsettlement = HotelConnect.SearchHSettlement(new THSettlement() { _code = thaccounts._business_type }).FirstOrDefault();
                 businessName = hsettlement._name;
@@ -97,7 +96,7 @@ namespace Reception.ChangeOrderView
                 }
                 // SelectedValue is the _code of the chosen settlement (SelectedValuePath).
                 thaccounts._business_type = zdy.SelectedValue.ToString();
-                thaccounts._money = (float)(int)money.Value.Value;
+                thaccounts._money = (float)money.Value.Value;
                 thaccounts._remark = remark.Text;
                 var hsettlement = HotelConnect.SearchHSettlement(new THSettlement() { _code = thaccounts._business_type }).FirstOrDefault();
                 businessName = hsettlement._name;
@@ -109,7 +108,7 @@ namespace Reception.ChangeOrderView
             {
                 thaccounts._business_type = Constants.YYXM_JS_JFZF;
                 thaccounts._business_detail = "积分支付会员卡号" + IsIntegrafailure_cardno.Text;
-                thaccounts._money = (float)(int)money.Value.Value;
+                thaccounts._money = (float)money.Value.Value;
                 thaccounts._remark = remark.Text;
                 var hsettlement = HotelConnect.SearchHSettlement(new THSettlement() { _code = thaccounts._business_type }).FirstOrDefault();
                 businessName = hsettlement._name;

@@ -73,9 +73,9 @@ namespace Reception.ChangeOrderView
                 thaccounts._business_type = Constants.YYXM_JS_YJ_XJ;
                 thaccounts._business_detail = "现金押金";
                 payName = Constants.ZFFS_XJ_Name;
-                // The cast drops any fraction, so 120.75 is recorded as 120; a null value throws
-                // here.
-                thaccounts._money = (int)cash_money.Value;
+                // The amount keeps its fraction, so 120.75 is recorded as 120.75; a null value
+                // throws here.
+                thaccounts._money = (float)cash_money.Value;
                 thaccounts._remark = cash_remark.Text;
             }
             else if (bank.IsChecked == true)
@@ -83,7 +83,7 @@ namespace Reception.ChangeOrderView
                 thaccounts._business_type = Constants.YYXM_JS_YJ_YHK;
                 thaccounts._business_detail = "银行卡押金";
                 payName = Constants.ZFFS_YHK_Name;
-                thaccounts._money = (int)bank_money.Value;
+                thaccounts._money = (float)bank_money.Value;
                 thaccounts._remark = bank_remark.Text;
             }
             else if (member.IsChecked == true)
@@ -93,7 +93,7 @@ namespace Reception.ChangeOrderView
                 // "8801会员担保".
                 thaccounts._business_detail = member_cardno.Text + "会员担保";
                 payName = Constants.ZFFS_HYK_Name;
-                thaccounts._money = (int)member_money.Value;
+                thaccounts._money = (float)member_money.Value;
                 thaccounts._remark = member_remark.Text;
             }
             thaccounts._num = 1;

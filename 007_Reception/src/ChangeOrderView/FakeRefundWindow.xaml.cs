@@ -48,9 +48,9 @@ namespace Reception.ChangeOrderView
                 thaccounts._business_type = Constants.YYXM_JS_TK_XJ;
                 thaccounts._business_detail = "现金退款";
                 payName = Constants.ZFFS_XJ_Name;
-                // The amount is stored as a positive whole number and the refund is told apart
-                // only by its business type; the fraction is truncated.
-                thaccounts._money = (int)money.Value;
+                // The amount is stored as a positive number and the refund is told apart only by
+                // its business type.
+                thaccounts._money = (float)money.Value;
                 thaccounts._remark = remark.Text;
             }
             else if (bank.IsChecked == true)
@@ -58,7 +58,7 @@ namespace Reception.ChangeOrderView
                 thaccounts._business_type = Constants.YYXM_JS_TK_YHK;
                 thaccounts._business_detail = "银行卡退款";
                 payName = Constants.ZFFS_YHK_Name;
-                thaccounts._money = (int)money.Value;
+                thaccounts._money = (float)money.Value;
                 thaccounts._remark = remark.Text;
             }
             thaccounts._num = 1;
