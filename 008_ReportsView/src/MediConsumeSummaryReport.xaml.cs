@@ -176,7 +176,7 @@ namespace Reports.View
         {
             Telerik.Windows.Controls.RadComboBox comboBox = sender as Telerik.Windows.Controls.RadComboBox;
             ComboBoxItem item = comboBox.SelectedItem as ComboBoxItem;
-            if (item.Value != null)
+            if (item != null && item.Value != null)
             {
                 this.PAR.Creater = item.Value.ToString();
             }

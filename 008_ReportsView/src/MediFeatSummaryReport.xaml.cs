@@ -104,9 +104,9 @@ namespace Reports.View
 
         private void salesman_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // An item whose Value is null clears the salesperson filter instead of passing text.
+            // An item whose Value is null, or no selection, clears the salesperson filter instead of passing text.
             ComboBoxItem selectedItem = (sender as Telerik.Windows.Controls.RadComboBox).SelectedItem as ComboBoxItem;
-            if (selectedItem.Value != null)
+            if (selectedItem != null && selectedItem.Value != null)
             {
                 this.PAR.Creater = selectedItem.Value.ToString();
             }

@@ -144,9 +144,9 @@ namespace Reports.View
         private void salesman_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // The cast assumes the sender is a RadComboBox whose items are ComboBoxItem; any other
-            // item type gives null and a NullReferenceException on the next line.
+            // item type, or no selection, gives null and clears the salesperson filter.
             ComboBoxItem a = (sender as RadComboBox).SelectedItem as ComboBoxItem;
-            if (a.Value != null)
+            if (a != null && a.Value != null)
             {
                 PAR.Creater = a.Value.ToString();
             }
