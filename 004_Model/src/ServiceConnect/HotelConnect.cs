@@ -73,13 +73,12 @@ namespace Model.ServiceConnect
         /// <returns></returns>
         public static ObservableCollection<THSysConstant> SearchHSysConstant(THSysConstant thSys)
         {
-            // The client is never closed on this path, so each call leaves its channel open until
-            // it is collected.
             ObservableCollection<THSysConstant> hSys=new ObservableCollection<THSysConstant>();
             SysConstantServiceClient _sysService=new SysConstantServiceClient();
             try
             {
                THSysConstant[] ths= _sysService.SearchHSysConstants(thSys);
+                _sysService.Close();
                 foreach (var sc in ths)
                 {
                     hSys.Add(sc);                    
@@ -104,6 +103,7 @@ namespace Model.ServiceConnect
             try
             {
                 THSysConstant[] ths = _sysService.SearchHSysConstantsNew(thSys);
+                _sysService.Close();
                 foreach (var sc in ths)
                 {
                     hSys.Add(sc);
@@ -128,6 +128,7 @@ namespace Model.ServiceConnect
             try
             {
                 THSysConstant[] ths = _sysService.LS_SearchHSysConstants(thSys);
+                _sysService.Close();
                 foreach (var sc in ths)
                 {
                     hSys.Add(sc);
@@ -807,6 +808,7 @@ namespace Model.ServiceConnect
             try
             {
               accBythAccounts=  _haccountsClient.GetHAccountsAggregated(hAccounts);
+                _haccountsClient.Close();
             }
             catch (Exception e)
             {
