@@ -18,7 +18,7 @@ using TRRoomType = Model.RoomService.TRRoomType;
 namespace Hotel.Tests
 {
     /// <summary>
-    /// The room actions of 009_RoomManager (J1-J10), one test each, through the service calls the screens make (their view
+    /// The room actions of RoomManager (J1-J10), one test each, through the service calls the screens make (their view
     /// models need WPF types that do not load here, except the ones written for the missing screens' logic) and the
     /// first commit's ChangeRoomViewModel rules. Each test puts the stored rooms, orders and plans back.
     /// </summary>

@@ -10,7 +10,7 @@ using RoomManager.ViewModel;
 
 namespace Hotel
 {
-    /// <summary>The room actions of 009_RoomManager (on the selected room) and the room / room-type imports.</summary>
+    /// <summary>The room actions of RoomManager (on the selected room) and the room / room-type imports.</summary>
     public partial class MainWindow
     {
         /// <summary>The selected room when a guest is in it; tells the user otherwise.</summary>
