@@ -18,7 +18,7 @@ namespace Hotel.Tests
     [Collection("server")]
     public class GuestAndBookingTests
     {
-        /// <summary>Guest list (J14, chain twin J10) and guest details (J15): search, then save an edit with the blacklist mark.</summary>
+        /// <summary>Guest list (and its chain twin) and guest details: search, then save an edit with the blacklist mark.</summary>
         [Fact]
         public void Guest_list_finds_by_name_and_saves_an_edit_with_the_blacklist_mark()
         {
@@ -43,7 +43,7 @@ namespace Hotel.Tests
             }
         }
 
-        /// <summary>Checked-in guest list (J16): the facade maps each row's order fields.</summary>
+        /// <summary>Checked-in guest list: the facade maps each row's order fields.</summary>
         [Fact]
         public void Checked_in_list_gives_each_guest_with_the_order_and_room()
         {
@@ -54,7 +54,7 @@ namespace Hotel.Tests
             Assert.Equal("在住", stay.Flag);
         }
 
-        /// <summary>Company accounts A1: the client list row with the totals the facade maps and the model derives.</summary>
+        /// <summary>Company accounts: the client list row with the totals the facade maps and the model derives.</summary>
         [Fact]
         public void Company_list_gives_each_clients_totals_and_remaining_credit()
         {
@@ -65,7 +65,7 @@ namespace Hotel.Tests
             Assert.Equal("不允许挂账", unit._dwgzsyed);
         }
 
-        /// <summary>Company accounts A3: the detail tabs (unsettled charges with operator names, settlements, reconciliation books).</summary>
+        /// <summary>Company accounts: the detail tabs (unsettled charges with operator names, settlements, reconciliation books).</summary>
         [Fact]
         public void Company_detail_tabs_show_charges_settlements_and_books()
         {
@@ -77,7 +77,7 @@ namespace Hotel.Tests
             Assert.Equal("ZB001", HotelConnect.SearchHAccountBook(new Model.HotelService.THAccountBook { HotelCode = "H001", ArchivesNo = "DW001", CustomeType = 1 }, null).List.Single().AccountBookCode);
         }
 
-        /// <summary>Booking B1 (new booking) and B7 (room count per type): the window's view model fills the form and adds priced rows.</summary>
+        /// <summary>New booking and the room count per type: the window's view model fills the form and adds priced rows.</summary>
         [Fact]
         public void New_booking_fills_the_form_and_each_counted_room_adds_a_priced_row()
         {
@@ -94,7 +94,7 @@ namespace Hotel.Tests
             Assert.Single(vm._StandardDestineRoomList);
         }
 
-        /// <summary>Booking B7: the free rooms per type count the shared room 103 once (201 stays free) and not the out-of-order 202.</summary>
+        /// <summary>Booking: the free rooms per type count the shared room 103 once (201 stays free) and not the out-of-order 202.</summary>
         [Fact]
         public void Free_rooms_count_a_shared_room_once_and_leave_out_an_out_of_order_room()
         {
@@ -103,7 +103,7 @@ namespace Hotel.Tests
             Assert.Equal((1, 0), (free["双床房"], free["套房"]));
         }
 
-        /// <summary>Booking B5: switching to an hourly booking takes the hourly standard, its hours and the hourly price plan.</summary>
+        /// <summary>Booking: switching to an hourly booking takes the hourly standard, its hours and the hourly price plan.</summary>
         [Fact]
         public void Switching_a_booking_to_hourly_takes_the_hourly_standard_and_its_hours()
         {
@@ -118,7 +118,7 @@ namespace Hotel.Tests
             Assert.Equal(Constants.FJFAZD, vm._StandardDestineRoomList.Single()._SelectHousePlan);
         }
 
-        /// <summary>Booking B10 (save) and B2 (the saved booking read again by its order number with its rooms, as 修改预订 and a
+        /// <summary>Saving a booking, and the saved booking read again by its order number with its rooms, as 修改预订 and a
         /// double-click in 预订工单 do, and opened in the booking window).</summary>
         [Fact]
         public void Booking_is_saved_and_found_again_with_its_rooms()

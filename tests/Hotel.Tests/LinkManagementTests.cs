@@ -14,7 +14,7 @@ namespace Hotel.Tests
     public class LinkManagementTests
     {
         [Fact]
-        public void J1_chain_user_signs_in_with_its_chain_on_the_chain_edition()
+        public void Chain_user_signs_in_with_its_chain_on_the_chain_edition()
         {
             var user = UserConnect.VerifySuccess("lm1", "link", "123456");
             Assert.Equal("L001", user._hLinks.Single()._link_code);
@@ -22,7 +22,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J2_chain_record_and_its_logo_are_saved()
+        public void Chain_record_and_its_logo_are_saved()
         {
             THLink link = HotelConnect.SearchHLink(new THLink { _link_code = "L001" }).Single();
             link._group_tel = "010-29999999";
@@ -33,7 +33,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J3_chain_settings_are_listed_and_saved()
+        public void Chain_settings_are_listed_and_saved()
         {
             THSysConstant share = HotelConnect.LS_SearchHSysConstant(new THSysConstant { _isLink = 1 }).Single(s => s._code == "L_CENTRAL_RESERVE");
             share._first_value = "0";
@@ -42,7 +42,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J4_chain_hotels_come_page_by_page()
+        public void Chain_hotels_come_page_by_page()
         {
             var page = HotelConnect.SearchHHotelPage(new THHotel { _link_code = "L001" }, new PageUtil { _pageIndex = 2, _pagesize = 1 });
             Assert.Equal("H002", page.List.Single()._hotel_code);
@@ -50,7 +50,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J5_registration_shows_the_hotel_and_its_code()
+        public void Registration_shows_the_hotel_and_its_code()
         {
             THHotel hotel = WareHouseConnect.SearchHHotel(new THHotel { _hotel_code = "H001" }).Single();
             Assert.Equal("REG-H001-2026", hotel._regcode);
@@ -58,7 +58,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J6_operating_figures_give_a_row_per_chain_hotel()
+        public void Operating_figures_give_a_row_per_chain_hotel()
         {
             THOperation[] data = HotelConnect.GetHotelOperationData();
             Assert.Equal(new[] { "酒店", "客房数", "在住房数", "出租率", "今日营业收入" }, data[0].Content);
@@ -66,7 +66,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J8_forward_room_state_takes_off_the_booked_rooms_of_each_night()
+        public void Forward_room_state_takes_off_the_booked_rooms_of_each_night()
         {
             var rows = UserConnect.GetLinkForwardRoomStateData(new DateTime(2027, 1, 9), new Model.UserService.TRRoomType(), "H001");
             Assert.Equal(new[] { "房型", "01-09", "01-10", "01-11", "01-12" }, rows[0].Content.Take(5));
@@ -77,7 +77,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J9_bookings_are_paged_by_hotel_and_channel_with_their_rooms()
+        public void Bookings_are_paged_by_hotel_and_channel_with_their_rooms()
         {
             Dictionary<object, object>[] rooms;
             var page = UserConnect.QueryUReservePage(new Model.UserService.TUReserve { _hotelcode = "H001", _channel = "中央预订" },
@@ -91,7 +91,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J11_member_consumption_is_filtered_by_hotel()
+        public void Member_consumption_is_filtered_by_hotel()
         {
             Assert.NotEmpty(UserConnect.LS_SearchUMemberType(new Model.UserService.TUMemberType()));
             var page = MemberConnect.SearchMemberCousume(new MemberFilter { _hotel_code = "H001" }, new MemberPage { _pageIndex = 1, _pagesize = 20 });
@@ -99,7 +99,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J12_card_recharges_are_listed_reprinted_from_their_lines_and_undone()
+        public void Card_recharges_are_listed_reprinted_from_their_lines_and_undone()
         {
             var recharges = MemberConnect.QueryTuMembeCardConsume(new MemberFilter { _project_name = "YW-CZ" }, null);
             Assert.Equal(2, recharges.List.Count);

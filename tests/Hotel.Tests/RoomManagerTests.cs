@@ -18,7 +18,7 @@ using TRRoomType = Model.RoomService.TRRoomType;
 namespace Hotel.Tests
 {
     /// <summary>
-    /// The room actions of RoomManager (J1-J10), one test each, through the service calls the screens make (their view
+    /// The room actions of RoomManager, one test each, through the service calls the screens make (their view
     /// models need WPF types that do not load here, except the ones written for the missing screens' logic) and the
     /// first commit's ChangeRoomViewModel rules. Each test puts the stored rooms, orders and plans back.
     /// </summary>
@@ -56,7 +56,7 @@ namespace Hotel.Tests
         static string File(string name) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "File", name);
 
         [Fact]
-        public void J2_room_state_remark_is_saved_on_the_room_found_by_its_code()
+        public void Room_state_remark_is_saved_on_the_room_found_by_its_code()
         {
             TRRoom room = RoomConnect.SearchRRoom(new TRRoom { _room_code = "R101" }).Single();
             room._remark = "异味";
@@ -65,7 +65,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J3_joining_a_team_puts_the_order_under_the_teams_relation()
+        public void Joining_a_team_puts_the_order_under_the_teams_relation()
         {
             var vm = new JionTeamViewModel();
             vm.Init(new RoomMaxStateModel { _order_no = O1, _room_code = "R101" });
@@ -74,9 +74,9 @@ namespace Hotel.Tests
             Assert.Equal(vm.SelectTeam._rela_code, Order(O1)._rela_code);
         }
 
-        /// <summary>J1 (order remark) and J4 (extension) save the edited order the same way.</summary>
+        /// <summary>The order remark and the extension save the edited order the same way.</summary>
         [Fact]
-        public void J1_J4_order_remark_and_extension_are_saved_on_the_order()
+        public void Order_remark_and_extension_are_saved_on_the_order()
         {
             TUOrder order = Order(O1);
             order._remark = "晚到";
@@ -91,7 +91,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J4_extension_lists_every_in_house_order_of_the_shared_room()
+        public void Extension_lists_every_in_house_order_of_the_shared_room()
         {
             // The client call of UserConnect.SearchAllOrderRela (its rows map onto AccountsOrder, a WPF type).
             var client = new UOrderServiceClient();
@@ -101,7 +101,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J5_room_flag_is_saved_with_a_preset_remark()
+        public void Room_flag_is_saved_with_a_preset_remark()
         {
             var remarks = HotelConnect.SearchHBusinessRemark(new Model.HotelService.THBusinessRemark { _busi_type = RoomManagerViewModel.RemarkType });
             Assert.NotEmpty(remarks);
@@ -113,7 +113,7 @@ namespace Hotel.Tests
         static RepairPlanViewModel Plan(string roomNo) => new RepairPlanViewModel(new RoomMinStateModel { _room_no = roomNo, _room_code = "R" + roomNo, _room_type_title = "房" });
 
         [Fact]
-        public void J6_J7_repair_plan_is_saved_for_the_clicked_room_and_finishing_it_closes_it_and_tells_the_window()
+        public void Repair_plan_is_saved_for_the_clicked_room_and_finishing_it_closes_it_and_tells_the_window()
         {
             Assert.True(Plan("201").Save());
             TRRepairPlan plan = RoomConnect.SearchRRepairPlan(new TRRepairPlan { _hotel_code = "H001", _room_code = "R201", _state = 0 }).Single();
@@ -125,7 +125,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J8_room_import_saves_the_rows_of_the_shipped_template()
+        public void Room_import_saves_the_rows_of_the_shipped_template()
         {
             var vm = new RoomAndLockViewModel();
             vm.ImportExcelToRoom(File("房间导入模板.xls"));
@@ -134,7 +134,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J9_room_type_import_saves_the_prices_of_the_shipped_template()
+        public void Room_type_import_saves_the_prices_of_the_shipped_template()
         {
             var vm = new RoomTypeViewModel();
             vm.ImportExcelToRoomType(File("房型导入模板.xls"));
@@ -144,7 +144,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J10_room_change_moves_the_order_to_the_picked_room()
+        public void Room_change_moves_the_order_to_the_picked_room()
         {
             TRRoom oldRoom = RoomConnect.SearchRRoom(new TRRoom { _room_code = "R103" }).FirstOrDefault();
             TRRoom newRoom = RoomConnect.SearchRRoom(new TRRoom { _room_no = "201" }).FirstOrDefault();
@@ -155,7 +155,7 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void J10_plans_follow_the_orders_price_type_and_the_picked_room_shows_its_type_and_features()
+        public void Plans_follow_the_orders_price_type_and_the_picked_room_shows_its_type_and_features()
         {
             var vm = new ChangeRoomViewModel(new RoomMaxStateModel { _order_no = O1, _room_no = "101", _is_handprice = "0" });
             Assert.Equal(new[] { Constants.FJFASK, Constants.FJFASGFJ }, vm._PlanList.Select(p => p._Plan));
