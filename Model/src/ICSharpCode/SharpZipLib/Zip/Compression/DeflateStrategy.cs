@@ -1,4 +1,4 @@
-namespace FenreNo.SharpZipLib.Zip.Compression
+namespace ICSharpCode.SharpZipLib.Zip.Compression
 {
 	/// <summary>
 	/// Strategies available to the deflater.
@@ -25,4 +25,4 @@ namespace FenreNo.SharpZipLib.Zip.Compression
 		HuffmanOnly = 2
 	}
 
-} // namespace FenreNo.SharpZipLib.Zip.Compression
+} // namespace ICSharpCode.SharpZipLib.Zip.Compression

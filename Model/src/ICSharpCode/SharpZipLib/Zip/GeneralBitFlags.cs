@@ -1,6 +1,6 @@
 using System;
 
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// General purpose bit flags of an entry.

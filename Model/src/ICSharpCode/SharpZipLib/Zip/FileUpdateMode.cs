@@ -1,4 +1,4 @@
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// How archive updates are carried out.

@@ -1,7 +1,7 @@
 using ICSharpCode.SharpZipLib.Zip;
-using FenreNo.SharpZipLib.Core;
+using ICSharpCode.SharpZipLib.Core;
 
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 
 	/// <summary>

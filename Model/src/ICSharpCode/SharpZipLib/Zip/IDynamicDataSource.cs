@@ -1,7 +1,7 @@
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
 
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// Provides a <see cref="Stream"/> of data for a given entry on demand.

@@ -1,4 +1,4 @@
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// Identifies the system that created an entry.

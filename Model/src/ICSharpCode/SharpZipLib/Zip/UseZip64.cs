@@ -1,4 +1,4 @@
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// When Zip64 extensions are used.

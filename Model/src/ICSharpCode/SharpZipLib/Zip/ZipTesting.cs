@@ -1,5 +1,5 @@
 using ICSharpCode.SharpZipLib.Zip;
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// The stage an archive test is at.

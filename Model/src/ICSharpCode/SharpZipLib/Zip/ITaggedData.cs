@@ -1,4 +1,4 @@
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// Defines the contract for tagged data within extra data.

@@ -1,4 +1,4 @@
-namespace FenreNo.SharpZipLib.Core
+namespace ICSharpCode.SharpZipLib.Core
 {
 	/// <summary>
 	/// INameTransform defines how file system names are transformed for use with archives, or vice versa.

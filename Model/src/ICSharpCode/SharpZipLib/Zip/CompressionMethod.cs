@@ -1,4 +1,4 @@
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// Compression methods that an entry may use.

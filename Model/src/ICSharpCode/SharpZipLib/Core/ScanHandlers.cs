@@ -1,5 +1,5 @@
 using ICSharpCode.SharpZipLib.Core;
-namespace FenreNo.SharpZipLib.Core
+namespace ICSharpCode.SharpZipLib.Core
 {
 	/// <summary>
 	/// Handler called when a file has been fully processed.

@@ -1,6 +1,6 @@
 using System.IO;
 
-namespace FenreNo.SharpZipLib.Zip
+namespace ICSharpCode.SharpZipLib.Zip
 {
 	/// <summary>
 	/// Archive storage completes archive storage abstraction.

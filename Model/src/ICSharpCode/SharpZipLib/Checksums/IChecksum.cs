@@ -1,6 +1,6 @@
 using System;
 
-namespace FenreNo.SharpZipLib.Checksums
+namespace ICSharpCode.SharpZipLib.Checksums
 {
 	/// <summary>
 	/// Interface to compute a data checksum used by checked input/output streams.
