@@ -158,9 +158,9 @@ namespace Model.ServiceConnect
         {
             HAccountsClient client = new HAccountsClient();
             // There is no try here, so any service or transport exception reaches the caller.
-            bool aa = client.UpdateHAccounts(thAccounts);
+            bool result = client.UpdateHAccounts(thAccounts);
             client.Close();
-            return aa;
+            return result;
         }
 
         /// <summary>
@@ -172,9 +172,9 @@ namespace Model.ServiceConnect
         {
             HAccountsClient client = new HAccountsClient();
             // Exceptions reach the caller, as in UpdateHAccounts.
-            var aa = client.SaveHAccounts(thAccounts);
+            var result = client.SaveHAccounts(thAccounts);
             client.Close();
-            return aa;
+            return result;
         }
 
         /// <summary>
@@ -184,11 +184,11 @@ namespace Model.ServiceConnect
         /// <returns></returns>
         public static long SaveHUnitAccount(THUnitAccount hUnitAccount)
         {
-            var ss = new HUnitAccountServiceClient();
+            var client = new HUnitAccountServiceClient();
             // Returns the service's long result as is. Exceptions reach the caller.
-            var tt = ss.SaveHUnitAccount(hUnitAccount);
-            ss.Close();
-            return tt;
+            var id = client.SaveHUnitAccount(hUnitAccount);
+            client.Close();
+            return id;
         }
 
         /// <summary>
@@ -1049,20 +1049,20 @@ namespace Model.ServiceConnect
         /// <returns></returns>
         public static Dictionary<object, object>[] QueryAnalysisByGuestRpt(THAccounts thaccounts)
         {
-            Dictionary<object, object>[] aaa = null;
+            Dictionary<object, object>[] rows = null;
             _haccountsClient = new HAccountsClient();
             try
             {
                 // Returns null on failure, whereas the collection-returning queries return an
                 // empty collection. Callers must check for null.
-                aaa = _haccountsClient.QueryAnalysisByGuestRpt(thaccounts);
+                rows = _haccountsClient.QueryAnalysisByGuestRpt(thaccounts);
                 _haccountsClient.Close();
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
             }
-            return aaa;
+            return rows;
         }
         /// <summary>
         /// 会员往来账分析报表
@@ -1070,19 +1070,19 @@ namespace Model.ServiceConnect
         /// <returns></returns>
         public static Dictionary<object, object>[] QueryAnalysisByMemberRpt(THAccounts thaccounts)
         {
-            Dictionary<object, object>[] aaa = null;
+            Dictionary<object, object>[] rows = null;
             _haccountsClient = new HAccountsClient();
             try
             {
                 // Returns null on failure. The raw rows are passed through without mapping.
-                aaa = _haccountsClient.QueryAnalysisByMemberRpt(thaccounts);
+                rows = _haccountsClient.QueryAnalysisByMemberRpt(thaccounts);
                 _haccountsClient.Close();
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
             }
-            return aaa;
+            return rows;
         }
 
         /// <summary>
@@ -1092,19 +1092,19 @@ namespace Model.ServiceConnect
         /// <returns></returns>
         public static Dictionary<object, object>[] QueryAnalysisByMediRpt(THAccounts thaccounts)
         {
-            Dictionary<object, object>[] aaa = null;
+            Dictionary<object, object>[] rows = null;
             _haccountsClient = new HAccountsClient();
             try
             {
                 // Returns null on failure. The raw rows are passed through without mapping.
-                aaa = _haccountsClient.QueryAnalysisByMediRpt(thaccounts);
+                rows = _haccountsClient.QueryAnalysisByMediRpt(thaccounts);
                 _haccountsClient.Close();
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
             }
-            return aaa;
+            return rows;
         }
         /// <summary>
         /// 单位往来账
@@ -1112,19 +1112,19 @@ namespace Model.ServiceConnect
         /// <returns></returns>
         public static Dictionary<object, object>[] QueryAnalysisByUnitRpt(THAccounts thaccounts)
         {
-            Dictionary<object, object>[] aaa = null;
+            Dictionary<object, object>[] rows = null;
             _haccountsClient = new HAccountsClient();
             try
             {
                 // Returns null on failure. The raw rows are passed through without mapping.
-                aaa = _haccountsClient.QueryAnalysisByUnitRpt(thaccounts);
+                rows = _haccountsClient.QueryAnalysisByUnitRpt(thaccounts);
                 _haccountsClient.Close();
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
             }
-            return aaa;
+            return rows;
         }
     }
 }

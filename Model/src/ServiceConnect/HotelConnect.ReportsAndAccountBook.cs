@@ -151,9 +151,9 @@ namespace Model.ServiceConnect
             // exception rather than as false.
             try
             {
-                HotelServiceClient _haccountServiceClient = new HotelServiceClient();
-                bool flag = _haccountServiceClient.UpdateUnitAccBookCode(acclist, bookcode);
-                _haccountServiceClient.Close();
+                HotelServiceClient _hotelServiceClient = new HotelServiceClient();
+                bool flag = _hotelServiceClient.UpdateUnitAccBookCode(acclist, bookcode);
+                _hotelServiceClient.Close();
                 return flag;
             }
             catch (Exception ex)
@@ -172,9 +172,9 @@ namespace Model.ServiceConnect
             // clears the unit payer, so the two are easy to swap by mistake.
             try
             {
-                HotelServiceClient _haccountServiceClient = new HotelServiceClient();
-                bool flag = _haccountServiceClient.UpdateHUnitBookCodeToNull(acclist, bookcode);
-                _haccountServiceClient.Close();
+                HotelServiceClient _hotelServiceClient = new HotelServiceClient();
+                bool flag = _hotelServiceClient.UpdateHUnitBookCodeToNull(acclist, bookcode);
+                _hotelServiceClient.Close();
                 return flag;
             }
             catch (Exception ex)
@@ -193,9 +193,9 @@ namespace Model.ServiceConnect
             // UpdateHUnitAccState. Searches by name need to allow for the difference in case.
             try
             {
-                HotelServiceClient _haccountServiceClient = new HotelServiceClient();
-                bool flag = _haccountServiceClient.UpdateHUnitAccState(thaccountbook);
-                _haccountServiceClient.Close();
+                HotelServiceClient _hotelServiceClient = new HotelServiceClient();
+                bool flag = _hotelServiceClient.UpdateHUnitAccState(thaccountbook);
+                _hotelServiceClient.Close();
                 return flag;
             }
             catch (Exception ex)
@@ -543,9 +543,9 @@ namespace Model.ServiceConnect
             bool flag = false;
             try
             {
-                HChangeOrderServiceClient _hotelServiceClient = new HChangeOrderServiceClient();
-                flag = _hotelServiceClient.InsertHChangeOrder(thChangeOrder);
-                _hotelServiceClient.Close();
+                HChangeOrderServiceClient _changeOrderServiceClient = new HChangeOrderServiceClient();
+                flag = _changeOrderServiceClient.InsertHChangeOrder(thChangeOrder);
+                _changeOrderServiceClient.Close();
             }
             catch (Exception ex)
             {

@@ -199,18 +199,18 @@ namespace Model.ServiceConnect
             return result;
         }
 
-        public static string SaveRRoom(Model.RoomService.TRRoom rBuilding)
+        public static string SaveRRoom(Model.RoomService.TRRoom rRoom)
         {
             Model.RoomService.RRoomServiceClient _roomclient = new Model.RoomService.RRoomServiceClient();
-            string result = _roomclient.SaveRRoom(rBuilding);
+            string result = _roomclient.SaveRRoom(rRoom);
             _roomclient.Close();
             return result;
         }
 
-        public static string DeleteRRoom(Model.RoomService.TRRoom rBuilding)
+        public static string DeleteRRoom(Model.RoomService.TRRoom rRoom)
         {
             Model.RoomService.RRoomServiceClient _roomclient = new Model.RoomService.RRoomServiceClient();
-            string result = _roomclient.DeleteRRoom(rBuilding);
+            string result = _roomclient.DeleteRRoom(rRoom);
             _roomclient.Close();
             return result;
         }
@@ -1140,11 +1140,11 @@ namespace Model.ServiceConnect
         {
             ObservableCollection<Model.RoomService.TRRoomStateLog> roomStateLog = new ObservableCollection<Model.RoomService.TRRoomStateLog>();
             Model.RoomService.RRoomStateLogServiceClient _statelogclient = new Model.RoomService.RRoomStateLogServiceClient();
-            Model.RoomService.TRRoomStateLog[] LeaseManger = _statelogclient.SearchRRoomStateLog(rRoomStateLog);
+            Model.RoomService.TRRoomStateLog[] stateLogs = _statelogclient.SearchRRoomStateLog(rRoomStateLog);
             _statelogclient.Close();
             // A null reply returns null, while an empty array gives an empty collection.
-            if (LeaseManger == null) return null;
-            foreach (var obj in LeaseManger)
+            if (stateLogs == null) return null;
+            foreach (var obj in stateLogs)
             {
                 roomStateLog.Add(obj);
             }
@@ -1181,17 +1181,17 @@ namespace Model.ServiceConnect
 
         public static ObservableCollection<Model.RoomService.TRAnomaly> SearchRAnomaly(Model.RoomService.TRAnomaly rAnomaly)
         {
-            ObservableCollection<Model.RoomService.TRAnomaly> roomStateLog = new ObservableCollection<Model.RoomService.TRAnomaly>();
+            ObservableCollection<Model.RoomService.TRAnomaly> anomalyList = new ObservableCollection<Model.RoomService.TRAnomaly>();
             Model.RoomService.RAnomalyServiceClient _anomalyclient = new Model.RoomService.RAnomalyServiceClient();
-            Model.RoomService.TRAnomaly[] LeaseManger = _anomalyclient.SearchRAnomaly(rAnomaly);
+            Model.RoomService.TRAnomaly[] anomalies = _anomalyclient.SearchRAnomaly(rAnomaly);
             _anomalyclient.Close();
             // A null reply returns null, while an empty array gives an empty collection.
-            if (LeaseManger == null) return null;
-            foreach (var obj in LeaseManger)
+            if (anomalies == null) return null;
+            foreach (var obj in anomalies)
             {
-                roomStateLog.Add(obj);
+                anomalyList.Add(obj);
             }
-            return roomStateLog;
+            return anomalyList;
         }
 
         public static long SaveRAnomaly(Model.RoomService.TRAnomaly rAnomaly)
@@ -1337,53 +1337,53 @@ namespace Model.ServiceConnect
         #region 特价房
         public static ObservableCollection<Model.RoomService.TRSpecialRoom> SearchRSpecialRoom(Model.RoomService.TRSpecialRoom trSpecialRoom)
         {
-            ObservableCollection<Model.RoomService.TRSpecialRoom> roomHourLog = new ObservableCollection<Model.RoomService.TRSpecialRoom>();
-            Model.RoomService.RSpecialRoomServiceClient _roomhourclient = new Model.RoomService.RSpecialRoomServiceClient();
-            Model.RoomService.TRSpecialRoom[] hourRooms = _roomhourclient.SearchRSpecialRoom(trSpecialRoom);
-            _roomhourclient.Close();
+            ObservableCollection<Model.RoomService.TRSpecialRoom> specialRooms = new ObservableCollection<Model.RoomService.TRSpecialRoom>();
+            Model.RoomService.RSpecialRoomServiceClient _specialroomclient = new Model.RoomService.RSpecialRoomServiceClient();
+            Model.RoomService.TRSpecialRoom[] rooms = _specialroomclient.SearchRSpecialRoom(trSpecialRoom);
+            _specialroomclient.Close();
             // A null reply throws to the caller. There is no try block in this method.
-            foreach (var hour in hourRooms)
+            foreach (var room in rooms)
             {
-                roomHourLog.Add(hour);
+                specialRooms.Add(room);
             }
-            return roomHourLog;
+            return specialRooms;
         }
 
         public static ObservableCollection<Model.RoomService.TRSpecialRoom> LS_SearchRSpecialRoom(Model.RoomService.TRSpecialRoom trSpecialRoom)
         {
-            ObservableCollection<Model.RoomService.TRSpecialRoom> roomHourLog = new ObservableCollection<Model.RoomService.TRSpecialRoom>();
-            Model.RoomService.RSpecialRoomServiceClient _roomhourclient = new Model.RoomService.RSpecialRoomServiceClient();
-            Model.RoomService.TRSpecialRoom[] hourRooms = _roomhourclient.LS_SearchRSpecialRoom(trSpecialRoom);
-            _roomhourclient.Close();
+            ObservableCollection<Model.RoomService.TRSpecialRoom> specialRooms = new ObservableCollection<Model.RoomService.TRSpecialRoom>();
+            Model.RoomService.RSpecialRoomServiceClient _specialroomclient = new Model.RoomService.RSpecialRoomServiceClient();
+            Model.RoomService.TRSpecialRoom[] rooms = _specialroomclient.LS_SearchRSpecialRoom(trSpecialRoom);
+            _specialroomclient.Close();
             // A null reply throws to the caller. There is no try block in this method.
-            foreach (var hour in hourRooms)
+            foreach (var room in rooms)
             {
-                roomHourLog.Add(hour);
+                specialRooms.Add(room);
             }
-            return roomHourLog;
+            return specialRooms;
         }
 
         public static string SaveRSpecialRoom(Model.RoomService.TRSpecialRoom trSpecialRoom)
         {
-            Model.RoomService.RSpecialRoomServiceClient _roomhourclient = new Model.RoomService.RSpecialRoomServiceClient();
-            string result = _roomhourclient.SaveRSpecialRoom(trSpecialRoom);
-            _roomhourclient.Close();
+            Model.RoomService.RSpecialRoomServiceClient _specialroomclient = new Model.RoomService.RSpecialRoomServiceClient();
+            string result = _specialroomclient.SaveRSpecialRoom(trSpecialRoom);
+            _specialroomclient.Close();
             return result;
         }
 
         public static string UpdateRSpecialRoom(Model.RoomService.TRSpecialRoom trSpecialRoom)
         {
-            Model.RoomService.RSpecialRoomServiceClient _roomhourclient = new Model.RoomService.RSpecialRoomServiceClient();
-            string result = _roomhourclient.UpdateRSpecialRoom(trSpecialRoom);
-            _roomhourclient.Close();
+            Model.RoomService.RSpecialRoomServiceClient _specialroomclient = new Model.RoomService.RSpecialRoomServiceClient();
+            string result = _specialroomclient.UpdateRSpecialRoom(trSpecialRoom);
+            _specialroomclient.Close();
             return result;
         }
 
         public static string DeleteRSpecialRoom(Model.RoomService.TRSpecialRoom trSpecialRoom)
         {
-            Model.RoomService.RSpecialRoomServiceClient _roomhourclient = new Model.RoomService.RSpecialRoomServiceClient();
-            string result = _roomhourclient.DeleteRSpecialRoom(trSpecialRoom);
-            _roomhourclient.Close();
+            Model.RoomService.RSpecialRoomServiceClient _specialroomclient = new Model.RoomService.RSpecialRoomServiceClient();
+            string result = _specialroomclient.DeleteRSpecialRoom(trSpecialRoom);
+            _specialroomclient.Close();
             return result;
         }
 
@@ -1392,7 +1392,7 @@ namespace Model.ServiceConnect
         /// </summary>
         public static string SaveRSpecialRoomPrice(ObservableCollection<Model.RoomModels.RoomPriceModel> roomPriceModelList)
         {
-            Model.RoomService.RSpecialRoomPriceServiceClient _roomhourclient = new Model.RoomService.RSpecialRoomPriceServiceClient();
+            Model.RoomService.RSpecialRoomPriceServiceClient _specialroomclient = new Model.RoomService.RSpecialRoomPriceServiceClient();
             List<Model.RoomService.TRSpecialRoomPrice> priceList = new List<Model.RoomService.TRSpecialRoomPrice>();
 
             foreach (Model.RoomModels.RoomPriceModel p in roomPriceModelList)
@@ -1419,24 +1419,24 @@ namespace Model.ServiceConnect
                 }
             }
             // The whole batch goes out in one request.
-            string result = _roomhourclient.SaveRSpecialRoomPrice(priceList.ToArray());
-            _roomhourclient.Close();
+            string result = _specialroomclient.SaveRSpecialRoomPrice(priceList.ToArray());
+            _specialroomclient.Close();
             return result;
         }
 
-        public static Model.RoomService.TRSpecialRoomPrice[] SearchRSpecialRoomPrice(Model.RoomService.TRSpecialRoomPrice trHourRoomPrice)
+        public static Model.RoomService.TRSpecialRoomPrice[] SearchRSpecialRoomPrice(Model.RoomService.TRSpecialRoomPrice trSpecialRoomPrice)
         {
-            Model.RoomService.RSpecialRoomPriceServiceClient _roomhourclient = new Model.RoomService.RSpecialRoomPriceServiceClient();
-            Model.RoomService.TRSpecialRoomPrice[] result = _roomhourclient.SearchRSpecialRoomPrice(trHourRoomPrice);
-            _roomhourclient.Close();
+            Model.RoomService.RSpecialRoomPriceServiceClient _specialroomclient = new Model.RoomService.RSpecialRoomPriceServiceClient();
+            Model.RoomService.TRSpecialRoomPrice[] result = _specialroomclient.SearchRSpecialRoomPrice(trSpecialRoomPrice);
+            _specialroomclient.Close();
             return result;
         }
 
-        public static string DeleteRSpecialRoomPrice(Model.RoomService.TRSpecialRoomPrice trHourRoomPrice)
+        public static string DeleteRSpecialRoomPrice(Model.RoomService.TRSpecialRoomPrice trSpecialRoomPrice)
         {
-            Model.RoomService.RSpecialRoomPriceServiceClient _roomhourclient = new Model.RoomService.RSpecialRoomPriceServiceClient();
-            string result = _roomhourclient.DeleteRSpecialRoomPrice(trHourRoomPrice);
-            _roomhourclient.Close();
+            Model.RoomService.RSpecialRoomPriceServiceClient _specialroomclient = new Model.RoomService.RSpecialRoomPriceServiceClient();
+            string result = _specialroomclient.DeleteRSpecialRoomPrice(trSpecialRoomPrice);
+            _specialroomclient.Close();
             return result;
         }
 

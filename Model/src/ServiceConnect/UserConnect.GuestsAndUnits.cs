@@ -30,13 +30,13 @@ namespace Model.ServiceConnect
             try
             {
                 var members = new ObservableCollection<TUGuest>();
-                var userClient = new UGuestServiceClient();
+                var guestClient = new UGuestServiceClient();
                 // The client is closed before the result is copied. If the call throws, Close is
                 // not reached, and the catch returns null.
-                var memList = userClient.SearchUGuest(tuGuest);
-                userClient.Close();
+                var guests = guestClient.SearchUGuest(tuGuest);
+                guestClient.Close();
 
-                foreach (var m in memList)
+                foreach (var m in guests)
                 {
                     members.Add(m);
                 }
@@ -58,18 +58,18 @@ namespace Model.ServiceConnect
         public static DataPage<CheckInGuestModel> SearchCheckInUGuestInfo(Dictionary<object, object> dic, PageUtil pageUtil)
         {
             var dataPage = new DataPage<CheckInGuestModel>();
-            UGuestServiceClient userClient = new UGuestServiceClient();
+            UGuestServiceClient guestClient = new UGuestServiceClient();
 
             try
             {
                 // Errors are only written to the console. The caller then gets a DataPage with
                 // whatever List and PageUtil were set before the failure.
-                var memList = userClient.SearchCheckInUGuestInfo(dic, pageUtil);
-                userClient.Close();
+                var guestPage = guestClient.SearchCheckInUGuestInfo(dic, pageUtil);
+                guestClient.Close();
                 // QueryCheckInUGuest swallows its own errors, so this list may be partial while
                 // PageUtil still describes the full page.
-                dataPage.List = QueryCheckInUGuest(memList._list);
-                dataPage.PageUtil = memList._pageUtil;
+                dataPage.List = QueryCheckInUGuest(guestPage._list);
+                dataPage.PageUtil = guestPage._pageUtil;
             }
             catch (Exception ex)
             {
@@ -143,22 +143,22 @@ namespace Model.ServiceConnect
         /// <summary>
         /// 查询客人信息
         /// </summary>
-        /// <param name="tuMember">客人对象</param>
+        /// <param name="tuGuest">客人对象</param>
         /// <param name="pageUtil"></param>
         /// <returns></returns>
-        public static DataPage<TUGuest> SearchUGuestPage(TUGuest tuMember, PageUtil pageUtil)
+        public static DataPage<TUGuest> SearchUGuestPage(TUGuest tuGuest, PageUtil pageUtil)
         {
             // There is no try here. Service and connection errors reach the caller, unlike
             // SearchUGuest.
             var dataPage = new DataPage<TUGuest>();
-            var userClient = new UGuestServiceClient();
-            var memList = userClient.SearchUGuestPage(tuMember, pageUtil);
-            userClient.Close();
-            foreach (var item in memList._list)
+            var guestClient = new UGuestServiceClient();
+            var guestPage = guestClient.SearchUGuestPage(tuGuest, pageUtil);
+            guestClient.Close();
+            foreach (var item in guestPage._list)
             {
                 dataPage.List.Add(item);
             }
-            dataPage.PageUtil = memList._pageUtil;
+            dataPage.PageUtil = guestPage._pageUtil;
             return dataPage;
         }
 
@@ -174,14 +174,14 @@ namespace Model.ServiceConnect
             try
             {
                 var dataPage = new DataPage<TUGuest>();
-                var userClient = new UGuestServiceClient();
-                var memList = userClient.SearchCheckInUGuest(tuGuest, pageUtil);
-                userClient.Close();
-                foreach (var item in memList._list)
+                var guestClient = new UGuestServiceClient();
+                var guestPage = guestClient.SearchCheckInUGuest(tuGuest, pageUtil);
+                guestClient.Close();
+                foreach (var item in guestPage._list)
                 {
                     dataPage.List.Add(item);
                 }
-                dataPage.PageUtil = memList._pageUtil;
+                dataPage.PageUtil = guestPage._pageUtil;
                 return dataPage;
             }
             catch (Exception ex)

@@ -131,13 +131,13 @@ namespace Model.ServiceConnect
         /// <summary>
         /// 查询付款方式
         /// </summary>
-        /// <param name="reserve">付款方式实体</param>
+        /// <param name="payMethod">付款方式实体</param>
         /// <returns></returns>
-        public static ObservableCollection<TUPayMethod> SearchUPayMethod(TUPayMethod reserve)
+        public static ObservableCollection<TUPayMethod> SearchUPayMethod(TUPayMethod payMethod)
         {
             ObservableCollection<TUPayMethod> ress = new ObservableCollection<TUPayMethod>();
             _uPayMethodServiceClient = new UPayMethodServiceClient();
-            TUPayMethod[] tuPayMethod = _uPayMethodServiceClient.SearchUPayMethod(reserve);
+            TUPayMethod[] tuPayMethod = _uPayMethodServiceClient.SearchUPayMethod(payMethod);
             _uPayMethodServiceClient.Close();
             // A null array from the service is passed on as null rather than an empty collection;
             // the client is already closed at this point, so returning early leaks nothing.

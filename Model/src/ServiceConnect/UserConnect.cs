@@ -71,95 +71,95 @@ namespace Model.ServiceConnect
         /// <summary>
         /// 用户登录--------------------------------------------------------------HotelServer
         /// </summary>
-        /// <param name="twGoods"></param>
+        /// <param name="hUser"></param>
         /// <returns></returns>
-        public static ObservableCollection<HUser> QueryHUserLogin(Model.UserService.THUser twGoods)
+        public static ObservableCollection<HUser> QueryHUserLogin(Model.UserService.THUser hUser)
         {
             Dictionary<object, object>[] diObject = null;
-            ObservableCollection<HUser> gdList = new ObservableCollection<HUser>();
+            ObservableCollection<HUser> users = new ObservableCollection<HUser>();
             try
             {
                 _uUserServiceClient = new UUserServiceClient();
-                diObject = _uUserServiceClient.QueryHUserLogin(twGoods);
+                diObject = _uUserServiceClient.QueryHUserLogin(hUser);
                 _uUserServiceClient.Close();
                 // A null reply makes diObject.Count() throw ArgumentNullException, and that
                 // exception reaches the catch below.
                 for (int i = 0; i < diObject.Count(); i++)
                 {
-                    HUser twG = new HUser();
+                    HUser user = new HUser();
                     foreach (KeyValuePair<object, object> kv in diObject[i])
                     {
                         // Keys are matched with separate if statements, not else-if, so every key
                         // is tested against every name. Only one branch can match per key, so the
                         // result is the same either way. Keys not listed here are ignored.
                         if (kv.Key.ToString() == "id")
-                        { twG._id = Convert.ToInt32(kv.Value); }
+                        { user._id = Convert.ToInt32(kv.Value); }
                         if (kv.Key.ToString() == "hotel_code")
-                        { twG._hotel_code = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._hotel_code = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "link_code")
-                        { twG._link_code = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._link_code = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "forbidden")
-                        { twG._forbidden = (short)Convert.ToInt32(kv.Value); }
+                        { user._forbidden = (short)Convert.ToInt32(kv.Value); }
                         if (kv.Key.ToString() == "user_id")
-                        { twG._user_id = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._user_id = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "name")
-                        { twG._name = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._name = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "sex")
-                        { twG._sex = (short)Convert.ToInt32(kv.Value); }
+                        { user._sex = (short)Convert.ToInt32(kv.Value); }
                         if (kv.Key.ToString() == "password")
-                        { twG._password = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._password = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "dept_code")
-                        { twG._dept_code = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._dept_code = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "dept_name")
-                        { twG.DeptName = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user.DeptName = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "empl_no")
-                        { twG._empl_no = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._empl_no = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "position_id")
-                        { twG._position_id = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._position_id = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "empl_name")
-                        { twG.EmplName = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user.EmplName = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "fingerprint")
-                        { twG._fingerprint = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._fingerprint = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "mobile")
-                        { twG._mobile = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._mobile = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "qq")
-                        { twG._qq = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._qq = kv.Value == null ? "" : kv.Value.ToString(); }
                         // Date fields are set only when the value is non-null, so a null birthday
                         // or create_time keeps the field's default. String fields instead map null
                         // to "".
                         if (kv.Key.ToString() == "birthday" && kv.Value != null)
-                        { twG._birthday = Convert.ToDateTime(kv.Value); }
+                        { user._birthday = Convert.ToDateTime(kv.Value); }
                         if (kv.Key.ToString() == "weixin")
-                        { twG._weixin = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._weixin = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "remark")
-                        { twG._remark = kv.Value == null ? "" : kv.Value.ToString(); }
+                        { user._remark = kv.Value == null ? "" : kv.Value.ToString(); }
                         if (kv.Key.ToString() == "create_time" && kv.Value != null)
-                        { twG._create_time = Convert.ToDateTime(kv.Value); }
+                        { user._create_time = Convert.ToDateTime(kv.Value); }
                         // Unlike the other string fields, a null "islink" value is not guarded.
                         // kv.Value.ToString() throws NullReferenceException, and the catch below
                         // turns it into a plain Exception.
                         if (kv.Key.ToString() == "islink")
-                        { twG._isLink = int.Parse(kv.Value.ToString()); }
+                        { user._isLink = int.Parse(kv.Value.ToString()); }
                         if (kv.Key.ToString() == "allow_manual_price")
                         {
                             if (kv.Value != null)
                             {
-                                twG._allow_manual_price = Convert.ToInt16(kv.Value.ToString());
+                                user._allow_manual_price = Convert.ToInt16(kv.Value.ToString());
                             }
                         }
                         if (kv.Key.ToString() == "discount_lower_limit")
                         {
                             if (kv.Value != null)
                             {
-                                twG._discount_lower_limit = Convert.ToSingle(kv.Value.ToString());
+                                user._discount_lower_limit = Convert.ToSingle(kv.Value.ToString());
                             }
                         }
                     }
                     // Rows whose forbidden value is -1 are dropped from the result, so they never
                     // reach the caller's login list. A missing "forbidden" key leaves the field at
                     // its default, and such rows are kept.
-                    if(twG._forbidden!=-1)
-                        gdList.Add(twG);
+                    if(user._forbidden!=-1)
+                        users.Add(user);
                 }
             }
             catch (Exception ex)
@@ -170,7 +170,7 @@ namespace Model.ServiceConnect
                 _uUserServiceClient.Abort();
                 throw new Exception(ex.Message); ;
             }
-            return gdList;
+            return users;
         }
 
         #endregion
