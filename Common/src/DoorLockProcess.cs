@@ -65,8 +65,8 @@ namespace Common
                                 return;
                             }
                         }
-                        DoorLockNew newRoomWin = new DoorLockNew(lockModel, fla, callFlag);
-                        newRoomWin.ShowDialog();
+                        DoorLockNew doorLockWindow = new DoorLockNew(lockModel, fla, callFlag);
+                        doorLockWindow.ShowDialog();
                         break;
                 }
             }
@@ -80,8 +80,8 @@ namespace Common
         public static void ShowDoorLockUI(List<DoorLockModel> lockModelList, int type = 0,int callFlag=0)
         {
             // Combined rooms always use DoorLockNew, whatever each room's interface code is.
-            DoorLockNew newRoomWin = new DoorLockNew(lockModelList, type, callFlag);
-            newRoomWin.ShowDialog();
+            DoorLockNew doorLockWindow = new DoorLockNew(lockModelList, type, callFlag);
+            doorLockWindow.ShowDialog();
         }
 
         #region 换房门锁回收发卡
@@ -276,8 +276,8 @@ namespace Common
                                 data.CheckInTime = bgTime;
                                 data.DueCheckOutTime = endTime;
                                 // Opened in non-check-in mode (fla 0) with callFlag 0.
-                                DoorLockNew newRoomWin = new DoorLockNew(data, 0, 0);
-                                newRoomWin.ShowDialog();
+                                DoorLockNew doorLockWindow = new DoorLockNew(data, 0, 0);
+                                doorLockWindow.ShowDialog();
 
                                 // The room is read again because the dialog may have changed the
                                 // stored card count, which leaves roomList stale.

@@ -228,7 +228,7 @@ namespace Reception.ViewModel
         /// </summary>
         private void OnBackgroundWorkerDoWork(object sender, DoWorkEventArgs e)
         {
-            var aa = "";
+            var reply = "";
             try
             {
                 var shiftno = HotelConnect.SearchHShiftNo();
@@ -259,12 +259,12 @@ namespace Reception.ViewModel
                     hAccounts._remark = "支付宝押金收款";
                     try
                     {
-                        aa = HotelConnect.AliF2FCollection(hAccounts, new Model.HotelService.TUMember { _acc_no = AccountsOrders._member_acc_no }, AliAuthText,
+                        reply = HotelConnect.AliF2FCollection(hAccounts, new Model.HotelService.TUMember { _acc_no = AccountsOrders._member_acc_no }, AliAuthText,
                             aliamount);
                         // Only a reply that both starts with "收款成功" and ends with "元" counts as
                         // paid. Any other reply is shown to the user as it is, and the window
                         // stays open.
-                        if (aa.StartsWith("收款成功") && aa.EndsWith("元"))
+                        if (reply.StartsWith("收款成功") && reply.EndsWith("元"))
                         {
                             NoticeTxt = SUCCESS;
                             Application.Current.Dispatcher.Invoke(new Action(() =>
@@ -274,7 +274,7 @@ namespace Reception.ViewModel
                         }
                         else
                         {
-                            NoticeTxt = aa;
+                            NoticeTxt = reply;
                         }
                     }
                     catch (Exception ex)
@@ -293,8 +293,8 @@ namespace Reception.ViewModel
                     hAccounts._remark = "微信押金收款";
                     try
                     {
-                        aa = HotelConnect.WeChatMicroPayCollection(hAccounts, new Model.HotelService.TUMember { _acc_no = AccountsOrders._member_acc_no }, WXinAuthText, aliamount);
-                        if (aa.StartsWith("收款成功") && aa.EndsWith("元"))
+                        reply = HotelConnect.WeChatMicroPayCollection(hAccounts, new Model.HotelService.TUMember { _acc_no = AccountsOrders._member_acc_no }, WXinAuthText, aliamount);
+                        if (reply.StartsWith("收款成功") && reply.EndsWith("元"))
                         {
                             NoticeTxt = SUCCESS;
                             Application.Current.Dispatcher.Invoke(new Action(() =>
@@ -304,7 +304,7 @@ namespace Reception.ViewModel
                         }
                         else
                         {
-                            NoticeTxt = aa;
+                            NoticeTxt = reply;
                         }
                     }
                     catch (Exception ex)

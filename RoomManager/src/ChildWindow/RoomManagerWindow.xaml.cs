@@ -44,16 +44,16 @@ namespace RoomManager.ChildWindow
                 // IsChecked is bool?, and a null (indeterminate) state counts as unchecked.
                 if (ck_allselect.IsChecked != null && (bool)ck_allselect.IsChecked)
                 {
-                    foreach (var objue in _vm._uOrderList)
+                    foreach (var row in _vm._uOrderList)
                     {
-                        objue._IsChecked = true;
+                        row._IsChecked = true;
                     }
                 }
                 else
                 {
-                    foreach (var objue in _vm._uOrderList)
+                    foreach (var row in _vm._uOrderList)
                     {
-                        objue._IsChecked = false;
+                        row._IsChecked = false;
                     }
                 }
             }
@@ -104,10 +104,10 @@ namespace RoomManager.ChildWindow
             if (livem._UOrderRela.UOrder._room_manage_remark == null)
             {
                 livem._UOrderRela.UOrder._room_manage_remark += busremark._content + " ";
-                ProlongLivedModel opop = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
-                if (opop != null)
+                ProlongLivedModel openRow = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
+                if (openRow != null)
                 {
-                    opop._IsOpenPop = false;
+                    openRow._IsOpenPop = false;
                 }
                 return;
             }
@@ -125,10 +125,10 @@ namespace RoomManager.ChildWindow
                     // In this handler the popup closes only when a remark was appended. A
                     // duplicate pick leaves it open.
                     livem._UOrderRela.UOrder._room_manage_remark += busremark._content + " ";
-                    ProlongLivedModel opop = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
-                    if (opop != null)
+                    ProlongLivedModel openRow = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
+                    if (openRow != null)
                     {
-                        opop._IsOpenPop = false;
+                        openRow._IsOpenPop = false;
                     }
                 }
             }
@@ -145,10 +145,10 @@ namespace RoomManager.ChildWindow
             ProlongLivedModel uold = _vm._SelectUOrderItem;
             // The header shows room number, room type and guest name, separated by two spaces.
             _vm._HeaderText = uold._UOrderRela.RoomNumber + "  " + uold._UOrderRela.RoomTypeTitle + "  " + uold._UOrderRela.UOrder._name;
-            ProlongLivedModel opop = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
-            if (opop != null)
+            ProlongLivedModel openRow = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
+            if (openRow != null)
             {
-                opop._IsOpenPop = false;
+                openRow._IsOpenPop = false;
             }
         }   
 
@@ -159,10 +159,10 @@ namespace RoomManager.ChildWindow
         {
             // Only one row's suggestion popup may be open, so any open one is closed before this
             // row's is opened.
-            ProlongLivedModel lmode = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
-            if (lmode != null)
+            ProlongLivedModel openRow = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
+            if (openRow != null)
             {
-                lmode._IsOpenPop = false;
+                openRow._IsOpenPop = false;
             }
             Telerik.Windows.Controls.RadMaskedTextInput minput = sender as Telerik.Windows.Controls.RadMaskedTextInput;
             ProlongLivedModel livem = minput.DataContext as ProlongLivedModel;
@@ -206,9 +206,9 @@ namespace RoomManager.ChildWindow
             {
                 // Every check is cleared before SaveHandle(false), so releasing works on the whole
                 // list and not on the current selection.
-                foreach (var objue in _vm._uOrderList)
+                foreach (var row in _vm._uOrderList)
                 {
-                    objue._IsChecked = false;
+                    row._IsChecked = false;
                 }
             }
             if (_vm.SaveHandle(false))
@@ -228,10 +228,10 @@ namespace RoomManager.ChildWindow
             // is still null.
             if (_vm!=null)
             {
-                ProlongLivedModel lmode = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
-                if (lmode != null)
+                ProlongLivedModel openRow = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
+                if (openRow != null)
                 {
-                    lmode._IsOpenPop = false;
+                    openRow._IsOpenPop = false;
                 }
             }
         }
@@ -252,10 +252,10 @@ namespace RoomManager.ChildWindow
             if (livem._UOrderRela.UOrder._room_manage_remark == null)
             {
                 livem._UOrderRela.UOrder._room_manage_remark += busremark._content + " ";
-                ProlongLivedModel opop = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
-                if (opop != null)
+                ProlongLivedModel openRow = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
+                if (openRow != null)
                 {
-                    opop._IsOpenPop = false;
+                    openRow._IsOpenPop = false;
                 }
                 return;
             }
@@ -265,17 +265,17 @@ namespace RoomManager.ChildWindow
                 if (sarr.FirstOrDefault(v => v == busremark._content) == null)
                 {
                     livem._UOrderRela.UOrder._room_manage_remark += busremark._content + " ";
-                    ProlongLivedModel opop = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
-                    if (opop != null)
+                    ProlongLivedModel openRow = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
+                    if (openRow != null)
                     {
-                        opop._IsOpenPop = false;
+                        openRow._IsOpenPop = false;
                     }
                 }else
                 {
-                    ProlongLivedModel opop = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
-                    if (opop != null)
+                    ProlongLivedModel openRow = _vm._uOrderList.FirstOrDefault(order => order._IsOpenPop == true);
+                    if (openRow != null)
                     {
-                        opop._IsOpenPop = false;
+                        openRow._IsOpenPop = false;
                     }
                 }
             }

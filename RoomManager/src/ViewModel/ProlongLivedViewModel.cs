@@ -744,11 +744,9 @@ namespace RoomManager.ViewModel
         private float GetAdvanceRoomFee(float p)
         {
             int temp = (int)p;
-            int tt = Convert.ToInt32(temp.ToString().Substring(0, 1));
-            int tttt = temp.ToString().Length;
-            float a = (float)((tt + 1) * Math.Pow(10, tttt - 1));
-
-            return a;
+            int leadingDigit = Convert.ToInt32(temp.ToString().Substring(0, 1));
+            int digitCount = temp.ToString().Length;
+            return (float)((leadingDigit + 1) * Math.Pow(10, digitCount - 1));
         }
     }
 }
