@@ -19,7 +19,7 @@ namespace Common.Print
         public Dictionary<string, string> Dic { get; } = new Dictionary<string, string>();
 
         /// <summary>The print setting: first value of the system constant with this code ("1" A4, "76" 76 mm; "" when unset).</summary>
-        public string IsPrint(string settingCode)
+        public string GetPrintSetting(string settingCode)
         {
             THSysConstant c = HotelConnect.SearchHSysConstant(new THSysConstant { _code = settingCode }).FirstOrDefault();
             return c?._first_value ?? "";

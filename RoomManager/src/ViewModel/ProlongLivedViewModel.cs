@@ -370,10 +370,10 @@ namespace RoomManager.ViewModel
                         {
                             _rela_code = _MaxStateModel._rela_code
                         }).First();
-                        PrintClass PrintMemberState = new PrintClass();
+                        PrintClass slipPrint = new PrintClass();
                         string xmlpath = string.Empty;
                         //修改默认打印账单
-                        var printYJ = PrintMemberState.IsPrint(Constants.PRINTYJ);
+                        var printYJ = slipPrint.GetPrintSetting(Constants.PRINTYJ);
                         var param = new List<object> { AccountsOrders };
 
                         //一开单多房打印
@@ -388,19 +388,19 @@ namespace RoomManager.ViewModel
                         string newRoomNo = dataPage.List.Where(room => !((TUOrder)room.UOrder)._room_no.Equals(AccountsOrders._room_no))
                                         .Aggregate(string.Empty, (current, room) => current + (((TUOrder)room.UOrder)._room_no + ","));
 
-                        PrintMemberState.Dic.Add("_togroomno", newRoomNo);
-                        PrintMemberState.Dic.Add("_header", "续住单");
+                        slipPrint.Dic.Add("_togroomno", newRoomNo);
+                        slipPrint.Dic.Add("_header", "续住单");
                         // Only the two known print codes produce a slip. Any other setting prints
                         // nothing.
                         if (printYJ.Equals(Constants.PRINTCODE1))
                         {
                             xmlpath = "MyXmlDeposit.xml";
-                            PrintMemberState.ConvertToDic(xmlpath, User.GetHotel()._name + returnstr1, param);
+                            slipPrint.ConvertToDic(xmlpath, User.GetHotel()._name + returnstr1, param);
                         }
                         else if (printYJ.Equals(Constants.PRINTCODE76))
                         {
                             xmlpath = "MyXmlDeposit76.xml";
-                            PrintMemberState.ConvertToDic(xmlpath, User.GetHotel()._name + returnstr1, param);
+                            slipPrint.ConvertToDic(xmlpath, User.GetHotel()._name + returnstr1, param);
                         }
 
                         // Only the first successfully saved room decides the deposit step, taken
