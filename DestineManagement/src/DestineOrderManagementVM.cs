@@ -29,7 +29,7 @@ namespace DestineManagement.ViewModel
         };
 
         private bool _isDestine;
-        private string _isRemark = "更多>>";
+        private string _moreButtonText = "更多>>";
         private DateTime? _inBeginTime, _inEndTime;
         private string _destinePerson, _mobile, _gropName, _batchNum, _hotelCode, _hotelName;
         private ReserveIntime _selectedReserveIntime;
@@ -81,10 +81,10 @@ namespace DestineManagement.ViewModel
             set { _isDestine = value; RaisePropertyChanged("IsDestine"); }
         }
 
-        public string IsRemark
+        public string MoreButtonText
         {
-            get { return _isRemark; }
-            set { _isRemark = value; RaisePropertyChanged("IsRemark"); }
+            get { return _moreButtonText; }
+            set { _moreButtonText = value; RaisePropertyChanged("MoreButtonText"); }
         }
 
         public DateTime? InBeginTime { get { return _inBeginTime; } set { _inBeginTime = value; RaisePropertyChanged("InBeginTime"); } }

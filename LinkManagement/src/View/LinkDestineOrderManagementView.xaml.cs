@@ -50,7 +50,7 @@ namespace LinkManagement.View
 
             if (_VM != null)
             {
-                _VM.IsRemark = _VM.IsDestine ? "更多<<" : "更多>>";
+                _VM.MoreButtonText = _VM.IsDestine ? "更多<<" : "更多>>";
             }
 
             // Closing the area clears all of its criteria, so no hidden values stay bound.

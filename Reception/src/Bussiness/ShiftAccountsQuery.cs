@@ -111,7 +111,7 @@ namespace Reception.Bussiness
             if (_vm != null)
                 _vm.IsInquiry = !_vm.IsInquiry;
             if (_vm != null)
-                _vm.IsRemark = _vm.IsInquiry ? "高级查询<<" : "高级查询>>";
+                _vm.MoreButtonText = _vm.IsInquiry ? "高级查询<<" : "高级查询>>";
             _vm.ButtonCollapsed();
         }
 

@@ -73,7 +73,7 @@ namespace Reception.ViewModel
             changeOrder.ShowDialog();
             Search(Constants.PageIndex, Constants.Pagesize);
         }
-        private string _isremark = "更多>>";
+        private string _moreButtonText = "更多>>";
 
         private RelayCommand _SearchCommand;
         /// <summary>
@@ -241,15 +241,15 @@ namespace Reception.ViewModel
             }
         }
         /// <summary>
-        /// 最近备注
+        /// “更多”按钮的文字
         /// </summary>
-        public string IsRemark
+        public string MoreButtonText
         {
-            get { return _isremark; }
+            get { return _moreButtonText; }
             set
             {
-                _isremark = value;
-                RaisePropertyChanged("IsRemark");
+                _moreButtonText = value;
+                RaisePropertyChanged("MoreButtonText");
             }
         }
         /// <summary>

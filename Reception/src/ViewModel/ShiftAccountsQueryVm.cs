@@ -17,7 +17,7 @@ namespace Reception.ViewModel
     public class ShiftAccountsQueryVm : BaseViewModel
     {
         private bool _isInquiry;
-        private string _isRemark = "高级查询>>";
+        private string _moreButtonText = "高级查询>>";
         private Visibility _inquiryVisibility = Visibility.Collapsed;
         private ObservableCollection<QueryShiftByBusinessModel> _businessList = new ObservableCollection<QueryShiftByBusinessModel>();
         private ObservableCollection<QueryShiftByOrderModel> _orderList = new ObservableCollection<QueryShiftByOrderModel>();
@@ -40,7 +40,7 @@ namespace Reception.ViewModel
         public ObservableCollection<THShift> ByList { get; private set; }
 
         public bool IsInquiry { get { return _isInquiry; } set { _isInquiry = value; RaisePropertyChanged("IsInquiry"); } }
-        public string IsRemark { get { return _isRemark; } set { _isRemark = value; RaisePropertyChanged("IsRemark"); } }
+        public string MoreButtonText { get { return _moreButtonText; } set { _moreButtonText = value; RaisePropertyChanged("MoreButtonText"); } }
         public Visibility InquiryVisibility { get { return _inquiryVisibility; } set { _inquiryVisibility = value; RaisePropertyChanged("InquiryVisibility"); } }
 
         public DateTime? BeginTime { get; set; }
