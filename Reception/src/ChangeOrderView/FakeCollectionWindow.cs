@@ -20,7 +20,7 @@ namespace Reception.ChangeOrderView
         /// Set to true only once an entry has been added, so the caller can tell confirmation apart
         /// from cancel.
         /// </summary>
-        public bool IsVerifyPassword;
+        public bool EntryAdded;
         private THAccounts thaccounts = new THAccounts();
         public ObservableCollection<Model.HotelModels.Accounts> hAccounts = new ObservableCollection<Model.HotelModels.Accounts>();
         string businessName = "";
@@ -115,7 +115,7 @@ namespace Reception.ChangeOrderView
                 _creater = User.GetUser()._user_id,
                 _business_type = thaccounts._business_type
             });
-            IsVerifyPassword = true;
+            EntryAdded = true;
             Close();
         }
 

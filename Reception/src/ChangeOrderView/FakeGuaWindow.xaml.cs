@@ -23,7 +23,7 @@ namespace Reception.ChangeOrderView
         /// <summary>
         /// True only after an entry has been inserted; a cancelled dialog leaves it false.
         /// </summary>
-        public bool IsVerifyPassword = false;
+        public bool EntryAdded = false;
         private THAccounts thaccounts = new THAccounts();
         public ObservableCollection<Accounts> hAccounts = new ObservableCollection<Accounts>();
 
@@ -93,7 +93,7 @@ namespace Reception.ChangeOrderView
                 _business_type =thaccounts._business_type
             });
 
-            IsVerifyPassword = true;
+            EntryAdded = true;
             this.Close();
         }
         private void BtnClose_Click(object sender, RoutedEventArgs e)

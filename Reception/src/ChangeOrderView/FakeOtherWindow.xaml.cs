@@ -31,7 +31,7 @@ namespace Reception.ChangeOrderView
         /// <summary>
         /// Dialog for recording a payment by cheque, voucher, a custom settlement method or member
         /// points; on confirm it inserts one row at the top of the caller's list and sets
-        /// IsVerifyPassword.
+        /// EntryAdded.
         /// </summary>
         public FakeOtherWindow(ObservableCollection<Model.HotelModels.Accounts> accounts)
         {
@@ -51,7 +51,7 @@ namespace Reception.ChangeOrderView
 
         private string businessName = "";
         private string payName = "";
-        public bool IsVerifyPassword=false;
+        public bool EntryAdded=false;
         private void BtnOk_Click(object sender, RoutedEventArgs e)
         {
             // A points payment needs a member card number; without this check the row would be
@@ -129,7 +129,7 @@ namespace Reception.ChangeOrderView
             });
             // Only a confirmed entry sets this, so the caller can tell confirm apart from cancel
             // or closing the window.
-            IsVerifyPassword = true;
+            EntryAdded = true;
             this.Close();
         }
 

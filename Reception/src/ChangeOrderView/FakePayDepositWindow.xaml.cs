@@ -25,7 +25,7 @@ namespace Reception.ChangeOrderView
         /// Set to true only after an entry has been inserted, so the caller can tell a confirmed
         /// deposit from a cancelled dialog.
         /// </summary>
-        public bool IsVerifyPassword = false;
+        public bool EntryAdded = false;
         private THAccounts thaccounts = new THAccounts();
         public ObservableCollection<Accounts> hAccounts = new ObservableCollection<Accounts>();
 
@@ -119,7 +119,7 @@ namespace Reception.ChangeOrderView
 
             // Set before closing so the flag is already true when the caller reads it after the
             // dialog returns.
-            IsVerifyPassword = true;
+            EntryAdded = true;
             this.Close();
         }
         private void BtnClose_Click(object sender, RoutedEventArgs e)

@@ -24,7 +24,7 @@ namespace Reception.ChangeOrderView
         /// <summary>
         /// True only once a refund entry has been inserted.
         /// </summary>
-        public bool IsVerifyPassword = false;
+        public bool EntryAdded = false;
         private THAccounts thaccounts = new THAccounts();
         public ObservableCollection<Accounts> hAccounts = new ObservableCollection<Accounts>();
 
@@ -82,7 +82,7 @@ namespace Reception.ChangeOrderView
                 _business_type = thaccounts._business_type
             });
 
-            IsVerifyPassword = true;
+            EntryAdded = true;
             this.Close();
         }
         private void BtnClose_Click(object sender, RoutedEventArgs e)

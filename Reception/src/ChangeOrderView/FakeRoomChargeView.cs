@@ -14,7 +14,7 @@ namespace Reception.ChangeOrderView
     public partial class FakeRoomChargeView
     {
       
-        public bool IsVerifyPassword;
+        public bool EntryAdded;
         private THAccounts thaccounts = new THAccounts();
         public ObservableCollection<Accounts> hAccounts = new ObservableCollection<Accounts>();
         string businessName = "";
@@ -86,7 +86,7 @@ namespace Reception.ChangeOrderView
                 _creater = User.GetUser()._user_id,
                 _business_type = thaccounts._business_type
             });
-            IsVerifyPassword = true;
+            EntryAdded = true;
             Close();
         }
 
