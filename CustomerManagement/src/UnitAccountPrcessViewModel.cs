@@ -817,8 +817,7 @@ namespace CustomerManagement.ViewModel
 
         private List<UnitAccountModel> CreateExportDataSoure()
         {
-            List<UnitAccountModel> dataSoure = _UnitAcccountList.ToList();
-            return dataSoure;
+            return _UnitAcccountList.ToList();
         }
         #endregion
 

@@ -204,8 +204,7 @@ namespace Reports.View
             }
 
             // Rows with no nights are left out of the report.
-            var list1 = list.ToList().Where(x => x.Nights != 0).ToList();
-            return list1;
+            return list.ToList().Where(x => x.Nights != 0).ToList();
         }
 
         /// <summary>
@@ -301,8 +300,7 @@ namespace Reports.View
         {
             // The detail query uses beginDate and endDate as they were last read into these
             // fields, not the current picker values.
-            CommChildReport[] lists = HotelConnect.SelectChannelDetail(new THAccounts { _business_type = GetBusinessType(TYPEMONEY), _source = Channel, _consume_time = beginDate, _consume_time2 = endDate, _hotel_code = Common.CommonEnums.ReportHotelCode });
-            return lists.ToList();
+            return HotelConnect.SelectChannelDetail(new THAccounts { _business_type = GetBusinessType(TYPEMONEY), _source = Channel, _consume_time = beginDate, _consume_time2 = endDate, _hotel_code = Common.CommonEnums.ReportHotelCode }).ToList();
         }
         private string GetBusinessType(string TYPEMONEY)
         {

@@ -83,8 +83,7 @@ namespace Reports.View
         /// </returns>
         private object load_data()
         {
-            UnitBillSummary[] lists = HotelConnect.SelectMediBillSummary(this.PAR);
-            return lists;
+            return HotelConnect.SelectMediBillSummary(this.PAR);
         }
 
         private object GetDateData()

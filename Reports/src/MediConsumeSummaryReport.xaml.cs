@@ -109,8 +109,7 @@ namespace Reports.View
         /// </returns>
         private object load_data()
         {
-            UnitConsumeSummary[] lists = HotelConnect.SelectMediConsumeSummary(this.PAR);
-            return lists;
+            return HotelConnect.SelectMediConsumeSummary(this.PAR);
         }
 
         /// <summary>
@@ -250,8 +249,7 @@ namespace Reports.View
             par.UnitCode = this.ID;
             par.BusinessType = GetBusinessType(TYPEMONEY);
             par.ChildReportType = "2";
-            CommChildReport[] lists = HotelConnect.SelectCommChildReport(par);
-            return lists.ToList();
+            return HotelConnect.SelectCommChildReport(par).ToList();
         }
         private string GetBusinessType(string TYPEMONEY)
         {

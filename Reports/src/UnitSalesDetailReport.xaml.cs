@@ -96,8 +96,7 @@ namespace Reports.View
         /// <returns></returns>
         private object load_data()
         {
-            var result = HotelConnect.SelectUnitSalesDetailReport(PAR);
-            return result;
+            return HotelConnect.SelectUnitSalesDetailReport(PAR);
         }
         /// <summary>
         /// 加载日期数据

@@ -63,8 +63,7 @@ namespace Reports.View
         }
         object load_data()
         {
-            var Rmodel = HotelConnect.SelectUnitSalesSummaryReport(PAR);
-            return Rmodel;
+            return HotelConnect.SelectUnitSalesSummaryReport(PAR);
         }
         /// <summary>
         /// Builds the single header row from the current range and the hotel name.

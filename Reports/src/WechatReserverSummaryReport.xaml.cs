@@ -186,8 +186,7 @@ namespace Reports.View
         {
             // Detail uses the same date range as the summary, but the hotel code comes from the
             // link rather than the selected hotel.
-            CommChildReport[] Rmodel = HotelConnect.SelectChannelDetail(new THAccounts() { _business_type = GetBusinessType(TYPEMONEY), _source = Channel, _consume_time = (DateTime)PAR._consume_time, _consume_time2 = (DateTime)PAR._consume_time2, _hotel_code = HotelCode });
-            return Rmodel.ToList<CommChildReport>();
+            return HotelConnect.SelectChannelDetail(new THAccounts() { _business_type = GetBusinessType(TYPEMONEY), _source = Channel, _consume_time = (DateTime)PAR._consume_time, _consume_time2 = (DateTime)PAR._consume_time2, _hotel_code = HotelCode }).ToList();
         }
 
         private string GetBusinessType(string TYPEMONEY)

@@ -689,8 +689,7 @@ namespace LinkManagement.ViewModel
             // Export reuses the filter object built by the most recent search, so the spreadsheet
             // follows the last query that ran, not the current screen fields. Passing null for
             // paging requests every matching row instead of one page.
-            List<TMemberCardConsume> list = Model.ServiceConnect.MemberConnect.QueryTuMembeCardConsume(tuMember, null).List.ToList();
-            return list;
+            return Model.ServiceConnect.MemberConnect.QueryTuMembeCardConsume(tuMember, null).List.ToList();
         }
         private Model.MemberService.TUMember tuMember;
         #endregion

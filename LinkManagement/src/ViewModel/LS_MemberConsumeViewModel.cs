@@ -677,8 +677,7 @@ namespace LinkManagement.ViewModel
                 cou.Add(selftcou);
                
             }
-           List<MemberConsumer> tes= cou.ToList();
-            return tes;
+            return cou.ToList();
         }
         #endregion
     }

@@ -160,8 +160,7 @@ namespace Model.RoomModels
             int len = pp.ToString().Length;
             // The result is always above the truncated input, even when that is already round: 300
             // gives 400.
-            float res = (float)((one + 1) * Math.Pow(10, len - 1));
-            return res;
+            return (float)((one + 1) * Math.Pow(10, len - 1));
         }
     }
 }

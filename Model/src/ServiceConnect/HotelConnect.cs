@@ -60,8 +60,7 @@ namespace Model.ServiceConnect
         {
             // The two values are joined into the query string as they are, with no URL encoding,
             // so an ampersand or space inside them changes the query.
-            string InterfaceDownloadPath = "http://localhost:80/MELREVIO.Server/InterfaceDownloadService/do?equipmentType=" + equipmentType + "&brandType=" + brandType;
-            return InterfaceDownloadPath;
+            return "http://localhost:80/MELREVIO.Server/InterfaceDownloadService/do?equipmentType=" + equipmentType + "&brandType=" + brandType;
         }
         #endregion
 
