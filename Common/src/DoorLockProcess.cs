@@ -50,7 +50,7 @@ namespace Common
                         ObservableCollection<TUOrder> tUOrders = UserConnect.SearchUOrder(new TUOrder() { _room_no = lockModel.TrRoom._room_no });
                         if (tUOrders.Count > 0)
                         {
-                            string qlyHotelCode = ((THUser)User.GetUser())._qly_hotel_code;
+                            string qlyHotelCode = User.GetUser()._qly_hotel_code;
                             UserConnect.QuhuhuCheckIn(qlyHotelCode, tUOrders.First()._room_no, tUOrders.First()._order_no);
                         }
                         break;
@@ -258,7 +258,7 @@ namespace Common
                         ObservableCollection<TUOrder> tUOrders = UserConnect.SearchUOrder(new TUOrder() { _room_no = roomNo });
                         if (tUOrders.Count > 0)
                         {
-                            string qlyHotelCode = ((THUser)User.GetUser())._qly_hotel_code;
+                            string qlyHotelCode = User.GetUser()._qly_hotel_code;
                             UserConnect.QuhuhuCheckOut(qlyHotelCode, roomNo, tUOrders.First()._order_no);
                         }
                         return isOk;

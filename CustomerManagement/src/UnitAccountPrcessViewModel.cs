@@ -103,9 +103,9 @@ namespace CustomerManagement.ViewModel
                     // A user tied to a hotel always sees that hotel. Only a user with no hotel
                     // code falls back to the hotel picked in SelectHotel. HotelCode is null when
                     // no hotel has been picked.
-                    if (!string.IsNullOrWhiteSpace(((Model.HotelService.THUser)Common.User.GetUser())._hotel_code))
+                    if (!string.IsNullOrWhiteSpace(Common.User.GetUser()._hotel_code))
                     {
-                        _tMedi._hotel_code = ((Model.HotelService.THUser)Common.User.GetUser())._hotel_code;
+                        _tMedi._hotel_code = Common.User.GetUser()._hotel_code;
                     }
                     else
                     {
@@ -201,9 +201,9 @@ namespace CustomerManagement.ViewModel
                 _business_type = "YW-JS-GZ-DW",
                
             };
-            if (!string.IsNullOrEmpty(((Model.HotelService.THUser)Common.User.GetUser())._hotel_code))
+            if (!string.IsNullOrEmpty(Common.User.GetUser()._hotel_code))
             {
-                model._hotel_code = ((Model.HotelService.THUser)Common.User.GetUser())._hotel_code;
+                model._hotel_code = Common.User.GetUser()._hotel_code;
             }
             else
             {
@@ -255,9 +255,9 @@ namespace CustomerManagement.ViewModel
                 _is_settle = 1,
                 _business_type = "YW-JS-GZ-DW"
             };
-            if (!string.IsNullOrEmpty(((Model.HotelService.THUser)Common.User.GetUser())._hotel_code))
+            if (!string.IsNullOrEmpty(Common.User.GetUser()._hotel_code))
             {
-                _a_model._hotel_code = ((Model.HotelService.THUser)Common.User.GetUser())._hotel_code;
+                _a_model._hotel_code = Common.User.GetUser()._hotel_code;
             }
             else
             {
@@ -304,7 +304,7 @@ namespace CustomerManagement.ViewModel
             ObservableCollection<AClearingModel> CAcc = new ObservableCollection<AClearingModel>();
             // A user tied to a hotel uses the hotel-scoped search. A user with no hotel code uses
             // the LS_ search.
-            if (!string.IsNullOrEmpty(((Model.HotelService.THUser)Common.User.GetUser())._hotel_code))
+            if (!string.IsNullOrEmpty(Common.User.GetUser()._hotel_code))
             {
                 UnitAccount = HotelConnect.SearchHUnitAccount(new Model.HotelService.THUnitAccount() { _custom_acc = unit._archives_no });
             }
@@ -393,7 +393,7 @@ namespace CustomerManagement.ViewModel
             unit._AdvanceAccountList.Clear();
             ObservableCollection<THUnitAccount> UnitAccount = new ObservableCollection<Model.HotelService.THUnitAccount>();
             ObservableCollection<AClearingModel> CAcc = new ObservableCollection<AClearingModel>();
-            if (!string.IsNullOrEmpty(((Model.HotelService.THUser)Common.User.GetUser())._hotel_code))
+            if (!string.IsNullOrEmpty(Common.User.GetUser()._hotel_code))
             {
                 UnitAccount = HotelConnect.SearchHUnitAccount(new Model.HotelService.THUnitAccount() { _custom_acc = unit._archives_no });
             }
@@ -462,7 +462,7 @@ namespace CustomerManagement.ViewModel
                 // CustomeType 1 is the value used here for corporate reconciliation books.
                 _THAccountBook.CustomeType = 1;
                 // A null page request is passed so that every record comes back in one call.
-                AccountBook = HotelConnect.SearchHAccountBook(_THAccountBook, (Model.HotelService.PageUtil)null).List;
+                AccountBook = HotelConnect.SearchHAccountBook(_THAccountBook, null).List;
 
                 foreach (var item in AccountBook)
                 {
@@ -794,7 +794,7 @@ namespace CustomerManagement.ViewModel
             dicCustom.Add("_unit_name", "名称");
             // The hotel column is exported only for users with no hotel code, who can see clients
             // from several hotels.
-            if (string.IsNullOrWhiteSpace(((Model.HotelService.THUser)Common.User.GetUser())._hotel_code)) 
+            if (string.IsNullOrWhiteSpace(Common.User.GetUser()._hotel_code)) 
             {
                 dicCustom.Add("_hotel_name", "消费酒店");
             }

@@ -116,7 +116,7 @@ namespace DestineManagement.ViewModel
                 CheckInType = 1;
                 // A user with no hotel code is booking centrally. Such a booking gets channel
                 // "中央预订" and order source "8"; all other bookings keep source "0".
-                if (string.IsNullOrEmpty(((Model.HotelService.THUser)(Common.User.GetUser()))._hotel_code))
+                if (string.IsNullOrEmpty(Common.User.GetUser()._hotel_code))
                 {
                     Channel = "中央预订";
                     orderSource = "8";
@@ -371,7 +371,7 @@ namespace DestineManagement.ViewModel
             // ResetRoomEvent is called first everywhere.
             var rpm = commEventMain.GetRoomPrice(item._ReserveRoom._roomtype_code,
                 CheckInType, SelectCustomer.CustomerType, code, SelectCheckInStandard.StandardCode,
-                item.SelectActivitytype.Event_code, ((Model.HotelService.THUser)Common.User.GetUser())._hotel_code);
+                item.SelectActivitytype.Event_code, Common.User.GetUser()._hotel_code);
             item._ReserveRoom._price = (float)rpm.RoomPrice;
         }
         /// <summary>
@@ -584,7 +584,7 @@ namespace DestineManagement.ViewModel
         {
             // Departure is OUT_TIME shifted by the extra nights. For example, with _daynum 3,
             // OUT_TIME moves forward 2 days. OUT_TIME must already be set by SetOutTime.
-            _uReserve._out_time = OUT_TIME.AddDays((double)(_uReserve._daynum.Value-1));
+            _uReserve._out_time = OUT_TIME.AddDays(_uReserve._daynum.Value-1);
         }
 
         private void ResetDayNum()
@@ -595,7 +595,7 @@ namespace DestineManagement.ViewModel
             }
             else
             {
-                TimeSpan timeSpan = (DateTime)_uReserve._out_time.Value.Date - OUT_TIME.Date;
+                TimeSpan timeSpan = _uReserve._out_time.Value.Date - OUT_TIME.Date;
                 // This is the inverse of ResetOutTime: nights = days from OUT_TIME's date to
                 // departure's date, plus 1. For example, OUT_TIME on the 4th and departure on the
                 // 6th give 3.
@@ -752,7 +752,7 @@ namespace DestineManagement.ViewModel
         public DestineBussinessViewModel(RoomMinStateModel _minmodel)//根据单个房间信息构造预定实体
         {
             var current = System.DateTime.Now;
-            HOTELCODE = ((Model.HotelService.THUser)Common.User.GetUser())._hotel_code;
+            HOTELCODE = Common.User.GetUser()._hotel_code;
             GetRoooms(current, current.AddDays(1), null);
             TUReserveRoom rsv = new TUReserveRoom() { _amount = 1, _roomtype_code = _minmodel._room_type_code, _room_code = _minmodel._room_code };
             TRRoomType[] Bjtrrt = RoomConnect.SearchRRoomType(new TRRoomType());
@@ -1505,7 +1505,7 @@ namespace DestineManagement.ViewModel
                 destineprint.OrderNo = model._order_no;
                 // Each non-empty line of the stored notice becomes one printed guide line.
                 destineprint.ServiceGuides = HotelConnect.SearchHSysConstant(new THSysConstant() { _code = Constants.PRINTKNOW }).FirstOrDefault()._first_value.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries).ToList();
-                destineprint.Cashier = ((Model.HotelService.THUser)User.GetUser())._name;
+                destineprint.Cashier = User.GetUser()._name;
                 destineprint.Name = model._name;
                 destineprint.Tel = model._mobile;
                 destineprint.Arrival = model._in_time.ToString();
@@ -1522,7 +1522,7 @@ namespace DestineManagement.ViewModel
                 destineprint.RoomInfoList = roomlist;
                 // A central user with no hotel code prints with a different setting than a local
                 // user.
-                if (string.IsNullOrEmpty(((Model.HotelService.THUser)(Common.User.GetUser()))._hotel_code))
+                if (string.IsNullOrEmpty(Common.User.GetUser()._hotel_code))
                 {
                     CommonPrint.Print("YDD", new List<string>() { model._order_no }, false, destineprint, "0", 1, 0);
                 }
@@ -1649,11 +1649,11 @@ namespace DestineManagement.ViewModel
             var hu = Common.User.GetUser();
             float? price2 = 0;
             var rp = commEventMain.GetRoomPrice(SelectDestineRoomLists[0]._ReserveRoom._roomtype_code, CheckInType, SelectCustomer.CustomerType, SelectCustomer.CustomerType == "1" ? SelectCustomer.MemberType : SelectCustomer.CustomerCode, SelectCheckInStandard.StandardCode,
-                SelectDestineRoomLists[0].SelectActivitytype.Event_code, ((Model.HotelService.THUser)Common.User.GetUser())._hotel_code);
+                SelectDestineRoomLists[0].SelectActivitytype.Event_code, Common.User.GetUser()._hotel_code);
             price2 = (float)rp.RoomPrice;
             // The user's lower discount limit is given in tenths. For example, a limit of 8 times
             // a plan price of 300 gives a minimum of 240.
-            var discount = (float?)((Model.HotelService.THUser)hu)._discount_lower_limit / 10;
+            var discount = hu._discount_lower_limit / 10;
             decimal minprice = Convert.ToDecimal(price2 * discount);
             if (rpp == 1)//按最低改价
             {

@@ -36,7 +36,7 @@ namespace GuestInformation.View
             var guest = current.DataContext as GuestModel;
             if (guest == null) return;
             var tuGuest = guest.TuGuest;
-            new MoreGuestInfo(tuGuest, new RoomMaxStateModel(),true) { Owner = (ContentControl)Application.Current.MainWindow }.ShowDialog();
+            new MoreGuestInfo(tuGuest, new RoomMaxStateModel(),true) { Owner = Application.Current.MainWindow }.ShowDialog();
             // The dialog is modal, so this runs only after it closes; the view model is re-read
             // from DataContext in case it was replaced, and the row is refreshed to show any saved
             // edits.

@@ -275,7 +275,7 @@ namespace Reports.View
         {
             // The link is read as a query-string style list of key=value pairs. It must include
             // the keys Channel, type and ChildrenReportName.
-            string link = (e.HyperLink as object).ToString();
+            string link = e.HyperLink.ToString();
             Dictionary<object, object> par = this.HyperLinkToDictionary(link);
             this.Channel = par["Channel"].ToString();
             this.TYPEMONEY = par["type"].ToString();

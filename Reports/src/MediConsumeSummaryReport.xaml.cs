@@ -206,7 +206,7 @@ namespace Reports.View
             // which reads the ID and TYPEMONEY set just below.
             CommReport crp = new CommReport();
             crp.OnLoadData += crp_OnLoadData;
-            string link = (e.HyperLink as object).ToString();
+            string link = e.HyperLink.ToString();
             // The link must include the keys Id, type and ChildrenReportName, or the lookup throws
             // KeyNotFoundException.
             Dictionary<object, object> par = Reports.Common.CommStaticMethod.HyperLinkToDictionary(link);

@@ -221,7 +221,7 @@ namespace Reports.View
             ChildrenRpt childrenRpt = new ChildrenRpt();
             //设置下级报表数据
             childrenRpt.Children_ReportViewer.LoadDocument(pageDocument);
-            childrenRpt.Owner = Application.Current.MainWindow as ContentControl;
+            childrenRpt.Owner = Application.Current.MainWindow;
             childrenRpt.ShowDialog();
         }
         /// <summary>

@@ -127,7 +127,7 @@ namespace Common.CommonView
                         // user's hotel code before the company view is made.
                         if (!isYD)
                         {
-                            this._guestState.HotelCode = ((THUser)User.GetUser())._hotel_code;//如果不是后台操作 补全门店
+                            this._guestState.HotelCode = User.GetUser()._hotel_code;//如果不是后台操作 补全门店
                         }
                         cc = new SelectDW(this._guestState, isYD);
                         break;

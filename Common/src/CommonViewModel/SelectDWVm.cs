@@ -70,17 +70,17 @@ namespace Common.CommonViewModel
                 protocolUnit._hotel_code = _guestState.HotelCode;
             }
             // The own-hotel filter is set before the query, so the server pages the narrowed list.
-            if (!islink && !string.IsNullOrEmpty(((THUser)User.GetUser())._hotel_code))
+            if (!islink && !string.IsNullOrEmpty(User.GetUser()._hotel_code))
             {
-                protocolUnit._hotel_code = ((THUser)User.GetUser())._hotel_code;
+                protocolUnit._hotel_code = User.GetUser()._hotel_code;
             }
             Page = UserConnect.SearchUProtocolUnitPage(protocolUnit, new PageUtil { _pageIndex = pageindex, _pagesize = pagesize },true);
             var quarylist = Page.List.ToList();
             //处理不选用连锁后原有的数据分页
-            if (!islink&&!string.IsNullOrEmpty(((THUser)User.GetUser())._hotel_code))
+            if (!islink&&!string.IsNullOrEmpty(User.GetUser()._hotel_code))
             {
                 //个性化的取值
-                protocolUnit._hotel_code = ((THUser)User.GetUser())._hotel_code;
+                protocolUnit._hotel_code = User.GetUser()._hotel_code;
                 quarylist.RemoveAll(p => p._hotel_code != protocolUnit._hotel_code);
                 PageUtil pu = new PageUtil { _pageIndex = pageindex, _pagesize = pagesize };
                 // The total and page count come from the server's paging of the filtered list.

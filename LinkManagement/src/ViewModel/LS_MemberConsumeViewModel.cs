@@ -638,7 +638,7 @@ namespace LinkManagement.ViewModel
             Dictionary<string, string> tempdic = new Dictionary<string, string>();
             // The hotel column is added only when the logged-in user has no hotel code. A user
             // bound to a single hotel does not need that column.
-            if (string.IsNullOrWhiteSpace(((Model.HotelService.THUser)Common.User.GetUser())._hotel_code))
+            if (string.IsNullOrWhiteSpace(Common.User.GetUser()._hotel_code))
             {
                 // Keys are property paths on MemberConsumer. Each value is the Excel header, and
                 // the order of insertion sets the order of the columns.

@@ -168,7 +168,7 @@ namespace Model.ServiceConnect
                         {
                             // A null standard_type defaults to 1, not 0, unlike the other
                             // small-integer fields below.
-                            tem.UOrder._standard_type = Convert.ToInt16(item.Value ?? (object)1);
+                            tem.UOrder._standard_type = Convert.ToInt16(item.Value ?? 1);
                         }
                         else if (item.Key.ToString() == "standard")
                         {
@@ -176,7 +176,7 @@ namespace Model.ServiceConnect
                         }
                         else if (item.Key.ToString() == "price")
                         {
-                            tem.UOrder._price = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder._price = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "market_type")
                         {
@@ -214,7 +214,7 @@ namespace Model.ServiceConnect
                         }
                         else if (item.Key.ToString() == "secrecy")
                         {
-                            tem.UOrder._secrecy = Convert.ToInt16(item.Value ?? (object)0);
+                            tem.UOrder._secrecy = Convert.ToInt16(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "address")
                         {
@@ -226,15 +226,15 @@ namespace Model.ServiceConnect
                         }
                         else if (item.Key.ToString() == "call_level")
                         {
-                            tem.UOrder._call_level = Convert.ToInt16(item.Value ?? (object)0);
+                            tem.UOrder._call_level = Convert.ToInt16(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "account_into")
                         {
-                            tem.UOrder._account_to = Convert.ToInt16(item.Value ?? (object)0);
+                            tem.UOrder._account_to = Convert.ToInt16(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "call_free")
                         {
-                            tem.UOrder._free_talk = Convert.ToInt16(item.Value ?? (object)0);
+                            tem.UOrder._free_talk = Convert.ToInt16(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "createTime")
                         {
@@ -270,7 +270,7 @@ namespace Model.ServiceConnect
                         }
                         else if (item.Key.ToString() == "need_breakfast")
                         {
-                            tem.UOrder._need_breakfast = Convert.ToInt16(item.Value ?? (object)0);
+                            tem.UOrder._need_breakfast = Convert.ToInt16(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "breakfast")
                         {
@@ -319,11 +319,11 @@ namespace Model.ServiceConnect
                         }
                         else if (item.Key.ToString() == "consume_money")
                         {
-                            tem.UOrder.ConsumeMoney = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.ConsumeMoney = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "remain_point")
                         {
-                            tem.UOrder.RemainPoint = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.RemainPoint = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "uname")
                         {
@@ -335,39 +335,39 @@ namespace Model.ServiceConnect
                         }
                         else if (item.Key.ToString() == "ff")
                         {
-                            tem.UOrder.Ff = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Ff = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "sp")
                         {
-                            tem.UOrder.Sp = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Sp = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "cy")
                         {
-                            tem.UOrder.Cy = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Cy = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "ysq")
                         {
-                            tem.UOrder.Ysq = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Ysq = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "hydb")
                         {
-                            tem.UOrder.Hydb = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Hydb = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "xj")
                         {
-                            tem.UOrder.Xj = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Xj = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "yhk")
                         {
-                            tem.UOrder.Yhk = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Yhk = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "hyk")
                         {
-                            tem.UOrder.Hyk = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Hyk = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "qtsk")
                         {
-                            tem.UOrder.Qtsk = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Qtsk = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "existDeposit")
                         {
@@ -377,15 +377,15 @@ namespace Model.ServiceConnect
                         }
                         else if (item.Key.ToString() == "grc")
                         {
-                            tem.UOrder.Grc = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Grc = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "groupc")
                         {
-                            tem.UOrder.Groupc = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Groupc = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "third")
                         {
-                            tem.UOrder.Thirdxf = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.UOrder.Thirdxf = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "outorder")
                         {
@@ -401,11 +401,11 @@ namespace Model.ServiceConnect
                         }
                         else if (item.Key.ToString() == "roomcharge")
                         {
-                            tem.Roomcharge = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.Roomcharge = Convert.ToSingle(item.Value ?? 0);
                         }
                         else if (item.Key.ToString() == "othercharge")
                         {
-                            tem.Othercharge = Convert.ToSingle(item.Value ?? (object)0);
+                            tem.Othercharge = Convert.ToSingle(item.Value ?? 0);
                         }
                     }
                     // Totalys takes the first non-null of Grc, Groupc and Thirdxf, so only one of

@@ -503,11 +503,11 @@ namespace Model.ServiceConnect
                         // Convert.ToInt32 turns null into 0. The result then passes through a
                         // 16-bit cast, so only values inside the short range come through
                         // unchanged.
-                        rRooms._guest_num = (int?)(short)Convert.ToInt32(item.Value);
+                        rRooms._guest_num = (short)Convert.ToInt32(item.Value);
                     }
                     else if (item.Key.ToString() == "card_num")
                     {
-                        rRooms._card_num = (int?)(short)Convert.ToInt32(item.Value);
+                        rRooms._card_num = (short)Convert.ToInt32(item.Value);
                     }
                     else if (item.Key.ToString() == "name")
                     {
@@ -763,7 +763,7 @@ namespace Model.ServiceConnect
                     }
                     else if (item.Key.ToString() == "guest_num")
                     {
-                        medim._guest_num = (int?)(short)Convert.ToInt32(item.Value);
+                        medim._guest_num = (short)Convert.ToInt32(item.Value);
                     }
                     else if (item.Key.ToString() == "card_num")
                     {

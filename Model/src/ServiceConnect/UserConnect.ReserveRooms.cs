@@ -339,7 +339,7 @@ namespace Model.ServiceConnect
                         {
                             // The key is spelled "resevation" and must match the service exactly.
                             // The value must be boxed as float. A null value gives 0.
-                            dearrange.Reservation = keyValuePair.Value == null ? (float)0 : (float)keyValuePair.Value;
+                            dearrange.Reservation = keyValuePair.Value == null ? 0 : (float)keyValuePair.Value;
                         }
                     }
                     // Assignment status comes from the two counts, housecount (rooms assigned) and

@@ -519,7 +519,7 @@ namespace Model.ServiceConnect
                         // A null member_state becomes 0; for example, null gives 0, and 3 stays 3.
                         // The value must be boxed as short, or the cast throws.
                         short? memberState = (short?)kv.Value;
-                        member._member_state = memberState.HasValue ? memberState : (short)0;
+                        member._member_state = memberState.HasValue ? memberState : 0;
                     }
                     else if (kv.Key.ToString() == "consume_money")
                     {

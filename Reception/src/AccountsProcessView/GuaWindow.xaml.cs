@@ -62,13 +62,13 @@ namespace Reception.AccountsProcessView
                     // passes.
                     var items = UserConnect.SearchUProtocolUnit(new TUProtocolUnit()
                     {
-                        _hotel_code = (User.GetUser() as THUser)._hotel_code,
+                        _hotel_code = User.GetUser()._hotel_code,
                         _name=_vm.Unitname
                     }).ToList();
 
                       // The hotel filter is applied again on the client, so results from another
                       // hotel never count as a match.
-                      items.RemoveAll(p => p._hotel_code != (User.GetUser() as THUser)._hotel_code);
+                      items.RemoveAll(p => p._hotel_code != User.GetUser()._hotel_code);
                     // No exact match means the company belongs to another hotel: the user is
                     // warned and the dialog closes without saving.
                     if(items.Where(p=> p._name==_vm.Unitname).Count()==0)

@@ -124,7 +124,7 @@ namespace Reception.ChangeOrderView
                 _consume_time = DateTime.Now,
                 _money = thaccounts._money,
                 _remark = thaccounts._remark,
-                _creater = (User.GetUser() as THUser)._user_id,
+                _creater = User.GetUser()._user_id,
                 _business_type=thaccounts._business_type,
             });
             // Only a confirmed entry sets this, so the caller can tell confirm apart from cancel

@@ -78,7 +78,7 @@ namespace Reception.ChangeOrderView
                 _consume_time = DateTime.Now,
                 _money = thaccounts._money,
                 _remark = thaccounts._remark,
-                _creater = ((THUser)User.GetUser())._user_id,
+                _creater = User.GetUser()._user_id,
                 _business_type = thaccounts._business_type
             });
 

@@ -56,9 +56,9 @@ namespace Reception.ViewModel
             {
                 GoodsStoreList = WareHouseConnect.QueryWGoodsStore(new TWGoodsStore()
                 {
-                    _mini_sale = (short)1,
+                    _mini_sale = 1,
                     _warehouse_code=_warehouseCode,             //仓库编码
-                    is_minibar_warehouse=(short)1,             //是否包含小酒吧仓库
+                    is_minibar_warehouse=1,             //是否包含小酒吧仓库
                 });
 
                 CategorieList = WareHouseConnect.SearchWGoodsCategory(new TWGoodsCategory());
@@ -100,9 +100,9 @@ namespace Reception.ViewModel
                 GoodsStoreList = new ObservableCollection<GoodsStoreClient>();
                 TWGoodsStore store = new TWGoodsStore()
                 {
-                    _mini_sale = (short)1,
+                    _mini_sale = 1,
                      _warehouse_code=_warehouseCode,
-                     is_minibar_warehouse=(short)1,
+                     is_minibar_warehouse=1,
                 };
 
                 // Categories are sent by title, not by code; the marker title means no category
@@ -129,9 +129,9 @@ namespace Reception.ViewModel
                 GoodsStoreList = new ObservableCollection<GoodsStoreClient>();
                 TWGoodsStore store = new TWGoodsStore()
                 {
-                    _mini_sale = (short)1,
+                    _mini_sale = 1,
                     _warehouse_code=_warehouseCode,
-                    is_minibar_warehouse=(short)1,
+                    is_minibar_warehouse=1,
                 };
 
                 // The short-name search keeps the chosen category, so it narrows within the
@@ -170,9 +170,9 @@ namespace Reception.ViewModel
             TWGoodsStore search = new TWGoodsStore()
             {
                 _goods_code = SelectAccounts.GoodCode,
-                _mini_sale = (short)1,        //查询出是否[能]小酒吧销售
+                _mini_sale = 1,        //查询出是否[能]小酒吧销售
                  _warehouse_code=_warehouseCode,
-                is_minibar_warehouse=(short)1
+                is_minibar_warehouse=1
                 
             };
 
@@ -210,7 +210,7 @@ namespace Reception.ViewModel
                 _goods_code = SelectGoods._goods_code,
                 _mini_sale = 1,
                 _warehouse_code=_warehouseCode,
-                is_minibar_warehouse=(short)1,
+                is_minibar_warehouse=1,
             };
             try
             {

@@ -87,7 +87,7 @@ namespace RoomManager.ChildWindow
                             _start_time=DateTime.Now,
                             _end_time=DateTime.Now.AddDays(1),
                             _hotel_code=Common.User.GetHotel()._hotel_code,
-                            _type=(short)1
+                            _type=1
                         }
                         };
                         _vm._RepairPlans.Add(_RepairBus);

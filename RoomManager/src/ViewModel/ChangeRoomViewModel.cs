@@ -139,7 +139,7 @@ namespace RoomManager.ViewModel
         /// <returns></returns>
         private bool ChangePriceVerify(Model.RoomMaxStateModel ord)
         {
-            Model.HotelService.THUser curUser = Common.User.GetUser() as Model.HotelService.THUser;
+            Model.HotelService.THUser curUser = Common.User.GetUser();
             if (!Common.User.VerifyRolePerm(Common.Constants.TSQX0023))
             {
                 Common.Event.CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = "当前用户没有手工房价权限" });
@@ -569,7 +569,7 @@ namespace RoomManager.ViewModel
                             Common.Event.CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = iotresult });
                         }
                     }
-                    var hotelCode = ((Model.HotelService.THUser)Common.User.GetUser())._qly_hotel_code;
+                    var hotelCode = Common.User.GetUser()._qly_hotel_code;
                     UserConnect.QuhuhuChangeRoom(hotelCode, newrr._room_no, rr._room_no, _MaxStateModel._order_no, "去呼呼换房操作");
                     // Both room codes are sent quoted and comma-separated so both tiles refresh.
                     Common.MessageEx.RefreshRoomStateEx($"'{rr._room_code}','{newrr._room_code}'");
@@ -587,7 +587,7 @@ namespace RoomManager.ViewModel
                             _oldpriceplan = _OldPricePlan._Plan,
                             _oldprice = Convert.ToString(Price),
                             _newprice = Convert.ToString(_NewPrice),
-                            _employee = ((Model.HotelService.THUser)Common.User.GetUser())._name,
+                            _employee = Common.User.GetUser()._name,
                             _remark = _SelectRemark,
                             _createtime = DateTime.Now,
                         };
@@ -633,7 +633,7 @@ namespace RoomManager.ViewModel
                             CurrentRoomType = RoomConnect.SearchRRoomType(new Model.RoomService.TRRoomType() { _room_type_code = RoomConnect.SearchRRoom(new Model.RoomService.TRRoom() { _room_no = _SelectRoomNo }).First()._room_type_code }).FirstOrDefault()._room_type_title,
                             CurrentPrice = _NewPrice.ToString("#0.00"),
                             OperationDate = DateTime.Now.ToString(),
-                            Operator = ((Model.HotelService.THUser)Common.User.GetUser())._name,
+                            Operator = Common.User.GetUser()._name,
                             Reason = _SelectRemark
                         };
 

@@ -128,7 +128,7 @@ namespace RoomManager.ViewModel
                     _IsChecked = false,
                     _UOrderRela = order,
                     _PLiveCount = 1,
-                    _PLiveDate = Convert.ToDateTime(((TUOrder)order.UOrder)._due_check_out_time).AddDays(1)
+                    _PLiveDate = Convert.ToDateTime(order.UOrder._due_check_out_time).AddDays(1)
                 };
                 // Keeps _PLiveCount and _PLiveDate in step while the user edits either one.
                 model.PropertyChanged += new PropertyChangedEventHandler(TuOrder_PropertyChanged);
@@ -162,7 +162,7 @@ namespace RoomManager.ViewModel
                     // previous date. For example, due at 12:00 on the 1st with a count of 3 gives
                     // 12:00 on the 4th.
                     if (order._PLiveDate != null)
-                        order._PLiveDate = ((TUOrder)order._UOrderRela.UOrder)._due_check_out_time.Value.AddDays(Convert.ToDouble(order._PLiveCount));
+                        order._PLiveDate = order._UOrderRela.UOrder._due_check_out_time.Value.AddDays(Convert.ToDouble(order._PLiveCount));
                     break;
 
                 case "_PLiveDate":
@@ -179,12 +179,12 @@ namespace RoomManager.ViewModel
                     {
                         CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "续住时间不能小于当前时间" });
                         order._PLiveDate = DateTime.Now.AddDays(1);
-                        order._PLiveCount = (Convert.ToDateTime(order._PLiveDate) - (DateTime)((TUOrder)order._UOrderRela.UOrder)._due_check_out_time).Days;
+                        order._PLiveCount = (Convert.ToDateTime(order._PLiveDate) - (DateTime)order._UOrderRela.UOrder._due_check_out_time).Days;
                         return;
                     }
                     // TimeSpan.Days keeps whole days only. Due 12:00 on the 1st and a new date of
                     // 09:00 on the 4th gives 2, not 3.
-                    int pLiveDay = (Convert.ToDateTime(order._PLiveDate) - ((TUOrder)order._UOrderRela.UOrder)._due_check_out_time.Value).Days;
+                    int pLiveDay = (Convert.ToDateTime(order._PLiveDate) - order._UOrderRela.UOrder._due_check_out_time.Value).Days;
                     // When the count already matches, the flag is cleared first. The next user
                     // edit is then not swallowed if no change notification comes back for the
                     // equal value.
@@ -218,83 +218,83 @@ namespace RoomManager.ViewModel
                 {
                     // Extra days are measured from the stored due check-out time before it is
                     // overwritten below. The order of these three statements matters.
-                    int addDays = (Convert.ToDateTime(item._PLiveDate) - Convert.ToDateTime(((TUOrder)item._UOrderRela.UOrder)._due_check_out_time)).Days;
-                    ((TUOrder)item._UOrderRela.UOrder)._days = ((TUOrder)item._UOrderRela.UOrder)._days +
-                        (Convert.ToDateTime(item._PLiveDate) - Convert.ToDateTime(((TUOrder)item._UOrderRela.UOrder)._due_check_out_time)).Days;
-                    ((TUOrder)item._UOrderRela.UOrder)._due_check_out_time = item._PLiveDate;
+                    int addDays = (Convert.ToDateTime(item._PLiveDate) - Convert.ToDateTime(item._UOrderRela.UOrder._due_check_out_time)).Days;
+                    item._UOrderRela.UOrder._days = item._UOrderRela.UOrder._days +
+                        (Convert.ToDateTime(item._PLiveDate) - Convert.ToDateTime(item._UOrderRela.UOrder._due_check_out_time)).Days;
+                    item._UOrderRela.UOrder._due_check_out_time = item._PLiveDate;
                     // A detached copy, taken after _days and _due_check_out_time were updated, so
                     // the saved order carries the new stay length and departure time.
                     TUOrder order = new TUOrder
                     {
-                        _id = ((TUOrder)item._UOrderRela.UOrder)._id,
-                        _order_no = ((TUOrder)item._UOrderRela.UOrder)._order_no,
-                        _hotelcode = ((TUOrder)item._UOrderRela.UOrder)._hotelcode,
-                        _name = ((TUOrder)item._UOrderRela.UOrder)._name,
-                        _spell = ((TUOrder)item._UOrderRela.UOrder)._spell,
-                        _cred_type_code = ((TUOrder)item._UOrderRela.UOrder)._cred_type_code,
-                        _cred_no = ((TUOrder)item._UOrderRela.UOrder)._cred_no,
-                        _email = ((TUOrder)item._UOrderRela.UOrder)._email,
+                        _id = item._UOrderRela.UOrder._id,
+                        _order_no = item._UOrderRela.UOrder._order_no,
+                        _hotelcode = item._UOrderRela.UOrder._hotelcode,
+                        _name = item._UOrderRela.UOrder._name,
+                        _spell = item._UOrderRela.UOrder._spell,
+                        _cred_type_code = item._UOrderRela.UOrder._cred_type_code,
+                        _cred_no = item._UOrderRela.UOrder._cred_no,
+                        _email = item._UOrderRela.UOrder._email,
                         _room_no = item._UOrderRela.RoomNumber,
-                        _room_code = ((TUOrder)item._UOrderRela.UOrder)._room_code,
-                        _room_type_code = ((TUOrder)item._UOrderRela.UOrder)._room_type_code,
-                        _standard_type = ((TUOrder)item._UOrderRela.UOrder)._standard_type,
-                        _standard = ((TUOrder)item._UOrderRela.UOrder)._standard,
-                        _price = (float)((TUOrder)item._UOrderRela.UOrder)._price,
-                        _market_type = ((TUOrder)item._UOrderRela.UOrder)._market_type,
-                        _channel = ((TUOrder)item._UOrderRela.UOrder)._channel,
-                        _check_in_time = ((TUOrder)item._UOrderRela.UOrder)._check_in_time,
-                        _due_check_out_time = ((TUOrder)item._UOrderRela.UOrder)._due_check_out_time,
-                        _days = ((TUOrder)item._UOrderRela.UOrder)._days,
-                        _secrecy = ((TUOrder)item._UOrderRela.UOrder)._secrecy,
-                        _address = ((TUOrder)item._UOrderRela.UOrder)._address,
-                        _others = ((TUOrder)item._UOrderRela.UOrder)._others,
-                        _is_handprice = ((TUOrder)item._UOrderRela.UOrder)._is_handprice,
-                        _call_level = ((TUOrder)item._UOrderRela.UOrder)._call_level,
-                        _account_to = ((TUOrder)item._UOrderRela.UOrder)._account_to,
-                        _free_talk = ((TUOrder)item._UOrderRela.UOrder)._free_talk,
-                        _create_time = ((TUOrder)item._UOrderRela.UOrder)._create_time,
-                        _member_acc_no = ((TUOrder)item._UOrderRela.UOrder)._member_acc_no,
-                        _unit_acc_no = ((TUOrder)item._UOrderRela.UOrder)._unit_acc_no,
-                        _in_class_no = ((TUOrder)item._UOrderRela.UOrder)._in_class_no,
-                        _in_creater = ((TUOrder)item._UOrderRela.UOrder)._in_creater,
-                        _salesman = ((TUOrder)item._UOrderRela.UOrder)._salesman,
-                        _invoice_no = ((TUOrder)item._UOrderRela.UOrder)._invoice_no,
-                        _park_no = ((TUOrder)item._UOrderRela.UOrder)._park_no,
-                        _need_breakfast = ((TUOrder)item._UOrderRela.UOrder)._need_breakfast,
-                        _breakfast = ((TUOrder)item._UOrderRela.UOrder)._breakfast,
-                        _remark = ((TUOrder)item._UOrderRela.UOrder)._remark,
-                        _activity_code = ((TUOrder)item._UOrderRela.UOrder)._activity_code,
-                        _guarantee_no = ((TUOrder)item._UOrderRela.UOrder)._guarantee_no,
-                        _archives_no = ((TUOrder)item._UOrderRela.UOrder)._archives_no,
-                        _medi_code = ((TUOrder)item._UOrderRela.UOrder)._medi_code,
-                        _room_manage_state = ((TUOrder)item._UOrderRela.UOrder)._room_manage_state,
-                        _room_manage_remark = ((TUOrder)item._UOrderRela.UOrder)._room_manage_remark,
+                        _room_code = item._UOrderRela.UOrder._room_code,
+                        _room_type_code = item._UOrderRela.UOrder._room_type_code,
+                        _standard_type = item._UOrderRela.UOrder._standard_type,
+                        _standard = item._UOrderRela.UOrder._standard,
+                        _price = (float)item._UOrderRela.UOrder._price,
+                        _market_type = item._UOrderRela.UOrder._market_type,
+                        _channel = item._UOrderRela.UOrder._channel,
+                        _check_in_time = item._UOrderRela.UOrder._check_in_time,
+                        _due_check_out_time = item._UOrderRela.UOrder._due_check_out_time,
+                        _days = item._UOrderRela.UOrder._days,
+                        _secrecy = item._UOrderRela.UOrder._secrecy,
+                        _address = item._UOrderRela.UOrder._address,
+                        _others = item._UOrderRela.UOrder._others,
+                        _is_handprice = item._UOrderRela.UOrder._is_handprice,
+                        _call_level = item._UOrderRela.UOrder._call_level,
+                        _account_to = item._UOrderRela.UOrder._account_to,
+                        _free_talk = item._UOrderRela.UOrder._free_talk,
+                        _create_time = item._UOrderRela.UOrder._create_time,
+                        _member_acc_no = item._UOrderRela.UOrder._member_acc_no,
+                        _unit_acc_no = item._UOrderRela.UOrder._unit_acc_no,
+                        _in_class_no = item._UOrderRela.UOrder._in_class_no,
+                        _in_creater = item._UOrderRela.UOrder._in_creater,
+                        _salesman = item._UOrderRela.UOrder._salesman,
+                        _invoice_no = item._UOrderRela.UOrder._invoice_no,
+                        _park_no = item._UOrderRela.UOrder._park_no,
+                        _need_breakfast = item._UOrderRela.UOrder._need_breakfast,
+                        _breakfast = item._UOrderRela.UOrder._breakfast,
+                        _remark = item._UOrderRela.UOrder._remark,
+                        _activity_code = item._UOrderRela.UOrder._activity_code,
+                        _guarantee_no = item._UOrderRela.UOrder._guarantee_no,
+                        _archives_no = item._UOrderRela.UOrder._archives_no,
+                        _medi_code = item._UOrderRela.UOrder._medi_code,
+                        _room_manage_state = item._UOrderRela.UOrder._room_manage_state,
+                        _room_manage_remark = item._UOrderRela.UOrder._room_manage_remark,
                         _rela_code = ((TUOrder)item._UOrderRela.UOrder)._rela_code
                     };
 
                     // Reloads the order to get the type, source and third-party number, which the
                     // credit-stay checks below rely on.
-                    ObservableCollection<TUOrder> orders = Model.ServiceConnect.UserConnect.SearchUOrder(new TUOrder { _order_no = ((TUOrder)item._UOrderRela.UOrder)._order_no });
+                    ObservableCollection<TUOrder> orders = Model.ServiceConnect.UserConnect.SearchUOrder(new TUOrder { _order_no = item._UOrderRela.UOrder._order_no });
                     if (orders.Count > 0)
                     {
-                        ((TUOrder)item._UOrderRela.UOrder)._order_type = orders.First()._order_type;
-                        ((TUOrder)item._UOrderRela.UOrder)._order_source = orders.First()._order_source;
-                        ((TUOrder)item._UOrderRela.UOrder)._third_order_no = orders.First()._third_order_no;
+                        item._UOrderRela.UOrder._order_type = orders.First()._order_type;
+                        item._UOrderRela.UOrder._order_source = orders.First()._order_source;
+                        item._UOrderRela.UOrder._third_order_no = orders.First()._third_order_no;
                     }
 
                     // Order type "6" whose own number equals the third-party number is skipped
                     // once the updated _days exceeds 1. That room is not saved.
-                    if (((TUOrder)item._UOrderRela.UOrder)._order_type == "6" && ((TUOrder)item._UOrderRela.UOrder)._order_no == ((TUOrder)item._UOrderRela.UOrder)._third_order_no)
+                    if (item._UOrderRela.UOrder._order_type == "6" && item._UOrderRela.UOrder._order_no == item._UOrderRela.UOrder._third_order_no)
                     {
-                        if (((TUOrder)item._UOrderRela.UOrder)._days > 1)
+                        if (item._UOrderRela.UOrder._days > 1)
                         {
                             CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "线上信用住订单不能续住" });
                             continue;
                         }
                     }
-                    else if (((TUOrder)item._UOrderRela.UOrder)._order_type == "6" && ((TUOrder)item._UOrderRela.UOrder)._order_no != ((TUOrder)item._UOrderRela.UOrder)._third_order_no)
+                    else if (item._UOrderRela.UOrder._order_type == "6" && item._UOrderRela.UOrder._order_no != item._UOrderRela.UOrder._third_order_no)
                     {
-                        if (((TUOrder)item._UOrderRela.UOrder)._days > 9)
+                        if (item._UOrderRela.UOrder._days > 9)
                         {
                             CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "线下信用住订单续住不能超过9天" });
                             continue;
@@ -312,8 +312,8 @@ namespace RoomManager.ViewModel
                             // room, order and price. The room is then skipped without saving.
                             TUCheckInLog tuCheck = new TUCheckInLog();
                             tuCheck._hotel_code = orders.First()._hotelcode;
-                            tuCheck._ip = ((THUser)User.GetUser())._ip;
-                            tuCheck._name = ((THUser)User.GetUser())._name;
+                            tuCheck._ip = User.GetUser()._ip;
+                            tuCheck._name = User.GetUser()._name;
                             tuCheck._room_no = orders.First()._room_no;
                             tuCheck._order_no = orders.First()._order_no;
                             tuCheck._price = orders.First()._price;
@@ -330,7 +330,7 @@ namespace RoomManager.ViewModel
                     // anomaly record below. Both of those run whether or not this update
                     // succeeded.
                     string intFlag = UserConnect.UpdateorAddUOrder(order);
-                    string hotelCode = ((THUser)User.GetUser())._qly_hotel_code;
+                    string hotelCode = User.GetUser()._qly_hotel_code;
                     // The departure time is sent as yyyyMMddHHmmss, for example 20:00 on the 4th
                     // of a month becomes ...04200000.
                     UserConnect.QuhuhuExtendCheckOutTime(hotelCode, order._room_no,
@@ -341,12 +341,12 @@ namespace RoomManager.ViewModel
                     RoomConnect.SaveRAnomaly(new TRAnomaly
                     {
                         _anomalytypecode = "YD-XZ",
-                        _roomcode = ((TUOrder)item._UOrderRela.UOrder)._room_code,
+                        _roomcode = item._UOrderRela.UOrder._room_code,
                         _oldroom = item._UOrderRela.RoomNumber,
                         _newroom = item._UOrderRela.RoomNumber,
-                        _oldprice = Convert.ToString(((TUOrder)item._UOrderRela.UOrder)._price),
-                        _newprice = Convert.ToString(((TUOrder)item._UOrderRela.UOrder)._price),
-                        _employee = ((THUser)User.GetUser())._empl_no
+                        _oldprice = Convert.ToString(item._UOrderRela.UOrder._price),
+                        _newprice = Convert.ToString(item._UOrderRela.UOrder._price),
+                        _employee = User.GetUser()._empl_no
                     });
 
                     if (!intFlag.Equals(Common.Constants.SUCCESS))
@@ -385,8 +385,8 @@ namespace RoomManager.ViewModel
                         // Lists the other rooms under the same relation code, each followed by a
                         // comma. For example, with rooms 801, 802 and 803 and a main room of 801,
                         // this gives "802,803,".
-                        string newRoomNo = dataPage.List.Where(room => !((TUOrder)room.UOrder)._room_no.Equals(AccountsOrders._room_no))
-                                        .Aggregate(string.Empty, (current, room) => current + (((TUOrder)room.UOrder)._room_no + ","));
+                        string newRoomNo = dataPage.List.Where(room => !room.UOrder._room_no.Equals(AccountsOrders._room_no))
+                                        .Aggregate(string.Empty, (current, room) => current + (room.UOrder._room_no + ","));
 
                         slipPrint.Dic.Add("_togroomno", newRoomNo);
                         slipPrint.Dic.Add("_header", "续住单");
@@ -424,10 +424,10 @@ namespace RoomManager.ViewModel
                         var locker = new DoorLockModel();
                         // Takes the first room returned for the room code. The card uses the new
                         // due check-out time.
-                        TRRoom[] room = RoomConnect.SearchRRoom(new TRRoom() { _room_code = ((TUOrder)item._UOrderRela.UOrder)._room_code });
+                        TRRoom[] room = RoomConnect.SearchRRoom(new TRRoom() { _room_code = item._UOrderRela.UOrder._room_code });
                         locker.TrRoom = room[0];
-                        locker.DueCheckOutTime = ((TUOrder)item._UOrderRela.UOrder)._due_check_out_time;
-                        locker.CheckInTime = ((TUOrder)item._UOrderRela.UOrder)._check_in_time;
+                        locker.DueCheckOutTime = item._UOrderRela.UOrder._due_check_out_time;
+                        locker.CheckInTime = item._UOrderRela.UOrder._check_in_time;
                         lockers.Add(locker);
                     }
                 }
@@ -608,7 +608,7 @@ namespace RoomManager.ViewModel
             float? first_deposit = new float?(0);
             foreach(ProlongLivedModel model in orderCheckedList)
             {
-                ObservableCollection<TUOrder> orders = Model.ServiceConnect.UserConnect.SearchUOrder(new TUOrder() { _order_no = ((TUOrder)model._UOrderRela.UOrder)._order_no });
+                ObservableCollection<TUOrder> orders = Model.ServiceConnect.UserConnect.SearchUOrder(new TUOrder() { _order_no = model._UOrderRela.UOrder._order_no });
                 if (orders.Count > 0)
                 {
                     order = orders.FirstOrDefault();

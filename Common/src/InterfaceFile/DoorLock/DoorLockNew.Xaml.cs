@@ -81,7 +81,7 @@ namespace Common.InterfaceFile.DoorLock
         public DoorLockNew(List<DoorLockModel> doorLockList, int type = 0, int callFlag = 0)
         {
             InitializeComponent();
-            Owner = (System.Windows.Controls.ContentControl)(Application.Current.MainWindow);
+            Owner = Application.Current.MainWindow;
             // The list is copied into a new collection, so later changes to the caller's list do
             // not show up here.
             DoorList = new ObservableCollection<DoorLockModel>(doorLockList);
@@ -95,7 +95,7 @@ namespace Common.InterfaceFile.DoorLock
         public DoorLockNew(DoorLockModel doorLock, int flag = 0, int callFlag = 0)
         {
             this.InitializeComponent();
-            Owner = (System.Windows.Controls.ContentControl)(Application.Current.MainWindow);
+            Owner = Application.Current.MainWindow;
             SelectedDoorLockInfo = doorLock;
             // Flag 1 opens with the room list rebuilt from the server. A renewal call keeps flag
             // 0.
@@ -322,7 +322,7 @@ namespace Common.InterfaceFile.DoorLock
                 // Null room fields become defaults before they reach the driver: "" for text, 0
                 // for the lock flag and the count, and "COM1" for a port that is not set.
                 lockerParamInfo.Add("LockInterfaceCode",
-                    SelectedDoorLockInfo.TrRoom._interface_code == null ? "" : (Object)SelectedDoorLockInfo.TrRoom._interface_code);
+                    SelectedDoorLockInfo.TrRoom._interface_code == null ? "" : SelectedDoorLockInfo.TrRoom._interface_code);
                 lockerParamInfo.Add("LockUnlock", SelectedDoorLockInfo.TrRoom._reverse_open == null ? (short)0 : (Object)SelectedDoorLockInfo.TrRoom._reverse_open);
                 lockerParamInfo.Add("LockCardNum", SelectedDoorLockInfo.TrRoom._card_num == null ? 0 : SelectedDoorLockInfo.TrRoom._card_num);
                 lockerParamInfo.Add("LockBuild", SelectedDoorLockInfo.TrRoom._door_lock_build == null ? "" : SelectedDoorLockInfo.TrRoom._door_lock_build);
@@ -333,7 +333,7 @@ namespace Common.InterfaceFile.DoorLock
                 // A missing check-in time starts the card now. The end time goes to the driver as
                 // it is, null included.
                 lockerParamInfo.Add("LockBeginTime", SelectedDoorLockInfo.CheckInTime == null ? DateTime.Now : SelectedDoorLockInfo.CheckInTime);
-                lockerParamInfo.Add("LockEndTime", (Object)SelectedDoorLockInfo.DueCheckOutTime);
+                lockerParamInfo.Add("LockEndTime", SelectedDoorLockInfo.DueCheckOutTime);
                 lockerParamInfo.Add("LockParam1", SelectedDoorLockInfo.TrRoom._lock_parameterf == null ? "" : SelectedDoorLockInfo.TrRoom._lock_parameterf);
                 lockerParamInfo.Add("LockParam2", SelectedDoorLockInfo.TrRoom._lock_parametero == null ? "" : SelectedDoorLockInfo.TrRoom._lock_parametero);
                 lockerParamInfo.Add("LockParam3", SelectedDoorLockInfo.TrRoom._lock_parameters == null ? "" : SelectedDoorLockInfo.TrRoom._lock_parameters);
@@ -504,9 +504,9 @@ namespace Common.InterfaceFile.DoorLock
                 }
 
                 // Hotel, IP and creator come from the signed-in user at the time the log is saved.
-                checkInLog._hotel_code = ((THUser)User.GetUser())._hotel_code;
-                checkInLog._ip = ((THUser)User.GetUser())._ip;
-                checkInLog._creater = ((THUser)User.GetUser())._name;
+                checkInLog._hotel_code = User.GetUser()._hotel_code;
+                checkInLog._ip = User.GetUser()._ip;
+                checkInLog._creater = User.GetUser()._name;
                 checkInLog._bigbusiness_type = "Y9";
                 checkInLog._create_time = DateTime.Now;
                 UserConnect.SaveUCheckInLog(checkInLog);
@@ -561,9 +561,9 @@ namespace Common.InterfaceFile.DoorLock
                 }
 
                 var checkInLog = new TUCheckInLog();
-                checkInLog._hotel_code = ((THUser)User.GetUser())._hotel_code;
-                checkInLog._ip = ((THUser)User.GetUser())._ip;
-                checkInLog._creater = ((THUser)User.GetUser())._name;
+                checkInLog._hotel_code = User.GetUser()._hotel_code;
+                checkInLog._ip = User.GetUser()._ip;
+                checkInLog._creater = User.GetUser()._name;
                 checkInLog._room_no = SelectedDoorLockInfo.TrRoom._room_no;
                 checkInLog._business_type = "Y9-1";
                 checkInLog._business_detail = "其它日志(清房卡成功:/房间号:" + checkInLog._room_no + "/操作时间：" + DateTime.Now + ")";
