@@ -125,7 +125,7 @@ namespace GuestInformation.View
                     return;
                 }
                 this._moreGuestInfoViewModel.TuGuestCollection =
-                Model.ServiceConnect.UserConnect.SearchUGuestPage(new TUGuest { _spell = content },new PageUtil { _pageIndex = 1, _pagesize = 20 }).List;
+                Model.ServiceConnect.UserConnect.SearchUGuestPage(new TUGuest { _spell = content },new PageUtil { _pageIndex = Common.Constants.PageIndex, _pagesize = Common.Constants.Pagesize }).List;
                 // The suggestion list opens only when at least one guest matches.
                 if (this._moreGuestInfoViewModel.TuGuestCollection.Count > 0)
                 {

@@ -23,7 +23,7 @@ namespace Common.Control
     /// </summary>
     public class DataPager : UserControl
     {
-        public static readonly DependencyProperty PageIndexProperty = DependencyProperty.Register("PageIndex", typeof(int), typeof(DataPager), new PropertyMetadata(1, Changed));
+        public static readonly DependencyProperty PageIndexProperty = DependencyProperty.Register("PageIndex", typeof(int), typeof(DataPager), new PropertyMetadata(Constants.PageIndex, Changed));
         public static readonly DependencyProperty PageSizeProperty = DependencyProperty.Register("PageSize", typeof(int), typeof(DataPager), new PropertyMetadata(Constants.Pagesize, Changed));
         public static readonly DependencyProperty TotalCountProperty = DependencyProperty.Register("TotalCount", typeof(int), typeof(DataPager), new PropertyMetadata(0, Changed));
 

@@ -79,7 +79,7 @@ namespace GuestInformation.ViewModel
         {
             if (guestModel == null) return;
             var dic = new Dictionary<object, object> { { "archives_no", guestModel.TuGuest._archives_no } };
-            guestModel.RoomConsume = UserConnect.SearchCheckInUGuestInfo(dic, new PageUtil { _pageIndex = 1, _pagesize = 1000 }).List;
+            guestModel.RoomConsume = UserConnect.SearchCheckInUGuestInfo(dic, new PageUtil { _pageIndex = Constants.PageIndex, _pagesize = 1000 }).List;
         }
 
         /// <summary>Exports the shown guests to Excel.</summary>
