@@ -161,15 +161,9 @@ namespace Common
                     else
                     {
                         // If the first line does not hold WebService.IP, the existing lines are
-                        // kept and TcpPort is appended with the value 4530.
+                        // kept and TcpPort is set to 4530.
                         fs.Close();
-                        System.IO.StreamWriter sw2 = System.IO.File.AppendText(Constants.WebServiceConfigName);
-                        if (temp.Length > 0 && !temp.EndsWith("\n"))
-                        {
-                            sw2.WriteLine();
-                        }
-                        sw2.WriteLine("WebService.TcpPort=4530");
-                        sw2.Close();
+                        GetProperties("WebService.TcpPort", "4530");
                     }          
                 }
             }
