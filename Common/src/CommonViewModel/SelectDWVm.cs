@@ -73,24 +73,11 @@ namespace Common.CommonViewModel
             if (!islink && !string.IsNullOrEmpty(User.GetUser()._hotel_code))
             {
                 protocolUnit._hotel_code = User.GetUser()._hotel_code;
-            }
-            Page = UserConnect.SearchUProtocolUnitPage(protocolUnit, new PageUtil { _pageIndex = pageindex, _pagesize = pagesize },true);
-            var quarylist = Page.List.ToList();
-            //处理不选用连锁后原有的数据分页
-            if (!islink&&!string.IsNullOrEmpty(User.GetUser()._hotel_code))
-            {
-                //个性化的取值
-                protocolUnit._hotel_code = User.GetUser()._hotel_code;
-                quarylist.RemoveAll(p => p._hotel_code != protocolUnit._hotel_code);
-                PageUtil pu = new PageUtil { _pageIndex = pageindex, _pagesize = pagesize };
-                // The total and page count come from the server's paging of the filtered list.
-                pu._totalCount = Page.PageUtil._totalCount;
-                pu._pageCount = Page.PageUtil._pageCount;
-                Page.PageUtil = pu;
-
                 _islink = false;
             }
-          
+            // The server's paging of the narrowed list gives the total and page count.
+            Page = UserConnect.SearchUProtocolUnitPage(protocolUnit, new PageUtil { _pageIndex = pageindex, _pagesize = pagesize },true);
+            var quarylist = Page.List.ToList();
 
             foreach (var THUnit in quarylist)
             {
