@@ -98,10 +98,14 @@ namespace Common.InterfaceFile.DoorLock
             Owner = Application.Current.MainWindow;
             SelectedDoorLockInfo = doorLock;
             // Flag 1 opens with the room list rebuilt from the server. A renewal call keeps flag
-            // 0.
+            // 0 and shows this one room.
             if (callFlag != 1)
             {
                 ctorFlag = 1;
+            }
+            else
+            {
+                DoorList.Add(doorLock);
             }
             ctorCallFlag = callFlag;
             ret = flag;
