@@ -480,8 +480,12 @@ namespace RoomManager.ViewModel
                 Common.Event.CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = "请选择房间" });
                 return false;
             }
-            // The manual-price check runs only when the chosen plan's text equals this literal; a
-            // null _NewPricePlan throws here, outside the try block.
+            if (_NewPricePlan == null)
+            {
+                Common.Event.CustomShowMessage.ShowMessage(null, new EventHandlerArgs() { Message = "请选择房价方案" });
+                return false;
+            }
+            // The manual-price check runs only when the chosen plan's text equals this literal.
             if ("手工房价".Equals(_NewPricePlan._Plan))
             {
                 bool isChangePriceVerify = ChangePriceVerify(_MaxStateModel);
