@@ -26,7 +26,8 @@ namespace Reception.ViewModel
         public string orderType;
         /// <summary>
         /// External settlement id for credit stays. It stays 0 when there is no history record or
-        /// the type is not "6", and a value of 0 skips all credit handling in SaveHandle.
+        /// the type is not "6", is set to 0 once SaveHandle has cancelled the settlement, and a
+        /// value of 0 skips all credit handling in SaveHandle.
         /// </summary>
         private long tid;
         /// <summary>
@@ -355,6 +356,9 @@ namespace Reception.ViewModel
                         CustomShowMessage.ShowMessage(null, new EventHandlerArgs { Message = "取消信用住结账失败,原因:"+cancelResult });
                         return false;
                     }
+                    // The settlement is cancelled now, so a save that is tried again after a
+                    // failure neither cancels it again nor adds its lines twice.
+                    tid = 0;
 
                     // Find the original credit settlement line so it can be reversed in full.
                     ObservableCollection<THAccounts> settleDate = HotelConnect.SearchHAccounts(new THAccounts { _business_type = "YW-JS-SK-AliCreditIn", _no = SelectOrders._order_no });
