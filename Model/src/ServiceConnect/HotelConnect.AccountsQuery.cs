@@ -120,9 +120,9 @@ namespace Model.ServiceConnect
 
                 hotelClient.Close();
                 // A null result from the service makes dics.Count() throw; the catch below then
-                // returns the empty list. The client is closed before the rows are mapped, so a
-                // mapping failure does not leave the channel open, but a failure in the service
-                // call itself skips Close.
+                // returns the empty list. A failure in mapping the rows is passed on to the caller.
+                // The client is closed before the rows are mapped, so a mapping failure does not
+                // leave the channel open, but a failure in the service call itself skips Close.
                 for (int i = 0; i < dics.Count(); i++)
                 {
                     Accounts accounts = new Accounts();
@@ -316,6 +316,8 @@ namespace Model.ServiceConnect
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                if (dics != null)
+                    throw;
             }
             return accoutsList;
         }
@@ -337,8 +339,8 @@ namespace Model.ServiceConnect
 
                 dics = hotelClient.QueryHAccounts(thAccounts);
                 hotelClient.Close();
-                // A null result or a failed cast ends the loop through the catch below, and the
-                // list returned then holds only the rows completed before the failure.
+                // A null result ends the loop through the catch below and gives the empty list; a
+                // failed cast is passed on to the caller.
                 for (int i = 0; i < dics.Count(); i++)
                 {
                     Accounts accounts = new Accounts();
@@ -519,6 +521,8 @@ namespace Model.ServiceConnect
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                if (dics != null)
+                    throw;
             }
             return accoutsList;
         }
