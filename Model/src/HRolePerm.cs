@@ -161,7 +161,7 @@ namespace Model
             set
             {
                 _perm_name = value;
-                this.RaisePropertyChanged("PermName");
+                this.OnPropertyChanged("PermName");
             }
         }
         /// <summary>
@@ -176,7 +176,7 @@ namespace Model
             set
             {
                 _parent_code = value;
-                this.RaisePropertyChanged("ParentCode");
+                this.OnPropertyChanged("ParentCode");
             }
         }
         /// <summary>
@@ -191,7 +191,7 @@ namespace Model
             set
             {
                 _remark = value;
-                this.RaisePropertyChanged("Remark");
+                this.OnPropertyChanged("Remark");
             }
         }
         /// <summary>
@@ -206,7 +206,7 @@ namespace Model
             set
             {
                 _isvisibility = value;
-                this.RaisePropertyChanged("IsVisibility");
+                this.OnPropertyChanged("IsVisibility");
             }
         }
         /// <summary>
@@ -221,7 +221,7 @@ namespace Model
             set
             {
                 _isaddflag = value;
-                this.RaisePropertyChanged("IsAddFlag");
+                this.OnPropertyChanged("IsAddFlag");
             }
         }
         /// <summary>
@@ -236,7 +236,7 @@ namespace Model
             set
             {
                 _iseditflag = value;
-                this.RaisePropertyChanged("IsEditFlag");
+                this.OnPropertyChanged("IsEditFlag");
             }
         }
         /// <summary>
@@ -251,7 +251,7 @@ namespace Model
             set
             {
                 _old_role_name = value;
-                this.RaisePropertyChanged("Old_Role_Name");
+                this.OnPropertyChanged("Old_Role_Name");
             }
         }
         private string _perm_name;
