@@ -359,6 +359,7 @@ namespace Reports.View
         {
             // The date goes through its display text, which relies on that text parsing in the
             // current culture.
+            if (string.IsNullOrWhiteSpace(this.BeginDate.DateTimeText)) return;
             this.para._consume_time = Convert.ToDateTime(this.BeginDate.DateTimeText);
         }
         /// <summary>
@@ -374,6 +375,7 @@ namespace Reports.View
         {
 
             // Reparses the shown text, so the result depends on the culture's date format.
+            if (string.IsNullOrWhiteSpace(this.EndDate.DateTimeText)) return;
             this.para._consume_time2 = Convert.ToDateTime(this.EndDate.DateTimeText);
         }
 

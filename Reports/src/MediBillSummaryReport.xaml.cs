@@ -126,6 +126,7 @@ namespace Reports.View
         /// </param>
         private void BeginDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(this.BeginDate.DateTimeText)) return;
             this.PAR.StartTime = Convert.ToDateTime(this.BeginDate.DateTimeText);
         }
 
@@ -140,6 +141,7 @@ namespace Reports.View
         /// </param>
         private void EndDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(this.EndDate.DateTimeText)) return;
             this.PAR.EndTime = Convert.ToDateTime(this.EndDate.DateTimeText);
         }
 

@@ -153,6 +153,7 @@ namespace Reports.View
         /// <param name="e">The <see cref="SelectionChangedEventArgs"/> instance containing the event data.</param>
         private void BeginDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(this.BeginDate.DateTimeText)) return;
             this.PAR.StartTime = Convert.ToDateTime(this.BeginDate.DateTimeText);
         }
 
@@ -163,6 +164,7 @@ namespace Reports.View
         /// <param name="e">The <see cref="SelectionChangedEventArgs"/> instance containing the event data.</param>
         private void EndDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(this.EndDate.DateTimeText)) return;
             this.PAR.EndTime = Convert.ToDateTime(this.EndDate.DateTimeText);
         }
 

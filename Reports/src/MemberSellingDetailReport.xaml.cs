@@ -94,11 +94,13 @@ namespace Reports.View
         private void BeginDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // Parses the picker text, so the range follows whatever the picker shows.
+            if (string.IsNullOrWhiteSpace(this.BeginDate.DateTimeText)) return;
             this.PAR.StartTime = Convert.ToDateTime(this.BeginDate.DateTimeText);
         }
 
         private void EndDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(this.EndDate.DateTimeText)) return;
             this.PAR.EndTime = Convert.ToDateTime(this.EndDate.DateTimeText);
         }
 

@@ -55,11 +55,13 @@ namespace Reports.View
 
         private void BeginDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(BeginDate.DateTimeText)) return;
             PAR.StartTime = Convert.ToDateTime(BeginDate.DateTimeText);
         }
 
         private void EndDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(EndDate.DateTimeText)) return;
             PAR.EndTime = Convert.ToDateTime(EndDate.DateTimeText);
         }
 

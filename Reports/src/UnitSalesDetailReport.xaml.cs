@@ -128,13 +128,15 @@ namespace Reports.View
         #region 日期控件事件
         private void BeginDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // Convert.ToDateTime parses using the current culture, and empty picker text makes it
-            // throw.
+            // Convert.ToDateTime parses using the current culture. Empty picker text keeps the
+            // last date.
+            if (string.IsNullOrWhiteSpace(this.BeginDate.DateTimeText)) return;
             PAR.StartTime = Convert.ToDateTime(this.BeginDate.DateTimeText);
         }
 
         private void EndDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(this.EndDate.DateTimeText)) return;
             PAR.EndTime = Convert.ToDateTime(this.EndDate.DateTimeText);
         }
 

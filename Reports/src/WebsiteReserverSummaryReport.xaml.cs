@@ -150,11 +150,13 @@ namespace Reports.View
         #region 日期控件事件
         private void BeginDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(this.BeginDate.DateTimeText)) return;
             this.PAR._consume_time = Convert.ToDateTime(this.BeginDate.DateTimeText);
         }
 
         private void EndDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(this.EndDate.DateTimeText)) return;
             this.PAR._consume_time2 = Convert.ToDateTime(this.EndDate.DateTimeText);
         }
         #endregion

@@ -124,11 +124,13 @@ namespace Reports.View
         #region 属性
         private void BeginDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(BeginDate.DateTimeText)) return;
             PAR._consume_time = Convert.ToDateTime(BeginDate.DateTimeText);
         }
 
         private void EndDate_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(EndDate.DateTimeText)) return;
             PAR._consume_time2 = Convert.ToDateTime(EndDate.DateTimeText);
         }
 
